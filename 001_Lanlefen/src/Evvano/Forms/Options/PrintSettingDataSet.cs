@@ -1,0 +1,260 @@
+namespace Evvano.Forms.Options {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("PrintSettingDataSet")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class PrintSettingDataSet : global::System.Data.DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CommonSettingDataTable : global::System.Data.TypedTableBase<CommonSettingRow> {
+            
+            /// <summary>
+            /// Each of the five text areas (report title, company name, column header, footer, page
+            /// header) has a font column and three flag columns prefixed fUL, fIT and fBD. Its size
+            /// column is declared separately, starting at FontSizeReportTitle. Adding or removing
+            /// an area means touching both groups and InitVars.
+            /// </summary>
+            private global::System.Data.DataColumn columnFontReportTitle;
+            
+            private global::System.Data.DataColumn columnfULReportTitle;
+            
+            private global::System.Data.DataColumn columnfITReportTtile;
+            
+            private global::System.Data.DataColumn columnfBDReportTitle;
+            
+            private global::System.Data.DataColumn columnFontReportCompanyName;
+            
+            private global::System.Data.DataColumn columnfULCompanyName;
+            
+            private global::System.Data.DataColumn columnfITCompanyName;
+            
+            private global::System.Data.DataColumn columnfBDCompanyName;
+            
+            private global::System.Data.DataColumn columnFontHeaderColumn;
+            
+            private global::System.Data.DataColumn columnfULHeaderColumn;
+            
+            private global::System.Data.DataColumn columnfITHeaderColumn;
+            
+            private global::System.Data.DataColumn columnfBDHeaderColumn;
+            
+            private global::System.Data.DataColumn columnFontFooter;
+            
+            private global::System.Data.DataColumn columnfULFooter;
+            
+            private global::System.Data.DataColumn columnfITFooter;
+            
+            private global::System.Data.DataColumn columnfBDFooter;
+            
+            private global::System.Data.DataColumn columnFontHeader;
+            
+            private global::System.Data.DataColumn columnfULHeader;
+            
+            private global::System.Data.DataColumn columnfITHeader;
+            
+            private global::System.Data.DataColumn columnfBDHeader;
+            
+            /// <summary>
+            /// The five size columns follow the same area order as the font groups above: title,
+            /// company name, column header, footer, header.
+            /// </summary>
+            private global::System.Data.DataColumn columnFontSizeReportTitle;
+            
+            private global::System.Data.DataColumn columnFontSizeReportCompanyName;
+            
+            private global::System.Data.DataColumn columnFontSizeHeaderColumn;
+            
+            private global::System.Data.DataColumn columnFontSizeFooter;
+            
+            private global::System.Data.DataColumn columnFontSizeHeader;
+            
+            private global::System.Data.DataColumn columnPageMarginTop;
+            
+            private global::System.Data.DataColumn columnPageMarginBottom;
+            
+            private global::System.Data.DataColumn columnPageMarginRight;
+            
+            private global::System.Data.DataColumn columnPageMarginLeft;
+            
+            private global::System.Data.DataColumn columnLineSpace;
+            
+            private global::System.Data.DataColumn columnPageHeaderHeight;
+            
+            private global::System.Data.DataColumn columnPageFooterHeight;
+            
+            private global::System.Data.DataColumn columnColumnHeaderHeight;
+            
+            private global::System.Data.DataColumn columnReportCompanyName;
+            
+            private global::System.Data.DataColumn columnReportTitle;
+            
+            private global::System.Data.DataColumn columnFooterNote;
+            
+            private global::System.Data.DataColumn columnSignName1;
+            
+            private global::System.Data.DataColumn columnSignName2;
+            
+            private global::System.Data.DataColumn columnSignName3;
+            
+            private global::System.Data.DataColumn columnSignName4;
+            
+            private global::System.Data.DataColumn columnSignName5;
+            
+            private global::System.Data.DataColumn columnSignName6;
+            
+            private global::System.Data.DataColumn columnShowPageNumber;
+            
+            private global::System.Data.DataColumn columnPageNumberSide;
+            
+            private global::System.Data.DataColumn columnShowGroupInOnePage;
+            
+            private global::System.Data.DataColumn columnShowOperator;
+            
+            private global::System.Data.DataColumn columnPicPath;
+            
+            private global::System.Data.DataColumn columnPicWidth;
+            
+            private global::System.Data.DataColumn columnPicHieght;
+            
+            private global::System.Data.DataColumn columnPicSide;
+            
+            private global::System.Data.DataColumn columnPicLocationX;
+            
+            private global::System.Data.DataColumn columnPicLocationY;
+            
+            private global::System.Data.DataColumn columnShowDate;
+            
+            private global::System.Data.DataColumn columnDateSide;
+            
+            private global::System.Data.DataColumn columnShowSalMali;
+            
+            private global::System.Data.DataColumn columnSalMaliSide;
+            
+            private global::System.Data.DataColumn columnshowHeaderIn;
+            
+            private global::System.Data.DataColumn columnshowFooterIn;
+            
+            private global::System.Data.DataColumn columnheaderColColer;
+            
+            private global::System.Data.DataColumn columnshowSignInAll;
+            
+            private global::System.Data.DataColumn columnshowSignInEndPrint;
+            
+            private global::System.Data.DataColumn columnalterColor;
+            
+            private global::System.Data.DataColumn columnalterColorEnable;
+            
+            private global::System.Data.DataColumn columnenableSeprate;
+            
+            private global::System.Data.DataColumn columnserprateChar;
+            
+            private global::System.Data.DataColumn columnDontShowZero;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            /// <summary>
+            /// Points every column field at the column of the same name in this table's Columns
+            /// collection. The fields hold references taken at this moment, not live lookups. This
+            /// must run again whenever the collection is rebuilt or replaced. Otherwise the fields
+            /// keep pointing at column objects that no longer belong to the table.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                // Looking up a column by name returns null rather than throwing when no column has
+                // that name. A missing or renamed schema column therefore leaves its field null
+                // here without any error, and the failure only shows when that field is later
+                // used. The name match ignores case unless two columns differ only by case.
+                this.columnFontReportTitle = base.Columns["FontReportTitle"];
+                this.columnfULReportTitle = base.Columns["fULReportTitle"];
+                // The string must equal the column name held in the schema, not the field name.
+                // This one reads ReportTtile in both the field and the string. Changing the
+                // spelling on only one side, or here without changing the schema, breaks the
+                // binding.
+                this.columnfITReportTtile = base.Columns["fITReportTtile"];
+                this.columnfBDReportTitle = base.Columns["fBDReportTitle"];
+                this.columnFontReportCompanyName = base.Columns["FontReportCompanyName"];
+                this.columnfULCompanyName = base.Columns["fULCompanyName"];
+                this.columnfITCompanyName = base.Columns["fITCompanyName"];
+                this.columnfBDCompanyName = base.Columns["fBDCompanyName"];
+                this.columnFontHeaderColumn = base.Columns["FontHeaderColumn"];
+                this.columnfULHeaderColumn = base.Columns["fULHeaderColumn"];
+                this.columnfITHeaderColumn = base.Columns["fITHeaderColumn"];
+                this.columnfBDHeaderColumn = base.Columns["fBDHeaderColumn"];
+                this.columnFontFooter = base.Columns["FontFooter"];
+                this.columnfULFooter = base.Columns["fULFooter"];
+                this.columnfITFooter = base.Columns["fITFooter"];
+                this.columnfBDFooter = base.Columns["fBDFooter"];
+                this.columnFontHeader = base.Columns["FontHeader"];
+                this.columnfULHeader = base.Columns["fULHeader"];
+                this.columnfITHeader = base.Columns["fITHeader"];
+                this.columnfBDHeader = base.Columns["fBDHeader"];
+                this.columnFontSizeReportTitle = base.Columns["FontSizeReportTitle"];
+                this.columnFontSizeReportCompanyName = base.Columns["FontSizeReportCompanyName"];
+                this.columnFontSizeHeaderColumn = base.Columns["FontSizeHeaderColumn"];
+                this.columnFontSizeFooter = base.Columns["FontSizeFooter"];
+                this.columnFontSizeHeader = base.Columns["FontSizeHeader"];
+                this.columnPageMarginTop = base.Columns["PageMarginTop"];
+                this.columnPageMarginBottom = base.Columns["PageMarginBottom"];
+                this.columnPageMarginRight = base.Columns["PageMarginRight"];
+                this.columnPageMarginLeft = base.Columns["PageMarginLeft"];
+                this.columnLineSpace = base.Columns["LineSpace"];
+                this.columnPageHeaderHeight = base.Columns["PageHeaderHeight"];
+                this.columnPageFooterHeight = base.Columns["PageFooterHeight"];
+                this.columnColumnHeaderHeight = base.Columns["ColumnHeaderHeight"];
+                this.columnReportCompanyName = base.Columns["ReportCompanyName"];
+                this.columnReportTitle = base.Columns["ReportTitle"];
+                this.columnFooterNote = base.Columns["FooterNote"];
+                // The six signature name columns are numbered 1 to 6 and bound one by one. A
+                // seventh needs its own field, its own line in InitVars and its own schema column.
+                this.columnSignName1 = base.Columns["SignName1"];
+                this.columnSignName2 = base.Columns["SignName2"];
+                this.columnSignName3 = base.Columns["SignName3"];
+                this.columnSignName4 = base.Columns["SignName4"];
+                this.columnSignName5 = base.Columns["SignName5"];
+                this.columnSignName6 = base.Columns["SignName6"];
+                this.columnShowPageNumber = base.Columns["ShowPageNumber"];
+                this.columnPageNumberSide = base.Columns["PageNumberSide"];
+                this.columnShowGroupInOnePage = base.Columns["ShowGroupInOnePage"];
+                this.columnShowOperator = base.Columns["ShowOperator"];
+                this.columnPicPath = base.Columns["PicPath"];
+                this.columnPicWidth = base.Columns["PicWidth"];
+                // The same rule covers PicHieght and, further down, headerColColer, enableSeprate
+                // and serprateChar. These strings are the names the schema holds, so they can't be
+                // edited here alone.
+                this.columnPicHieght = base.Columns["PicHieght"];
+                this.columnPicSide = base.Columns["PicSide"];
+                this.columnPicLocationX = base.Columns["PicLocationX"];
+                this.columnPicLocationY = base.Columns["PicLocationY"];
+                this.columnShowDate = base.Columns["ShowDate"];
+                this.columnDateSide = base.Columns["DateSide"];
+                this.columnShowSalMali = base.Columns["ShowSalMali"];
+                this.columnSalMaliSide = base.Columns["SalMaliSide"];
+                // These names start in lowercase, unlike most others. Because the lookup ignores
+                // case, they would still bind if the schema capitalized them. That stops holding
+                // once a second column differs from them only by case.
+                this.columnshowHeaderIn = base.Columns["showHeaderIn"];
+                this.columnshowFooterIn = base.Columns["showFooterIn"];
+                this.columnheaderColColer = base.Columns["headerColColer"];
+                this.columnshowSignInAll = base.Columns["showSignInAll"];
+                this.columnshowSignInEndPrint = base.Columns["showSignInEndPrint"];
+                this.columnalterColor = base.Columns["alterColor"];
+                this.columnalterColorEnable = base.Columns["alterColorEnable"];
+                this.columnenableSeprate = base.Columns["enableSeprate"];
+                this.columnserprateChar = base.Columns["serprateChar"];
+                this.columnDontShowZero = base.Columns["DontShowZero"];
+                // The order of these assignments carries no meaning. Each line is an independent
+                // lookup, and none of them reads another field. A new column can be bound anywhere
+                // in the list, as long as its string matches the schema.
+                this.columnID = base.Columns["ID"];
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Quaberen.Util
+{
+    public static class MyConfig
+    {
+        /// <summary>
+        /// Built from year, month and day only, so the time is midnight.
+        /// </summary>
+        internal static DateTime CutoffDate = new DateTime(Convert.ToInt32("2009"), Convert.ToInt32("1"), Convert.ToInt32("1"));
+
+    }
+}

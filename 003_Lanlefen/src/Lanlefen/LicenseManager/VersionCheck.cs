@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using System.Net;
+using System.IO;
+using Billing;
+
+namespace Lanlefen.LicenseManager
+{
+    public class VersionCheck
+    {
+        private string localVersion;
+        private bool newVersionAvailable;
+        private string myVersion;
+        private string myUpdateUrl;
+        private readonly string UrlCheckVersion = StringDecoder.ReadString(42641);
+
+        public VersionCheck()
+        {
+            localVersion = Application.ProductVersion;
+            NewVersionAvailable = false;
+            // The check runs inside the constructor, so creating an instance blocks until the
+            // request finishes or fails.
+            CheckVersion();
+        }
+
+        public bool NewVersionAvailable
+        {
+            get
+            {
+                return newVersionAvailable;
+            }
+            set
+            {
+                newVersionAvailable = value;
+            }
+        }
+
+        public string Version
+        {
+            get
+            {
+                return myVersion;
+            }
+            set
+            {
+                myVersion = value;
+            }
+        }
+
+        public string UpdateUrl
+        {
+            get
+            {
+                return myUpdateUrl;
+            }
+            set
+            {
+                myUpdateUrl = value;
+            }
+        }
+
+        private void CheckVersion()
+        {
+            try
+            {
+                WebRequest request = WebRequest.Create(UrlCheckVersion);
+                request.Method = StringDecoder.ReadString(42476);
+                string json_object_as_string = "";
+
+                using (WebResponse response = request.GetResponse())
+                {
+                    using (Stream dataStream = response.GetResponseStream())
+                    {
+                        StreamReader reader = new StreamReader(dataStream);
+                        json_object_as_string = reader.ReadToEnd();
+                        dynamic DeserializedJsonObject = JObject.Parse(json_object_as_string);
+                        // The dynamic member names must match the JSON keys exactly. A missing key
+                        // throws here or at Trim and lands in the catch.
+                        Version = DeserializedJsonObject.Version;
+                        UpdateUrl = DeserializedJsonObject.UpdateUrl;
+
+                        // The versions are compared as culture-aware text, not as numbers. Only a
+                        // remote value sorting strictly after the installed one raises the flag;
+                        // equal or earlier values clear it.
+                        if (string.Compare(localVersion, Version.Trim()) < 0)
+                        {
+                            NewVersionAvailable = true;
+                        }
+                        else
+                        {
+                            NewVersionAvailable = false;
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                Version = localVersion;
+                NewVersionAvailable = false;
+            }
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Lanlefen.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.1-30610")]
+    public sealed partial class ProgramConfig : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(ProgramConfig));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201709091112072_ProgramConfig"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}
