@@ -1,4 +1,4 @@
-namespace Lanlefen
+namespace Quaberen
 {
     partial class DashboardFrm
     {

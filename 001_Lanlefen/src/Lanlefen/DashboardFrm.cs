@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Lanlefen.Entities;
+using Quaberen.Entities;
 using FarsiLibrary.Utils;
 using Janus.Windows.GridEX;
 using com.cpp.UI;
@@ -12,7 +12,7 @@ using Chart = System.Windows.Forms.DataVisualization.Charting.Chart;
 
 
 // ReSharper disable once CheckNamespace
-namespace Lanlefen
+namespace Quaberen
 {
     public partial class DashboardFrm : Form
     {

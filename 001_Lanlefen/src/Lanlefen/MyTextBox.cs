@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using com.cpp.UI;
 
-namespace Lanlefen
+namespace Quaberen
 {
     /// <summary>
     /// Text box with right-to-left layout that changes colour while it has focus.

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Data.Entity;
 
-namespace Lanlefen
+namespace Quaberen
 {
     /// <summary>
     /// Allows an ObservableCollection (T) to be bound to a Datagridview.

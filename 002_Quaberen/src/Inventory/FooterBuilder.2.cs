@@ -16,7 +16,7 @@ namespace Inventory {
     /// Builds the footer bands of a printed document and adds them, with their shape primitives,
     /// straight onto the given page.
     /// </summary>
-    internal class FooterBuilder {
+    internal partial class FooterBuilder {
         
         /// <summary>
         /// Reads settings only from the first row of printSetting.Factor and

@@ -14,7 +14,7 @@ using Quaberen.OldEntities;
 using Asana.Permission;
 using AutoMapper;
 using com.cpp.UI;
-using Lanlefen.ImportFromLanlefen.OldClassicEntities;
+using Quaberen.ImportFromLanlefen.OldClassicEntities;
 using Quaberen.TtmsUtil;
 using Config = Quaberen.Entities.Config;
 using Janus.Windows.GridEX;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Lanlefen.ImportFromLanlefen;
+using Quaberen.ImportFromLanlefen;
 using Quaberen.PrintFramework;
 using com.cpp.Print.Utility;
 using Inventory;

@@ -14,7 +14,7 @@ using ASANFramework;
 using Janus.Windows.GridEX;
 using StimulPrintFramework;
 
-namespace Billing
+namespace Inventory
 {
     internal static class Converter
     {

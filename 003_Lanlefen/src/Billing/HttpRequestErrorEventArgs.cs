@@ -1,4 +1,4 @@
-namespace Billing 
+namespace Inventory 
 {
  using System ;
  using System.Net ;

@@ -1,6 +1,6 @@
 using System;
 
-namespace Billing
+namespace Inventory
 {
     /// <summary>
     /// Plain data holder with no validation; amounts are never derived from one another here, so

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using FarsiLibrary.Utils;
 
-namespace Billing
+namespace Inventory
 {
     /// <summary>
     /// Carries the outcome of an operation: whether it succeeded, and the exception if it failed.

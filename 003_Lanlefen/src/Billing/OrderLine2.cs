@@ -1,4 +1,4 @@
-namespace Billing
+namespace Inventory
 {
     /// <summary>
     /// One detail row of an invoice, linked back to its invoice through FacilityId.

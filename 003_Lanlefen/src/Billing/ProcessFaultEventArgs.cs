@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
-namespace Billing {
+namespace Inventory {
 	/// <summary>
 	/// Only handled is settable publicly; process and exception are filled through internal fields
 	/// by code in this assembly.

@@ -1,4 +1,4 @@
-namespace Billing
+namespace Inventory
 {
     /// <summary>
     /// Product record carrying three separate optional sale prices.

@@ -1,4 +1,4 @@
-namespace Billing {
+namespace Inventory {
 using System;
 using System.IO;
 using ICSharpCode.SharpZipLib.Core;
@@ -148,7 +148,7 @@ using ICSharpCode.SharpZipLib.Zip;
                 // Root "C:\d" and folder "C:\d\a" give "a" followed by the decoded suffix.
                 relativeFolder =
                     currentFolder.Substring(rootFolder.Length + 1) +
-                    StringDecoder.ReadString(51194);
+                    EncodedStrings.ReadString(51194);
 
                 // The folder prefix counts only when it is longer than one character. AddFile
                 // applies the same test.

@@ -7,7 +7,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Calendar;
 using com.cpp.UI.Win;
 
-namespace Lanlefen
+namespace Quaberen
 {
     public enum EntityMode
     {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace Lanlefen
+namespace Quaberen
 {
     public static class EnumUtil
     {

@@ -3,7 +3,7 @@ using Janus.Windows.GridEX;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Lanlefen
+namespace Quaberen
 {
     /// <summary>
     /// Shared grid base: every GridBase instance gets the same filter behaviour, Persian popup
@@ -49,7 +49,7 @@ namespace Lanlefen
             {
                 // Errors are reported with this grid as context, then rethrown so control creation
                 // still fails visibly.
-                Billing.ErrorReporter.ErrorNotification(ex, this);
+                Inventory.ErrorReporter.ErrorNotification(ex, this);
                 throw;
             }
         }

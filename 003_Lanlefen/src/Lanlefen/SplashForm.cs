@@ -2,9 +2,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using Billing;
+using Inventory;
 
-namespace Lanlefen
+namespace Quaberen
 {
     /// <summary>
     /// Borderless, centered and kept out of the taskbar. The background picture is added last, so
@@ -62,12 +62,12 @@ namespace Lanlefen
             // versionLb
             // 
             this.versionLb.BackColor = Color.Transparent;
-            this.versionLb.Font = new Font(StringDecoder.ReadString(125211), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            this.versionLb.Font = new Font(EncodedStrings.ReadString(125211), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.versionLb.Location = new Point(204, 91);
-            this.versionLb.Name = StringDecoder.ReadString(125230);
+            this.versionLb.Name = EncodedStrings.ReadString(125230);
             this.versionLb.Size = new Size(247, 29);
             this.versionLb.TabIndex = 2;
-            this.versionLb.Text = StringDecoder.ReadString(14673);
+            this.versionLb.Text = EncodedStrings.ReadString(14673);
             this.versionLb.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // checkDatabaseLb
@@ -75,12 +75,12 @@ namespace Lanlefen
             this.checkDatabaseLb.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.checkDatabaseLb.AutoSize = true;
             this.checkDatabaseLb.BackColor = Color.Transparent;
-            this.checkDatabaseLb.Font = new Font(StringDecoder.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            this.checkDatabaseLb.Font = new Font(EncodedStrings.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.checkDatabaseLb.Location = new Point(298, 135);
-            this.checkDatabaseLb.Name = StringDecoder.ReadString(125249);
+            this.checkDatabaseLb.Name = EncodedStrings.ReadString(125249);
             this.checkDatabaseLb.Size = new Size(108, 20);
             this.checkDatabaseLb.TabIndex = 3;
-            this.checkDatabaseLb.Text = StringDecoder.ReadString(125280);
+            this.checkDatabaseLb.Text = EncodedStrings.ReadString(125280);
             this.checkDatabaseLb.Visible = false;
             // 
             // printLb
@@ -88,12 +88,12 @@ namespace Lanlefen
             this.printLb.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.printLb.AutoSize = true;
             this.printLb.BackColor = Color.Transparent;
-            this.printLb.Font = new Font(StringDecoder.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            this.printLb.Font = new Font(EncodedStrings.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.printLb.Location = new Point(282, 155);
-            this.printLb.Name = StringDecoder.ReadString(125319);
+            this.printLb.Name = EncodedStrings.ReadString(125319);
             this.printLb.Size = new Size(124, 20);
             this.printLb.TabIndex = 4;
-            this.printLb.Text = StringDecoder.ReadString(125334);
+            this.printLb.Text = EncodedStrings.ReadString(125334);
             this.printLb.Visible = false;
             // 
             // readDataLb
@@ -101,24 +101,24 @@ namespace Lanlefen
             this.readDataLb.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.readDataLb.AutoSize = true;
             this.readDataLb.BackColor = Color.Transparent;
-            this.readDataLb.Font = new Font(StringDecoder.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            this.readDataLb.Font = new Font(EncodedStrings.ReadString(4573), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
             this.readDataLb.Location = new Point(256, 175);
-            this.readDataLb.Name = StringDecoder.ReadString(125375);
+            this.readDataLb.Name = EncodedStrings.ReadString(125375);
             this.readDataLb.Size = new Size(151, 20);
             this.readDataLb.TabIndex = 5;
-            this.readDataLb.Text = StringDecoder.ReadString(125396);
+            this.readDataLb.Text = EncodedStrings.ReadString(125396);
             this.readDataLb.Visible = false;
             // 
             // stepLb1
             // 
             this.stepLb1.AutoSize = true;
             this.stepLb1.BackColor = Color.Transparent;
-            this.stepLb1.Font = new Font(StringDecoder.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
+            this.stepLb1.Font = new Font(EncodedStrings.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
             this.stepLb1.Location = new Point(413, 139);
-            this.stepLb1.Name = StringDecoder.ReadString(125474);
+            this.stepLb1.Name = EncodedStrings.ReadString(125474);
             this.stepLb1.Size = new Size(18, 15);
             this.stepLb1.TabIndex = 6;
-            this.stepLb1.Text = StringDecoder.ReadString(125489);
+            this.stepLb1.Text = EncodedStrings.ReadString(125489);
             this.stepLb1.TextAlign = ContentAlignment.TopCenter;
             this.stepLb1.Visible = false;
             // 
@@ -126,12 +126,12 @@ namespace Lanlefen
             // 
             this.stepLb2.AutoSize = true;
             this.stepLb2.BackColor = Color.Transparent;
-            this.stepLb2.Font = new Font(StringDecoder.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
+            this.stepLb2.Font = new Font(EncodedStrings.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
             this.stepLb2.Location = new Point(413, 159);
-            this.stepLb2.Name = StringDecoder.ReadString(125492);
+            this.stepLb2.Name = EncodedStrings.ReadString(125492);
             this.stepLb2.Size = new Size(18, 15);
             this.stepLb2.TabIndex = 7;
-            this.stepLb2.Text = StringDecoder.ReadString(125489);
+            this.stepLb2.Text = EncodedStrings.ReadString(125489);
             this.stepLb2.TextAlign = ContentAlignment.TopCenter;
             this.stepLb2.Visible = false;
             // 
@@ -139,20 +139,20 @@ namespace Lanlefen
             // 
             this.stepLb3.AutoSize = true;
             this.stepLb3.BackColor = Color.Transparent;
-            this.stepLb3.Font = new Font(StringDecoder.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
+            this.stepLb3.Font = new Font(EncodedStrings.ReadString(125455), 9.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(2)));
             this.stepLb3.Location = new Point(413, 179);
-            this.stepLb3.Name = StringDecoder.ReadString(125507);
+            this.stepLb3.Name = EncodedStrings.ReadString(125507);
             this.stepLb3.Size = new Size(18, 15);
             this.stepLb3.TabIndex = 8;
-            this.stepLb3.Text = StringDecoder.ReadString(125489);
+            this.stepLb3.Text = EncodedStrings.ReadString(125489);
             this.stepLb3.TextAlign = ContentAlignment.TopCenter;
             this.stepLb3.Visible = false;
             // 
             // loaderPictureBox
             // 
-            this.loaderPictureBox.Image = BitmapResources.ajax_loader;
+            this.loaderPictureBox.Image = ImageResources.ajax_loader;
             this.loaderPictureBox.Location = new Point(214, 259);
-            this.loaderPictureBox.Name = StringDecoder.ReadString(26340);
+            this.loaderPictureBox.Name = EncodedStrings.ReadString(26340);
             this.loaderPictureBox.Size = new Size(218, 19);
             this.loaderPictureBox.TabIndex = 12;
             this.loaderPictureBox.TabStop = false;
@@ -161,9 +161,9 @@ namespace Lanlefen
             // 
             this.backgroundPictureBox.BackColor = Color.White;
             this.backgroundPictureBox.Dock = DockStyle.Fill;
-            this.backgroundPictureBox.Image = BitmapResources.Lanlefen_Splash;
+            this.backgroundPictureBox.Image = ImageResources.Lanlefen_Splash;
             this.backgroundPictureBox.Location = new Point(0, 0);
-            this.backgroundPictureBox.Name = StringDecoder.ReadString(1547);
+            this.backgroundPictureBox.Name = EncodedStrings.ReadString(1547);
             this.backgroundPictureBox.Size = new Size(480, 288);
             this.backgroundPictureBox.TabIndex = 0;
             this.backgroundPictureBox.TabStop = false;
@@ -184,11 +184,11 @@ namespace Lanlefen
             this.Controls.Add(this.versionLb);
             this.Controls.Add(this.backgroundPictureBox);
             this.FormBorderStyle = FormBorderStyle.None;
-            this.Name = StringDecoder.ReadString(125522);
+            this.Name = EncodedStrings.ReadString(125522);
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = StringDecoder.ReadString(125522);
+            this.Text = EncodedStrings.ReadString(125522);
             ((ISupportInitialize)(this.loaderPictureBox)).EndInit();
             ((ISupportInitialize)(this.backgroundPictureBox)).EndInit();
             this.ResumeLayout(false);

@@ -1,4 +1,4 @@
-namespace Lanlefen {
+namespace Quaberen {
 public class waitingFrm : System.Windows.Forms.Form {
         private System.ComponentModel.IContainer components = null;
 

@@ -1,4 +1,4 @@
-using Billing;
+using Inventory;
 
 namespace SoftwareLocker
 {

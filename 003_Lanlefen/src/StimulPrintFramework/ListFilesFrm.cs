@@ -222,7 +222,7 @@ namespace StimulPrintFramework
             this.panel1.TabIndex = 1;
             this._removeBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this._removeBtn.Font = new System.Drawing.Font("B Yekan", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this._removeBtn.Image = global::Billing.BitmapResources.remove_button;
+            this._removeBtn.Image = global::Inventory.ImageResources.remove_button;
             this._removeBtn.ImageHorizontalAlignment = Janus.Windows.EditControls.ImageHorizontalAlignment.Left;
             this._removeBtn.Location = new System.Drawing.Point(222, 14);
             this._removeBtn.Name = "_removeBtn";
@@ -233,7 +233,7 @@ namespace StimulPrintFramework
             this._removeBtn.Click += new System.EventHandler(this._removeBtn_Click);
             this._cancelBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this._cancelBtn.Font = new System.Drawing.Font("B Yekan", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this._cancelBtn.Image = global::Billing.BitmapResources.cancel;
+            this._cancelBtn.Image = global::Inventory.ImageResources.cancel;
             this._cancelBtn.ImageHorizontalAlignment = Janus.Windows.EditControls.ImageHorizontalAlignment.Left;
             this._cancelBtn.Location = new System.Drawing.Point(10, 14);
             this._cancelBtn.Name = "_cancelBtn";
@@ -244,7 +244,7 @@ namespace StimulPrintFramework
             this._cancelBtn.Click += new System.EventHandler(this._cancelBtn_Click);
             this._okBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this._okBtn.Font = new System.Drawing.Font("B Yekan", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this._okBtn.Image = global::Billing.BitmapResources.ok_button;
+            this._okBtn.Image = global::Inventory.ImageResources.ok_button;
             this._okBtn.ImageHorizontalAlignment = Janus.Windows.EditControls.ImageHorizontalAlignment.Left;
             this._okBtn.Location = new System.Drawing.Point(308, 14);
             this._okBtn.Name = "_okBtn";

@@ -1,5 +1,5 @@
 using System;
-using Lanlefen.PrintFramework;
+using Quaberen.PrintFramework;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Globalization;

@@ -52,8 +52,8 @@ namespace StimulPrintFramework
             gp.ParametersFooter = SavedPrintParameters;
             // GeneratePrint receives copies of the data sets and tables, so whatever it does to
             // them never reaches the bound data on this form.
-            gp.PrintSetting = (Lanlefen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
-            gp.PrintersData = (Lanlefen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
+            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
+            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
             gp.TableData = CustomerTable.Copy();
 
             // The sale, purchase, customer and company data are handed over only for invoice
@@ -110,8 +110,8 @@ namespace StimulPrintFramework
             gp.printType = SelectedPrintType;
             gp.ParametersHeader = PrintParameters;
             gp.ParametersFooter = SavedPrintParameters;
-            gp.PrintSetting = (Lanlefen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
-            gp.PrintersData = (Lanlefen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
+            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
+            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
             gp.TableData = CustomerTable.Copy();
 
             if (SelectedPrintType == PrintType.Factor)
@@ -365,7 +365,7 @@ namespace StimulPrintFramework
 
         private void SaveAsNewFile(object sender, CommandEventArgs e)
         {
-            Lanlefen.PrintFramework.getStringFrm gsf = new Lanlefen.PrintFramework.getStringFrm();
+            Quaberen.PrintFramework.getStringFrm gsf = new Quaberen.PrintFramework.getStringFrm();
             gsf.messageLb.Text = "نام قالب هدر خود را وارد نمائید";
             gsf.Text = "نام قالب هدر";
 
@@ -414,7 +414,7 @@ namespace StimulPrintFramework
             {
                 // A theme name equal to the decoded string is saved as no theme, so the settings
                 // file takes only the printer name.
-                string themeName = DriverTextBox.Text.Trim() == Billing.StringDecoder.ReadString(49103) ? "" : DriverTextBox.Text.Trim();
+                string themeName = DriverTextBox.Text.Trim() == Inventory.EncodedStrings.ReadString(49103) ? "" : DriverTextBox.Text.Trim();
                 string imageName = SelectedPrinterName + themeName;
 
                 SettingDataSet.WriteXml(Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintSettingConfig{0}.xml", imageName));

@@ -1,12 +1,12 @@
 using BaseForm;
-using Lanlefen.Properties;
+using Quaberen.Properties;
 using System;
 using System.IO;
 using System.Data.Entity;
 using System.Windows.Forms;
 using StimulPrintFramework.Reports;
 using Janus.Windows.GridEX.EditControls;
-using Lanlefen.PrintFramework;
+using Quaberen.PrintFramework;
 using APP.Repository;
 using Janus.Windows.GridEX;
 
@@ -72,7 +72,7 @@ namespace StimulPrintFramework
         private void CheckLicenseAvailability(object sender, EventArgs e)
         {
             bool hasValue = false;
-            hasValue = Lanlefen.LicenseManager.CheckModule.IsAvailable("HasPOS");
+            hasValue = Quaberen.LicenseManager.CheckModule.IsAvailable("HasPOS");
             if (!hasValue)
             {
                 MessageBox.Show("در صورت تمایل به استفاده از این قابلیت لطفا با پشتیبانی نرم افزار تماس بگیرید."

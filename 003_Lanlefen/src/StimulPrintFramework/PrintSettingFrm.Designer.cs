@@ -1,6 +1,6 @@
 namespace StimulPrintFramework
 {
-    using Billing;
+    using Inventory;
     using Janus.Windows.EditControls;
     using Janus.Windows.GridEX;
     using Janus.Windows.GridEX.EditControls;
@@ -103,7 +103,7 @@ namespace StimulPrintFramework
         private UIButton uiButton5;
         private UIButton uiButton6;
         public GridEX gridEX1;
-        private Lanlefen.PrintFramework.PrintSettingDataSet printSettingDataSet;
+        private Quaberen.PrintFramework.PrintSettingDataSet printSettingDataSet;
         private BindingSource printParameterDataGridBindingSource;
         private BindingSource printParametersBindingSource;
         private ColorDialog colorDialog1;
@@ -287,7 +287,7 @@ namespace StimulPrintFramework
         private myJanusEditBox myJanusEditBox7;
         private myJanusEditBox myJanusEditBox8;
         private BindingSource printersBindingSource;
-        private Lanlefen.PrintFramework.PrintersDataSet printersDataSet;
+        private Quaberen.PrintFramework.PrintersDataSet printersDataSet;
         private UIGroupBox uiGroupBox16;
         private Label label66;
         private Label label67;

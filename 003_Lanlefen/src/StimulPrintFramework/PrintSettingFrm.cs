@@ -6,9 +6,9 @@ using System.IO;
 using System.Linq;
 using System.Printing;
 using System.Windows.Forms;
-using Lanlefen;
-using Lanlefen.PrintFramework;
-using Lanlefen.PrintFramework.Items;
+using Quaberen;
+using Quaberen.PrintFramework;
+using Quaberen.PrintFramework.Items;
 using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
@@ -19,7 +19,7 @@ using Janus.Windows.UI.Tab;
 using Stimulsoft.Base.Services;
 using Stimulsoft.Report;
 using Stimulsoft.Report.BarCodes;
-using PrintSetting = Lanlefen.PrintFramework.Classes.PrintSetting;
+using PrintSetting = Quaberen.PrintFramework.Classes.PrintSetting;
 
 namespace StimulPrintFramework
 {

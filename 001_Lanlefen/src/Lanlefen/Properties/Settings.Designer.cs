@@ -1,4 +1,4 @@
-namespace Lanlefen.Properties {
+namespace Quaberen.Properties {
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
@@ -30,6 +30,18 @@ namespace Lanlefen.Properties {
         public string ConnType {
             get {
                 return ((string)(this["ConnType"]));
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ControlDefault")]
+        public string ThemeName {
+            get {
+                return ((string)(this["ThemeName"]));
+            }
+            set {
+                this["ThemeName"] = value;
             }
         }
     }

@@ -6,13 +6,13 @@ namespace Quaberen.Forms {
     using Quaberen.Entities;
     using System.Windows.Forms;
     using Quaberen.Classes;
-    using Lanlefen.ImportFromLanlefen;
+    using Quaberen.ImportFromLanlefen;
     using Janus.Windows.GridEX;
     using Telerik.WinControls.Data;
     using FarsiLibrary.Utils;
     using Janus.Windows.UI.Dock;
     using Quaberen.Cls;
-    using Lanlefen;
+    using Quaberen;
     
 
     public partial class ConfigFrm : System.Windows.Forms.Form {

@@ -20,17 +20,6 @@ namespace Quaberen.TtmsUtil
 {
     public partial class TTmsTools:IDisposable
     {
-        /// <summary>
-        /// Shared command holder. Every save method calls Createcommand and then adds its
-        /// parameters, so calls on one instance must not interleave or parameters would land on the
-        /// wrong command.
-        /// </summary>
-        TtmsDataAccess dataAccess;
-        /// <summary>
-        /// Stays null until the first report row is added, so readers must allow for null when no
-        /// row has been added yet.
-        /// </summary>
-        List<TtmsReportViewModel> reportModels;
 
         #region MapTTmsViewModels
         /// <summary>

@@ -12,20 +12,6 @@ namespace Quaberen.TtmsUtil
 
     public partial class TTmsTools : IDisposable
     {
-        bool disposed = false;
-
-        private TtmsDataAccess dataAccess;
-
-        DataContext dataContext;
-
-        private int branchId;
-
-        private int pageNumber;
-
-        private bool isReady;
-
-        private bool isInitialized;
-
         private void SaveSaleRecord(TtmsForoushViewModel SelectedThreeFactor)
         {
             string Sql = "";

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 
-namespace Lanlefen.Entities
+namespace Quaberen.Entities
 {
     public class Article
     {

@@ -1,4 +1,4 @@
-namespace Lanlefen.Entities
+namespace Quaberen.Entities
 {
     using System;
     using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace Lanlefen.Entities
+namespace Quaberen.Entities
 {
     public class Stuff
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Net;
 
-namespace Lanlefen.Extensions
+namespace Quaberen.Extensions
 {
   public class CookieAwareWebClient : WebClient
   {    

@@ -2,7 +2,7 @@ using System;
 using Darik.Portable.Licensing;
 using Darik.Portable.Licensing.Validation;
 
-namespace Lanlefen.Extensions
+namespace Quaberen.Extensions
 {
     public static class ValidationExtensions
     {

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Billing;
+using Inventory;
 
-namespace Lanlefen.Forms
+namespace Quaberen.Forms
 {
     public partial class UpdateFrm : Form
     {
@@ -11,7 +11,7 @@ namespace Lanlefen.Forms
         public UpdateFrm(string url, string version)
         {
             InitializeComponent();
-            _url = StringDecoder.ReadString(126851);
+            _url = EncodedStrings.ReadString(126851);
             _version = version;
             lblRemoteVersionValue.Text = version;
         }

@@ -8,13 +8,13 @@ using System.Net.Mail;
 using System.Net.Mime;
 using System.Windows.Forms;
 using System.Xml;
-using Lanlefen.MailSender;
+using Quaberen.MailSender;
 using FarsiLibrary.Utils;
 using System.Xml.Serialization;
 using Application = System.Windows.Forms.Application;
 using Encoding = System.Text.Encoding;
 
-namespace Lanlefen.Forms
+namespace Quaberen.Forms
 {
     public class sendMailFrm : Form
     {

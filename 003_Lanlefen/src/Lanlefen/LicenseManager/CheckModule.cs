@@ -2,10 +2,10 @@ using System;
 using System.Linq;
 using Darik.Portable.Licensing;
 using System.Windows.Forms;
-using Lanlefen.Entities;
-using Lanlefen.Entities.ViewModels;
+using Quaberen.Entities;
+using Quaberen.Entities.ViewModels;
 
-namespace Lanlefen.LicenseManager
+namespace Quaberen.LicenseManager
 {
     /// <summary>
     /// کلاس بررسی وجود لایسنس

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Net;
 using System.IO;
-using Billing;
+using Inventory;
 
-namespace Lanlefen.LicenseManager
+namespace Quaberen.LicenseManager
 {
     public class VersionCheck
     {
@@ -13,7 +13,7 @@ namespace Lanlefen.LicenseManager
         private bool newVersionAvailable;
         private string myVersion;
         private string myUpdateUrl;
-        private readonly string UrlCheckVersion = StringDecoder.ReadString(42641);
+        private readonly string UrlCheckVersion = EncodedStrings.ReadString(42641);
 
         public VersionCheck()
         {
@@ -65,7 +65,7 @@ namespace Lanlefen.LicenseManager
             try
             {
                 WebRequest request = WebRequest.Create(UrlCheckVersion);
-                request.Method = StringDecoder.ReadString(42476);
+                request.Method = EncodedStrings.ReadString(42476);
                 string json_object_as_string = "";
 
                 using (WebResponse response = request.GetResponse())

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-namespace Lanlefen.MailSender
+namespace Quaberen.MailSender
 {
     /// <summary>
     /// Marked serializable, so every backing field, including the password, is written out by

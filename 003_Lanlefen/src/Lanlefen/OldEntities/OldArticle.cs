@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Billing;
-namespace Lanlefen.OldEntities
+using Inventory;
+namespace Quaberen.OldEntities
 {
     /// <summary>
     /// Line item on a sales invoice. Entity Framework maps each property to a column. Before, After

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
-namespace Lanlefen.OldEntities
+namespace Quaberen.OldEntities
 {
     public class OldConfig
     {

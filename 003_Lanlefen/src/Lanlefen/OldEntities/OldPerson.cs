@@ -1,9 +1,9 @@
 using System.ComponentModel.DataAnnotations;
-using Lanlefen.Entities;
-using Lanlefen.Entities.Enum;
+using Quaberen.Entities;
+using Quaberen.Entities.Enum;
 
 
-namespace Lanlefen.OldEntities
+namespace Quaberen.OldEntities
 {
     /// <summary>
     /// Plain entity with no logic; every limit lives in attributes, so validation happens only

@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace Lanlefen.OldEntities
+namespace Quaberen.OldEntities
 {
     public class OldPurchaseArticle
     {

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
-namespace Lanlefen.OldEntities
+namespace Quaberen.OldEntities
 {
     /// <summary>
     /// Product record kept for older data; Name is the only required text, and string lengths are

@@ -1,4 +1,4 @@
-namespace Lanlefen.PrintFramework {
+namespace Quaberen.PrintFramework {
     
     
     /// <summary>
@@ -15,7 +15,7 @@ namespace Lanlefen.PrintFramework {
             public void AddColumnPropertiesRow(ColumnPropertiesRow row) {
                 try {
                     this.Rows.Add(row);
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, row);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, row);throw;}
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -101,7 +101,7 @@ namespace Lanlefen.PrintFramework {
                     rowColumnPropertiesRow.ItemArray = columnValuesArray;
                     this.Rows.Add(rowColumnPropertiesRow);
                     return rowColumnPropertiesRow;
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowValuesError(ex, new object[]{
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowValuesError(ex, new object[]{
                     this,
                     ColWidth,
                     ColColor,
@@ -151,7 +151,7 @@ namespace Lanlefen.PrintFramework {
                     cln = ((ColumnPropertiesDataTable)(base.Clone()));
                     cln.InitColumns();
                     return cln;
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, cln);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, cln);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -159,135 +159,135 @@ namespace Lanlefen.PrintFramework {
             protected override global::System.Data.DataTable CreateInstance() {
                 try {
                     return new ColumnPropertiesDataTable();
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportTableError(ex, this);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportTableError(ex, this);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitColumns() {
                 try {
-                    this.columnColWidth = base.Columns[global::Billing.StringDecoder.ReadString(57797)];
-                    this.columnColColor = base.Columns[global::Billing.StringDecoder.ReadString(57814)];
-                    this.columnColFont = base.Columns[global::Billing.StringDecoder.ReadString(57831)];
-                    this.columnColFontSize = base.Columns[global::Billing.StringDecoder.ReadString(57846)];
-                    this.columnColFontItalic = base.Columns[global::Billing.StringDecoder.ReadString(57869)];
-                    this.columnColFontUnderline = base.Columns[global::Billing.StringDecoder.ReadString(57896)];
-                    this.columnColFontBold = base.Columns[global::Billing.StringDecoder.ReadString(57929)];
-                    this.columnColCaption = base.Columns[global::Billing.StringDecoder.ReadString(47976)];
-                    this.columnColumnID = base.Columns[global::Billing.StringDecoder.ReadString(57952)];
-                    this.columnID = base.Columns[global::Billing.StringDecoder.ReadString(48857)];
-                    this.columnColumnGroupName = base.Columns[global::Billing.StringDecoder.ReadString(57969)];
-                    this.columnColumnName = base.Columns[global::Billing.StringDecoder.ReadString(58000)];
-                    this.columnColumnType = base.Columns[global::Billing.StringDecoder.ReadString(58021)];
-                    this.columnSelectedCol = base.Columns[global::Billing.StringDecoder.ReadString(58042)];
-                    this.columnBorderTop = base.Columns[global::Billing.StringDecoder.ReadString(58065)];
-                    this.columnBorderLeft = base.Columns[global::Billing.StringDecoder.ReadString(58084)];
-                    this.columnBorderRight = base.Columns[global::Billing.StringDecoder.ReadString(58105)];
-                    this.columnBorderBottom = base.Columns[global::Billing.StringDecoder.ReadString(58128)];
-                    this.columnBorderTypeTop = base.Columns[global::Billing.StringDecoder.ReadString(58153)];
-                    this.columnBorderTypeLeft = base.Columns[global::Billing.StringDecoder.ReadString(58180)];
-                    this.columnBorderTypeRight = base.Columns[global::Billing.StringDecoder.ReadString(58209)];
-                    this.columnBorderTypeBottom = base.Columns[global::Billing.StringDecoder.ReadString(58240)];
-                    this.columnBorderSizeTop = base.Columns[global::Billing.StringDecoder.ReadString(58273)];
-                    this.columnBorderSizeLeft = base.Columns[global::Billing.StringDecoder.ReadString(58300)];
-                    this.columnBorderSizeRight = base.Columns[global::Billing.StringDecoder.ReadString(58329)];
-                    this.columnBorderSizeBottom = base.Columns[global::Billing.StringDecoder.ReadString(58360)];
-                    this.columnnaghl = base.Columns[global::Billing.StringDecoder.ReadString(58393)];
-                    this.columnseprator = base.Columns[global::Billing.StringDecoder.ReadString(58404)];
-                    this.columnTextAligment = base.Columns[global::Billing.StringDecoder.ReadString(58421)];
-                    this.columnfunctionName = base.Columns[global::Billing.StringDecoder.ReadString(58446)];
-                    this.columnwrapText = base.Columns[global::Billing.StringDecoder.ReadString(58471)];
-                    this.columnrotate90 = base.Columns[global::Billing.StringDecoder.ReadString(58488)];
-                    this.columnisBarcode = base.Columns[global::Billing.StringDecoder.ReadString(58505)];
-                    this.columnBarcodeType = base.Columns[global::Billing.StringDecoder.ReadString(58524)];
-                    this.columnminusPlace = base.Columns[global::Billing.StringDecoder.ReadString(58547)];
-                    this.columndecimalDigits = base.Columns[global::Billing.StringDecoder.ReadString(58568)];
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportTableError(ex, this);throw;}
+                    this.columnColWidth = base.Columns[global::Inventory.EncodedStrings.ReadString(57797)];
+                    this.columnColColor = base.Columns[global::Inventory.EncodedStrings.ReadString(57814)];
+                    this.columnColFont = base.Columns[global::Inventory.EncodedStrings.ReadString(57831)];
+                    this.columnColFontSize = base.Columns[global::Inventory.EncodedStrings.ReadString(57846)];
+                    this.columnColFontItalic = base.Columns[global::Inventory.EncodedStrings.ReadString(57869)];
+                    this.columnColFontUnderline = base.Columns[global::Inventory.EncodedStrings.ReadString(57896)];
+                    this.columnColFontBold = base.Columns[global::Inventory.EncodedStrings.ReadString(57929)];
+                    this.columnColCaption = base.Columns[global::Inventory.EncodedStrings.ReadString(47976)];
+                    this.columnColumnID = base.Columns[global::Inventory.EncodedStrings.ReadString(57952)];
+                    this.columnID = base.Columns[global::Inventory.EncodedStrings.ReadString(48857)];
+                    this.columnColumnGroupName = base.Columns[global::Inventory.EncodedStrings.ReadString(57969)];
+                    this.columnColumnName = base.Columns[global::Inventory.EncodedStrings.ReadString(58000)];
+                    this.columnColumnType = base.Columns[global::Inventory.EncodedStrings.ReadString(58021)];
+                    this.columnSelectedCol = base.Columns[global::Inventory.EncodedStrings.ReadString(58042)];
+                    this.columnBorderTop = base.Columns[global::Inventory.EncodedStrings.ReadString(58065)];
+                    this.columnBorderLeft = base.Columns[global::Inventory.EncodedStrings.ReadString(58084)];
+                    this.columnBorderRight = base.Columns[global::Inventory.EncodedStrings.ReadString(58105)];
+                    this.columnBorderBottom = base.Columns[global::Inventory.EncodedStrings.ReadString(58128)];
+                    this.columnBorderTypeTop = base.Columns[global::Inventory.EncodedStrings.ReadString(58153)];
+                    this.columnBorderTypeLeft = base.Columns[global::Inventory.EncodedStrings.ReadString(58180)];
+                    this.columnBorderTypeRight = base.Columns[global::Inventory.EncodedStrings.ReadString(58209)];
+                    this.columnBorderTypeBottom = base.Columns[global::Inventory.EncodedStrings.ReadString(58240)];
+                    this.columnBorderSizeTop = base.Columns[global::Inventory.EncodedStrings.ReadString(58273)];
+                    this.columnBorderSizeLeft = base.Columns[global::Inventory.EncodedStrings.ReadString(58300)];
+                    this.columnBorderSizeRight = base.Columns[global::Inventory.EncodedStrings.ReadString(58329)];
+                    this.columnBorderSizeBottom = base.Columns[global::Inventory.EncodedStrings.ReadString(58360)];
+                    this.columnnaghl = base.Columns[global::Inventory.EncodedStrings.ReadString(58393)];
+                    this.columnseprator = base.Columns[global::Inventory.EncodedStrings.ReadString(58404)];
+                    this.columnTextAligment = base.Columns[global::Inventory.EncodedStrings.ReadString(58421)];
+                    this.columnfunctionName = base.Columns[global::Inventory.EncodedStrings.ReadString(58446)];
+                    this.columnwrapText = base.Columns[global::Inventory.EncodedStrings.ReadString(58471)];
+                    this.columnrotate90 = base.Columns[global::Inventory.EncodedStrings.ReadString(58488)];
+                    this.columnisBarcode = base.Columns[global::Inventory.EncodedStrings.ReadString(58505)];
+                    this.columnBarcodeType = base.Columns[global::Inventory.EncodedStrings.ReadString(58524)];
+                    this.columnminusPlace = base.Columns[global::Inventory.EncodedStrings.ReadString(58547)];
+                    this.columndecimalDigits = base.Columns[global::Inventory.EncodedStrings.ReadString(58568)];
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportTableError(ex, this);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void CreateColumns() {
                 try {
-                    this.columnColWidth = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57797), typeof(int), null, global::System.Data.MappingType.Element);
+                    this.columnColWidth = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57797), typeof(int), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColWidth);
-                    this.columnColColor = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57814), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColColor = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57814), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColColor);
-                    this.columnColFont = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57831), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColFont = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57831), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColFont);
-                    this.columnColFontSize = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57846), typeof(int), null, global::System.Data.MappingType.Element);
+                    this.columnColFontSize = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57846), typeof(int), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColFontSize);
-                    this.columnColFontItalic = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57869), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnColFontItalic = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57869), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColFontItalic);
-                    this.columnColFontUnderline = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57896), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnColFontUnderline = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57896), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColFontUnderline);
-                    this.columnColFontBold = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57929), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnColFontBold = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57929), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColFontBold);
-                    this.columnColCaption = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(47976), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColCaption = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(47976), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColCaption);
-                    this.columnColumnID = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57952), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColumnID = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57952), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColumnID);
-                    this.columnID = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(48857), typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                    this.columnID = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(48857), typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnID);
-                    this.columnColumnGroupName = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(57969), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColumnGroupName = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(57969), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColumnGroupName);
-                    this.columnColumnName = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58000), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColumnName = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58000), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColumnName);
-                    this.columnColumnType = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58021), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnColumnType = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58021), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnColumnType);
-                    this.columnSelectedCol = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58042), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnSelectedCol = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58042), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnSelectedCol);
-                    this.columnBorderTop = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58065), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnBorderTop = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58065), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderTop);
-                    this.columnBorderLeft = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58084), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnBorderLeft = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58084), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderLeft);
-                    this.columnBorderRight = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58105), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnBorderRight = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58105), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderRight);
-                    this.columnBorderBottom = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58128), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnBorderBottom = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58128), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderBottom);
-                    this.columnBorderTypeTop = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58153), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderTypeTop = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58153), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderTypeTop);
-                    this.columnBorderTypeLeft = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58180), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderTypeLeft = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58180), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderTypeLeft);
-                    this.columnBorderTypeRight = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58209), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderTypeRight = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58209), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderTypeRight);
-                    this.columnBorderTypeBottom = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58240), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderTypeBottom = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58240), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderTypeBottom);
-                    this.columnBorderSizeTop = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58273), typeof(int), null, global::System.Data.MappingType.Element);
+                    this.columnBorderSizeTop = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58273), typeof(int), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderSizeTop);
-                    this.columnBorderSizeLeft = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58300), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderSizeLeft = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58300), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderSizeLeft);
-                    this.columnBorderSizeRight = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58329), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderSizeRight = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58329), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderSizeRight);
-                    this.columnBorderSizeBottom = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58360), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBorderSizeBottom = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58360), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBorderSizeBottom);
-                    this.columnnaghl = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58393), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnnaghl = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58393), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnnaghl);
-                    this.columnseprator = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58404), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnseprator = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58404), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnseprator);
-                    this.columnTextAligment = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58421), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnTextAligment = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58421), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnTextAligment);
-                    this.columnfunctionName = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58446), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnfunctionName = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58446), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnfunctionName);
-                    this.columnwrapText = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58471), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnwrapText = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58471), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnwrapText);
-                    this.columnrotate90 = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58488), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnrotate90 = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58488), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnrotate90);
-                    this.columnisBarcode = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58505), typeof(bool), null, global::System.Data.MappingType.Element);
+                    this.columnisBarcode = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58505), typeof(bool), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnisBarcode);
-                    this.columnBarcodeType = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58524), typeof(string), null, global::System.Data.MappingType.Element);
+                    this.columnBarcodeType = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58524), typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnBarcodeType);
-                    this.columnminusPlace = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58547), typeof(int), null, global::System.Data.MappingType.Element);
+                    this.columnminusPlace = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58547), typeof(int), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnminusPlace);
-                    this.columndecimalDigits = new global::System.Data.DataColumn(global::Billing.StringDecoder.ReadString(58568), typeof(int), null, global::System.Data.MappingType.Element);
+                    this.columndecimalDigits = new global::System.Data.DataColumn(global::Inventory.EncodedStrings.ReadString(58568), typeof(int), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columndecimalDigits);
-                    this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Billing.StringDecoder.ReadString(58595), new global::System.Data.DataColumn[] {
+                    this.Constraints.Add(new global::System.Data.UniqueConstraint(global::Inventory.EncodedStrings.ReadString(58595), new global::System.Data.DataColumn[] {
                                     this.columnID}, false));
                     this.columnID.Unique = true;
-                    this.columnColumnGroupName.Caption = global::Billing.StringDecoder.ReadString(58636);
-                    this.columnwrapText.Caption = global::Billing.StringDecoder.ReadString(58667);
+                    this.columnColumnGroupName.Caption = global::Inventory.EncodedStrings.ReadString(58636);
+                    this.columnwrapText.Caption = global::Inventory.EncodedStrings.ReadString(58667);
                     this.columndecimalDigits.DefaultValue = 0;
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportTableError(ex, this);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportTableError(ex, this);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -295,7 +295,7 @@ namespace Lanlefen.PrintFramework {
             public ColumnPropertiesRow NewColumnPropertiesRow() {
                 try {
                     return ((ColumnPropertiesRow)(this.NewRow()));
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportTableError(ex, this);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportTableError(ex, this);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -303,7 +303,7 @@ namespace Lanlefen.PrintFramework {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 try {
                     return new ColumnPropertiesRow(builder);
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, builder);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, builder);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -311,7 +311,7 @@ namespace Lanlefen.PrintFramework {
             protected override global::System.Type GetRowType() {
                 try {
                     return typeof(ColumnPropertiesRow);
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportTableError(ex, this);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportTableError(ex, this);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -322,7 +322,7 @@ namespace Lanlefen.PrintFramework {
                     if ((this.rowChangedHandler != null)) {
                         this.rowChangedHandler(this, new ColumnPropertiesRowChangeEvent(((ColumnPropertiesRow)(e.Row)), e.Action));
                     }
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, e);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, e);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -333,7 +333,7 @@ namespace Lanlefen.PrintFramework {
                     if ((this.rowChangingHandler != null)) {
                         this.rowChangingHandler(this, new ColumnPropertiesRowChangeEvent(((ColumnPropertiesRow)(e.Row)), e.Action));
                     }
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, e);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, e);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -344,7 +344,7 @@ namespace Lanlefen.PrintFramework {
                     if ((this.rowDeletedHandler != null)) {
                         this.rowDeletedHandler(this, new ColumnPropertiesRowChangeEvent(((ColumnPropertiesRow)(e.Row)), e.Action));
                     }
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, e);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, e);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -355,7 +355,7 @@ namespace Lanlefen.PrintFramework {
                     if ((this.rowDeletingHandler != null)) {
                         this.rowDeletingHandler(this, new ColumnPropertiesRowChangeEvent(((ColumnPropertiesRow)(e.Row)), e.Action));
                     }
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, e);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, e);throw;}
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -363,7 +363,7 @@ namespace Lanlefen.PrintFramework {
             public void RemoveColumnPropertiesRow(ColumnPropertiesRow row) {
                 try {
                     this.Rows.Remove(row);
-                }catch(global::System.Exception ex) {global::Billing.ErrorReporter.ReportRowError(ex, this, row);throw;}
+                }catch(global::System.Exception ex) {global::Inventory.ErrorReporter.ReportRowError(ex, this, row);throw;}
             }
         }
     }

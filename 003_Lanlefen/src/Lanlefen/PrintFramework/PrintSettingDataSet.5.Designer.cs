@@ -1,4 +1,4 @@
-namespace Lanlefen.PrintFramework {
+namespace Quaberen.PrintFramework {
     
     
     /// <summary>

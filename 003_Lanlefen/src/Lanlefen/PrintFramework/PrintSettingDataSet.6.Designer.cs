@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Lanlefen.PrintFramework {
+namespace Quaberen.PrintFramework {
     
     
     /// <summary>
@@ -24,11 +24,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(87668), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(87668), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -37,7 +37,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puTelXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -54,11 +54,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(87785), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(87785), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -67,7 +67,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puMobileXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -84,11 +84,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(87908), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(87908), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -97,7 +97,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puFaxXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -114,11 +114,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88025), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88025), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -127,7 +127,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puAddressXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -144,11 +144,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88150), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88150), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -157,7 +157,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puZipCodeXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -174,11 +174,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88275), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88275), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -187,7 +187,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puMeliCodeXColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -204,11 +204,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88402), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88402), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -217,7 +217,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saEcoCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -234,11 +234,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88527), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88527), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -247,7 +247,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saTelYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -264,11 +264,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88644), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88644), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -277,7 +277,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saFaxYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -294,11 +294,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88761), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88761), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -307,7 +307,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saAddressYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -324,11 +324,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(88886), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(88886), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -337,7 +337,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saEmailYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -354,11 +354,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89007), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89007), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -367,7 +367,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saWebYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -384,11 +384,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89124), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89124), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -397,7 +397,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saZipCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -414,11 +414,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89249), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89249), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -427,7 +427,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saMeliCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -444,11 +444,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89376), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89376), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -457,7 +457,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puNameFamilyYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -474,11 +474,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89508), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89508), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -487,7 +487,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puEcoCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -504,11 +504,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89633), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89633), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -517,7 +517,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puTelYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -534,11 +534,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89750), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89750), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -547,7 +547,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puMobileYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -564,11 +564,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89873), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89873), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -577,7 +577,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puFaxYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -594,11 +594,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(89990), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(89990), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -607,7 +607,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puAddressYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -624,11 +624,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(90115), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(90115), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -637,7 +637,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puZipCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -654,11 +654,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(90240), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(90240), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -667,7 +667,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.puMeliCodeYColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -684,11 +684,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(90367), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(90367), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -697,7 +697,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saEcoWidthColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -714,11 +714,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(90492), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(90492), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -727,7 +727,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saTelWidthColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -744,11 +744,11 @@ namespace Lanlefen.PrintFramework {
                         }
                         catch (global::System.InvalidCastException e) {
                             castError = e;
-                            throw new global::System.Data.StrongTypingException(global::Billing.StringDecoder.ReadString(90617), e);
+                            throw new global::System.Data.StrongTypingException(global::Inventory.EncodedStrings.ReadString(90617), e);
                         }
                     }
                     catch (global::System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, castError);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, castError);
                         throw;
                     }
                 }
@@ -757,7 +757,7 @@ namespace Lanlefen.PrintFramework {
                         this[this.factorTable.saFaxWidthColumn] = value;
                     }
                     catch (System.Exception ex) {
-                        global::Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        global::Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }

@@ -1,4 +1,4 @@
-namespace Lanlefen.PrintFramework {
+namespace Quaberen.PrintFramework {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

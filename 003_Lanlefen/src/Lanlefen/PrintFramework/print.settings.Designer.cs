@@ -1,4 +1,4 @@
-namespace Lanlefen.PrintFramework {
+namespace Quaberen.PrintFramework {
     using System;
     
     
@@ -28,7 +28,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -40,7 +40,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.columnPropertiesTable.minusPlaceColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -55,7 +55,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -67,7 +67,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.columnPropertiesTable.decimalDigitsColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -82,7 +82,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -113,7 +113,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportTableError(ex, this);
+                        Inventory.ErrorReporter.ReportTableError(ex, this);
                         throw;
                     }
                 }
@@ -124,7 +124,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -144,12 +144,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77196), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77196), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -160,7 +160,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -180,12 +180,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77326), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77326), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -196,7 +196,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -216,12 +216,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77488), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77488), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -232,7 +232,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -252,12 +252,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77634), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77634), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -268,7 +268,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -288,12 +288,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77776), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77776), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -304,7 +304,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -324,12 +324,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(77906), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(77906), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -340,7 +340,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -360,12 +360,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78027), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78027), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -376,7 +376,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -396,12 +396,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78148), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78148), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -412,7 +412,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -424,7 +424,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.selectedColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -438,7 +438,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -449,7 +449,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParameterCaptionEditableColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -463,7 +463,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -474,7 +474,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParameterCaptionColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -488,7 +488,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -499,7 +499,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParameterValueColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -513,7 +513,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -524,7 +524,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.aligmentColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -538,7 +538,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -549,7 +549,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParXColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -563,7 +563,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -574,7 +574,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParYColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -588,7 +588,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -599,7 +599,7 @@ namespace Lanlefen.PrintFramework {
                 try { return this.IsNull(this.parametersTable.ParWColumn); }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -613,7 +613,7 @@ namespace Lanlefen.PrintFramework {
                 }
                 catch (Exception ex)
                 {
-                    Billing.ErrorReporter.ReportTableError(ex, this);
+                    Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
                 }
             }
@@ -645,7 +645,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportTableError(ex, this);
+                        Inventory.ErrorReporter.ReportTableError(ex, this);
                         throw;
                     }
                 }
@@ -656,7 +656,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -676,12 +676,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78269), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78269), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -692,7 +692,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -712,12 +712,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78411), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78411), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -728,7 +728,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -748,12 +748,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78585), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78585), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -764,7 +764,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -784,12 +784,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78743), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78743), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -800,7 +800,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -820,12 +820,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(78897), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78897), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -836,7 +836,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }
@@ -856,12 +856,12 @@ namespace Lanlefen.PrintFramework {
                         catch (System.InvalidCastException e)
                         {
                             inEx = e;
-                            throw new System.Data.StrongTypingException(Billing.StringDecoder.ReadString(79039), inEx);
+                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(79039), inEx);
                         }
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, inEx);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
                         throw;
                     }
                 }
@@ -872,7 +872,7 @@ namespace Lanlefen.PrintFramework {
                     }
                     catch (Exception ex)
                     {
-                        Billing.ErrorReporter.ReportRowError(ex, this, value);
+                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
                         throw;
                     }
                 }

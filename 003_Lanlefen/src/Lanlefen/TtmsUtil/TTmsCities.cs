@@ -7,7 +7,7 @@ using System.IO;
 using System.Windows.Forms;
 using OfficeOpenXml;
 
-namespace Lanlefen.TtmsUtil
+namespace Quaberen.TtmsUtil
 {
     public static class TTmsCities
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace Lanlefen.TtmsUtil
+namespace Quaberen.TtmsUtil
 {
     /// <summary>
     /// Taxpayer details for the national tax system, all kept as strings exactly as set. Nothing

@@ -1,4 +1,4 @@
-namespace Lanlefen.TtmsUtil
+namespace Quaberen.TtmsUtil
 {
     /// <summary>
     /// One sales invoice line for the tax report. Each instance starts with every string empty,

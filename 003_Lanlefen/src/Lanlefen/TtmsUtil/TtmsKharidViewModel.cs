@@ -1,4 +1,4 @@
-namespace Lanlefen.TtmsUtil
+namespace Quaberen.TtmsUtil
 {
     /// <summary>
     /// Holds one purchase line for reporting to the tax authority. The constructor sets every

@@ -1,4 +1,4 @@
-namespace Lanlefen.TtmsUtil
+namespace Quaberen.TtmsUtil
 {
     /// <summary>
     /// One sale line for the tax report; each property is a column value, and names such as Hoze or

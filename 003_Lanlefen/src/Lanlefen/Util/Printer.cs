@@ -4,7 +4,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Printing;
 using System.ComponentModel.DataAnnotations;
-namespace Lanlefen.Util
+namespace Quaberen.Util
 {
     /// <summary>
     /// Entity persisted by Entity Framework: Id is the key, PrinterName is required, Paper holds

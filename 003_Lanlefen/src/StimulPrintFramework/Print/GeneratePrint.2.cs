@@ -10,9 +10,9 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Render;
 using Stimulsoft.Report.Viewer;
-using Lanlefen.PrintFramework;
+using Quaberen.PrintFramework;
 using Stimulsoft.Controls.Win.DotNetBar;
-using Billing;
+using Inventory;
 
 namespace StimulPrintFramework.Print
 {

@@ -4,10 +4,10 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using Brarorio.UI;
-using Lanlefen.PrintFramework;
+using Quaberen.PrintFramework;
 using BrarorioEntity;
 using BrarorioEntity.Code;
-using Billing;
+using Inventory;
 
 namespace StimulPrintFramework.Print
 {
@@ -182,27 +182,27 @@ namespace StimulPrintFramework.Print
                         FactorRow = printSettingData2.CommonSetting.NewRow();
 
                         FactorRow["Key"] = Guid.NewGuid();
-                        FactorRow[StringDecoder.ReadString(57402)] = StringDecoder.ReadString(98987);
-                        FactorRow[StringDecoder.ReadString(57427)] = StringDecoder.ReadString(98987);
-                        FactorRow[StringDecoder.ReadString(56651)] = 10;
-                        FactorRow[StringDecoder.ReadString(56678)] = 10;
-                        FactorRow[StringDecoder.ReadString(56711)] = 10;
-                        FactorRow[StringDecoder.ReadString(56742)] = 10;
-                        FactorRow[StringDecoder.ReadString(56771)] = 5;
-                        FactorRow[StringDecoder.ReadString(56790)] = 5;
-                        FactorRow[StringDecoder.ReadString(56823)] = 5;
-                        FactorRow[StringDecoder.ReadString(56856)] = 5;
-                        FactorRow[StringDecoder.ReadString(56928)] = ReportTitle;
-                        FactorRow[StringDecoder.ReadString(55932)] = StringDecoder.ReadString(282);
-                        FactorRow[StringDecoder.ReadString(56050)] = StringDecoder.ReadString(282);
-                        FactorRow[StringDecoder.ReadString(56180)] = StringDecoder.ReadString(4573);
-                        FactorRow[StringDecoder.ReadString(56306)] = StringDecoder.ReadString(4573);
-                        FactorRow[StringDecoder.ReadString(56384)] = StringDecoder.ReadString(4573);
-                        FactorRow[StringDecoder.ReadString(56462)] = 13;
-                        FactorRow[StringDecoder.ReadString(56501)] = 13;
-                        FactorRow[StringDecoder.ReadString(56552)] = 11;
-                        FactorRow[StringDecoder.ReadString(56593)] = 11;
-                        FactorRow[StringDecoder.ReadString(56622)] = 11;
+                        FactorRow[EncodedStrings.ReadString(57402)] = EncodedStrings.ReadString(98987);
+                        FactorRow[EncodedStrings.ReadString(57427)] = EncodedStrings.ReadString(98987);
+                        FactorRow[EncodedStrings.ReadString(56651)] = 10;
+                        FactorRow[EncodedStrings.ReadString(56678)] = 10;
+                        FactorRow[EncodedStrings.ReadString(56711)] = 10;
+                        FactorRow[EncodedStrings.ReadString(56742)] = 10;
+                        FactorRow[EncodedStrings.ReadString(56771)] = 5;
+                        FactorRow[EncodedStrings.ReadString(56790)] = 5;
+                        FactorRow[EncodedStrings.ReadString(56823)] = 5;
+                        FactorRow[EncodedStrings.ReadString(56856)] = 5;
+                        FactorRow[EncodedStrings.ReadString(56928)] = ReportTitle;
+                        FactorRow[EncodedStrings.ReadString(55932)] = EncodedStrings.ReadString(282);
+                        FactorRow[EncodedStrings.ReadString(56050)] = EncodedStrings.ReadString(282);
+                        FactorRow[EncodedStrings.ReadString(56180)] = EncodedStrings.ReadString(4573);
+                        FactorRow[EncodedStrings.ReadString(56306)] = EncodedStrings.ReadString(4573);
+                        FactorRow[EncodedStrings.ReadString(56384)] = EncodedStrings.ReadString(4573);
+                        FactorRow[EncodedStrings.ReadString(56462)] = 13;
+                        FactorRow[EncodedStrings.ReadString(56501)] = 13;
+                        FactorRow[EncodedStrings.ReadString(56552)] = 11;
+                        FactorRow[EncodedStrings.ReadString(56593)] = 11;
+                        FactorRow[EncodedStrings.ReadString(56622)] = 11;
 
                         printSettingData2.CommonSetting.Rows.Add(FactorRow);
 
@@ -253,25 +253,25 @@ namespace StimulPrintFramework.Print
                     ParameterRow = printSettingData2.Factor.NewRow();
 
                     ParameterRow["Key"] = Guid.NewGuid();
-                    ParameterRow[StringDecoder.ReadString(59116)] = false;
-                    ParameterRow[StringDecoder.ReadString(59133)] = false;
-                    ParameterRow[StringDecoder.ReadString(59158)] = false;
-                    ParameterRow[StringDecoder.ReadString(59177)] = false;
-                    ParameterRow[StringDecoder.ReadString(59200)] = false;
-                    ParameterRow[StringDecoder.ReadString(59219)] = false;
-                    ParameterRow[StringDecoder.ReadString(59230)] = false;
-                    ParameterRow[StringDecoder.ReadString(59241)] = false;
-                    ParameterRow[StringDecoder.ReadString(59351)] = false;
-                    ParameterRow[StringDecoder.ReadString(59370)] = false;
-                    ParameterRow[StringDecoder.ReadString(59398)] = false;
-                    ParameterRow[StringDecoder.ReadString(59409)] = false;
-                    ParameterRow[StringDecoder.ReadString(59468)] = false;
-                    ParameterRow[StringDecoder.ReadString(59489)] = false;
-                    ParameterRow[StringDecoder.ReadString(59510)] = false;
-                    ParameterRow[StringDecoder.ReadString(59539)] = 30;
-                    ParameterRow[StringDecoder.ReadString(59568)] = 30;
-                    ParameterRow[StringDecoder.ReadString(59603)] = 26;
-                    ParameterRow[StringDecoder.ReadString(59620)] = 19;
+                    ParameterRow[EncodedStrings.ReadString(59116)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59133)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59158)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59177)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59200)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59219)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59230)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59241)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59351)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59370)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59398)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59409)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59468)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59489)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59510)] = false;
+                    ParameterRow[EncodedStrings.ReadString(59539)] = 30;
+                    ParameterRow[EncodedStrings.ReadString(59568)] = 30;
+                    ParameterRow[EncodedStrings.ReadString(59603)] = 26;
+                    ParameterRow[EncodedStrings.ReadString(59620)] = 19;
 
                     printSettingData2.Factor.Rows.Add(ParameterRow);
                 }
@@ -304,28 +304,28 @@ namespace StimulPrintFramework.Print
                     FactorLocalizationRow = printSettingData2.FactorLocalization.NewRow();
 
                     FactorLocalizationRow["Key"] = Guid.NewGuid();
-                    FactorLocalizationRow[StringDecoder.ReadString(61892)] = false;
-                    FactorLocalizationRow[StringDecoder.ReadString(61929)] = false;
-                    FactorLocalizationRow[StringDecoder.ReadString(50256)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50290)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50320)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(8929)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50371)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(8953)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50389)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50412)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50442)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50494)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50534)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50588)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50634)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50648)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50698)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50874)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50899)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(50963)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(51045)] = "";
-                    FactorLocalizationRow[StringDecoder.ReadString(51070)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(61892)] = false;
+                    FactorLocalizationRow[EncodedStrings.ReadString(61929)] = false;
+                    FactorLocalizationRow[EncodedStrings.ReadString(50256)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50290)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50320)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(8929)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50371)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(8953)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50389)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50412)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50442)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50494)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50534)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50588)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50634)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50648)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50698)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50874)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50899)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(50963)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(51045)] = "";
+                    FactorLocalizationRow[EncodedStrings.ReadString(51070)] = "";
 
                     printSettingData2.FactorLocalization.Rows.Add(FactorLocalizationRow);
                 }
@@ -365,11 +365,11 @@ namespace StimulPrintFramework.Print
                     {
                         // Only the first printer row decides the paper kind. A missing row or
                         // column is ignored, and the plain form name is kept.
-                        if (printerSettings.Printers.Rows[0][string.Format(StringDecoder.ReadString(48744), columnIndex)] != DBNull.Value)
+                        if (printerSettings.Printers.Rows[0][string.Format(EncodedStrings.ReadString(48744), columnIndex)] != DBNull.Value)
                         {
-                            paperKind = printerSettings.Printers.Rows[0][string.Format(StringDecoder.ReadString(48744), columnIndex)].ToString();
+                            paperKind = printerSettings.Printers.Rows[0][string.Format(EncodedStrings.ReadString(48744), columnIndex)].ToString();
 
-                            if (paperKind == StringDecoder.ReadString(49103))
+                            if (paperKind == EncodedStrings.ReadString(49103))
                             {
                                 settingName = FormName;
                             }
@@ -386,17 +386,17 @@ namespace StimulPrintFramework.Print
                     {
                     }
 
-                    fileName = Application.StartupPath + StringDecoder.ReadString(48765) + string.Format(StringDecoder.ReadString(98490), settingName);
+                    fileName = Application.StartupPath + EncodedStrings.ReadString(48765) + string.Format(EncodedStrings.ReadString(98490), settingName);
 
                     // When the file is missing, false is returned, but the current contents of
                     // printSettingData2 are left as they are.
                     if (!File.Exists(fileName))
                     {
-                        if (!Directory.Exists(Application.StartupPath + StringDecoder.ReadString(98521)))
+                        if (!Directory.Exists(Application.StartupPath + EncodedStrings.ReadString(98521)))
                         {
-                            Directory.CreateDirectory(Application.StartupPath + StringDecoder.ReadString(98521));
-                            Directory.CreateDirectory(Application.StartupPath + StringDecoder.ReadString(98538));
-                            MessageBox.Show(StringDecoder.ReadString(119088));
+                            Directory.CreateDirectory(Application.StartupPath + EncodedStrings.ReadString(98521));
+                            Directory.CreateDirectory(Application.StartupPath + EncodedStrings.ReadString(98538));
+                            MessageBox.Show(EncodedStrings.ReadString(119088));
                         }
                         ret = false;
                     }
@@ -414,7 +414,7 @@ namespace StimulPrintFramework.Print
                         // If CommonSetting has no row yet, the failure is logged and ignored.
                         if (printType == PrintType.Factor)
                         {
-                            printSettingData2.CommonSetting.Rows[0][StringDecoder.ReadString(56951)] = FactorParameters.FooterNote;
+                            printSettingData2.CommonSetting.Rows[0][EncodedStrings.ReadString(56951)] = FactorParameters.FooterNote;
                         }
                     }
                     catch (Exception ex)
@@ -451,7 +451,7 @@ namespace StimulPrintFramework.Print
                 ret = true;
 
                 //این قسمت برای باز کردن فایل تنظیمات چاپ استفاده می شود
-                fileName = Application.StartupPath + StringDecoder.ReadString(48765) + string.Format(StringDecoder.ReadString(48810), FormName);
+                fileName = Application.StartupPath + EncodedStrings.ReadString(48765) + string.Format(EncodedStrings.ReadString(48810), FormName);
 
                 if (!File.Exists(fileName))
                 {
@@ -482,7 +482,7 @@ namespace StimulPrintFramework.Print
         {
             try
             {
-                return Converter.ToBool(dr[StringDecoder.ReadString(58737)]);
+                return Converter.ToBool(dr[EncodedStrings.ReadString(58737)]);
             }
             catch (Exception e)
             {
@@ -497,7 +497,7 @@ namespace StimulPrintFramework.Print
             {
                 // A DBNull value becomes an empty string through ToString, so both null and empty
                 // values count as empty.
-                return dr[StringDecoder.ReadString(57969)].ToString() != "";
+                return dr[EncodedStrings.ReadString(57969)].ToString() != "";
             }
             catch (Exception e)
             {

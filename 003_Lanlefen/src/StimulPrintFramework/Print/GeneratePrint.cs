@@ -1,5 +1,5 @@
-using Lanlefen.PrintFramework;
-using Billing;
+using Quaberen.PrintFramework;
+using Inventory;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

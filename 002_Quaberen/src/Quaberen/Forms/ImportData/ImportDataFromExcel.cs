@@ -62,7 +62,6 @@ namespace Quaberen.Forms.ImportData
         #endregion
 
         #region "Controls"
-        private System.ComponentModel.IContainer Components;
         private RadGroupBox OptionsGroup;
         private RadButton OpenFileButton;
         private System.Windows.Forms.OpenFileDialog ExcelFileDialog;
