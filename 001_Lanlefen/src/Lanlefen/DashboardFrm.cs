@@ -105,7 +105,7 @@ namespace Quaberen
                                           var toDate = DateTime.Today.AddDays(1);
                                           var fromDate = toDate.AddDays(-7);
                                           var ss3 = weekSales.Where(s=>s.FactorType == FactorType.Sale && s.IssueDate<toDate
-                                                                                &&s.IssueDate>fromDate).OrderByDescending(s => s.IssueDate).GroupBy(s => new { Date = s.IssueDate.Date }).Select(s => new { type = PersianDateConverter.ToPersianDate(s.Key.Date).ToString("D"), count = s.Sum(a=>a.Total) }).ToList();
+                                                                                &&s.IssueDate>fromDate).OrderByDescending(s => s.IssueDate).GroupBy(s => new { Date = s.IssueDate.Date }).Select(s => new { type = PersianDateConverter.ToPersianDate(s.Key.Date).ToString("D"), count = s.Sum(a=>a.TotalPrice) }).ToList();
                                           var days = ss3.Select(a => a.type).ToArray();
                                           var totals = ss3.Select(a => a.count).ToArray();
                                           chartDailySales.InvokeEx(frm => frm.Titles.Clear());

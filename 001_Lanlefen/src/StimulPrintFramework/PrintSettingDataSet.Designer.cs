@@ -1,14 +1,6 @@
-namespace StimulPrintFramework {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("PrintSettingDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+namespace Quaberen.PrintFramework {
     public partial class PrintSettingDataSet : global::System.Data.DataSet {
 
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CommonSettingDataTable : global::System.Data.TypedTableBase<CommonSettingRow> {
             
             private global::System.Data.DataColumn columnFontReportTitle;

@@ -9,5 +9,14 @@ namespace Inventory
         {
             return "#" + id;
         }
+
+        /// <summary>
+        /// For the places that turn a hidden string into a Guid: a Guid made from the number, so
+        /// the same number gives the same Guid.
+        /// </summary>
+        public static System.Guid ReadGuid(int id)
+        {
+            return new System.Guid(id, 0, 0, new byte[8]);
+        }
     }
 }

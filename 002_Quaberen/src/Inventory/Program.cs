@@ -11,7 +11,6 @@ using Stimulsoft.Report.Dictionary;
 using Telerik.WinControls.Localization;
 using Quaberen.Entities;
 using Quaberen.OldEntities;
-using Asana.Permission;
 using AutoMapper;
 using com.cpp.UI;
 using Quaberen.ImportFromLanlefen.OldClassicEntities;

@@ -266,7 +266,7 @@ namespace Quaberen
             this.tabContextMenu,
             this.contextMenu});
             this.commandManager.EditContextMenu.Key = "";
-            this.commandManager.Id = new System.Guid(EncodedStrings.ReadString(68075));
+            this.commandManager.Id = EncodedStrings.ReadGuid(68075);
             this.commandManager.ImageList = this.iconList;
             this.commandManager.LeftRebar = this.mainRebar;
             this.commandManager.RightRebar = this.menuRebar;
@@ -392,11 +392,11 @@ namespace Quaberen
             this.panelManager.OfficeColorScheme = Janus.Windows.UI.OfficeColorScheme.Custom;
             this.panelManager.OfficeCustomColor = System.Drawing.Color.FromArgb(192, 255, 192);
             this.panelManager.VisualStyle = Janus.Windows.UI.Dock.PanelVisualStyle.Office2007;
-            this.dashboardPanel.Id = new System.Guid(EncodedStrings.ReadString(68593));
+            this.dashboardPanel.Id = EncodedStrings.ReadGuid(68593);
             this.panelManager.Panels.Add(this.dashboardPanel);
             this.panelManager.BeginPanelInfo();
-            this.panelManager.AddDockPanelInfo(new System.Guid(EncodedStrings.ReadString(68593)), Janus.Windows.UI.Dock.PanelDockStyle.Left, new System.Drawing.Size(228, 425), true);
-            this.panelManager.AddFloatingPanelInfo(new System.Guid(EncodedStrings.ReadString(68593)), new System.Drawing.Point(104, 104), new System.Drawing.Size(200, 200), false);
+            this.panelManager.AddDockPanelInfo(EncodedStrings.ReadGuid(68593), Janus.Windows.UI.Dock.PanelDockStyle.Left, new System.Drawing.Size(228, 425), true);
+            this.panelManager.AddFloatingPanelInfo(EncodedStrings.ReadGuid(68593), new System.Drawing.Point(104, 104), new System.Drawing.Size(200, 200), false);
             this.panelManager.EndPanelInfo();
             // 
             // dashboardPanel

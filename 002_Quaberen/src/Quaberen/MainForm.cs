@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Quaberen.Entities;
 using Quaberen.Forms;
 using Quaberen.LicenseManager;
-using Quaberen.PublicClasses;
 using FarsiLibrary.Utils;
 using Inventory;
 using Janus.Windows.EditControls;
@@ -286,7 +285,7 @@ namespace Quaberen
                 wallpaperTimer.Interval = SpanTime;
                 if (appConfig.PassRequire)
                 {
-                    GetStringFrm getStr = new GetStringFrm();
+                    PrintFramework.getStringFrm getStr = new PrintFramework.getStringFrm();
                     // k counts wrong entries. A correct entry sets it to 4, which ends the loop
                     // and skips the k == 3 branch below.
                     int k = 0;

@@ -21,9 +21,9 @@ namespace StimulPrintFramework
         public PrintSettingFrm()
         {
             InitializeComponent();
-            firstColorButton.MoreColorsButtonClick += firstColorButton_MoreColorsButtonClick;
-            colorButton.MoreColorsButtonClick += colorButton_MoreColorsButtonClick;
-            columnColorButton.MoreColorsButtonClick += columnColorButton_MoreColorsButtonClick;
+            firstColorButton.MoreColorsButtonClick += PickColorFirst;
+            colorButton.MoreColorsButtonClick += PickColorSecond;
+            columnColorButton.MoreColorsButtonClick += PickColorThird;
             LoadSettings("");
         }
 
@@ -34,9 +34,9 @@ namespace StimulPrintFramework
         {
             InitializeComponent();
 
-            firstColorButton.MoreColorsButtonClick += firstColorButton_MoreColorsButtonClick;
-            colorButton.MoreColorsButtonClick += colorButton_MoreColorsButtonClick;
-            columnColorButton.MoreColorsButtonClick += columnColorButton_MoreColorsButtonClick;
+            firstColorButton.MoreColorsButtonClick += PickColorFirst;
+            colorButton.MoreColorsButtonClick += PickColorSecond;
+            columnColorButton.MoreColorsButtonClick += PickColorThird;
 
             PrinterName = sender;
             ViewType = objType;
@@ -67,9 +67,9 @@ namespace StimulPrintFramework
         {
             InitializeComponent();
 
-            firstColorButton.MoreColorsButtonClick += firstColorButton_MoreColorsButtonClick;
-            colorButton.MoreColorsButtonClick += colorButton_MoreColorsButtonClick;
-            columnColorButton.MoreColorsButtonClick += columnColorButton_MoreColorsButtonClick;
+            firstColorButton.MoreColorsButtonClick += PickColorFirst;
+            colorButton.MoreColorsButtonClick += PickColorSecond;
+            columnColorButton.MoreColorsButtonClick += PickColorThird;
 
             SalePrintParameters = parameters;
             PurchasePrintParameters = parametersFooter;

@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -172,7 +173,7 @@ namespace StimulPrintFramework
                 {
                     combo = orientationCombo2;
                 }
-                fillOrintationCombo(sender, combo);
+                LoadPaperSizes(sender, combo);
             }
         }
 

@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,7 +7,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Quaberen.ImportFromLanlefen;
 using Quaberen.PrintFramework;
-using com.cpp.Print.Utility;
 using Inventory;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;

@@ -10,7 +10,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using ASANFramework;
 using Janus.Windows.GridEX;
 using StimulPrintFramework;
 

@@ -5,7 +5,6 @@ using System.Data.Entity.Infrastructure;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Calendar;
-using com.cpp.UI.Win;
 
 namespace Quaberen
 {

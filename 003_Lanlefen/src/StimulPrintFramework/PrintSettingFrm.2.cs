@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Data;
 using System.Drawing;
@@ -20,7 +21,7 @@ namespace StimulPrintFramework
         /// </summary>
         private void PrintPreview(int copies = 1)
         {
-            PrintBtn.Enabled = false;
+            saveButton.Enabled = false;
             // Any failure here, such as CommonSettingTb having no rows, is swallowed and the
             // preview still runs with whatever values the table already held.
             try
@@ -28,14 +29,14 @@ namespace StimulPrintFramework
                 // The column names written here differ from the controls that feed them
                 // (PaperWidth takes TopMarginUpDown); the lines below copy the mapping exactly as
                 // it is, so changing either side changes what GeneratePrint reads.
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["PaperWidth"] = TopMarginUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["PaperHeight"] = BottomMarginUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["LineHeight"] = TotalWidthUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderHeight"] = TotalHeightUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderTableHeight"] = RowHeightUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["MarginLeft"] = RowPaddingUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["MarginRight"] = ColumnWidthUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["MarginTop"] = ColumnMinWidthUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperWidth"] = TopMarginUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperHeight"] = BottomMarginUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["LineHeight"] = TotalWidthUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderHeight"] = TotalHeightUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderTableHeight"] = RowHeightUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginLeft"] = RowPaddingUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginRight"] = ColumnWidthUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginTop"] = ColumnMinWidthUpDown.Value;
             }
             catch
             {
@@ -44,38 +45,38 @@ namespace StimulPrintFramework
            
             // Changes are accepted before copying, so the copies handed to GeneratePrint carry no
             // pending row states.
-            SettingDataSet.AcceptChanges();
-            PrinterDataSet.AcceptChanges();
+            settingsDataSet.AcceptChanges();
+            printersDataSet.AcceptChanges();
             var gp = new GeneratePrint();
-            gp.printType = SelectedPrintType;
-            gp.ParametersHeader = PrintParameters;
-            gp.ParametersFooter = SavedPrintParameters;
+            gp.printType = printType;
+            gp.ParametersHeader = SalePrintParameters;
+            gp.ParametersFooter = PurchasePrintParameters;
             // GeneratePrint receives copies of the data sets and tables, so whatever it does to
             // them never reaches the bound data on this form.
-            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
-            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
+            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)settingsDataSet.Copy();
+            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)printersDataSet.Copy();
             gp.TableData = CustomerTable.Copy();
 
             // The sale, purchase, customer and company data are handed over only for invoice
             // printing; other print types leave these members unset.
-            if (SelectedPrintType == PrintType.Factor)
+            if (printType == PrintType.Factor)
             {
                 gp.ExtraMinusTable = SaleTable.Copy();
                 gp.ExtraPlusTable = PurchaseTable.Copy();
                 gp.Sale = SaleSettings;
                 gp.Purchase = PurchaseSettings;
                 gp.SaleConfig = SaleOptions;
-                gp.PayreciveJam = DefaultAmount;
-                gp.Payrecive = FontName;
-                gp.CustomerPerson = CustomerDetails;
-                gp.CurrentCompany = currentCompany;
-                gp.FactorParameters = InvoiceParameters;
+                gp.PayreciveJam = FactorAmount;
+                gp.Payrecive = FactorTitle;
+                gp.CustomerPerson = SelectedCustomer;
+                gp.CurrentCompany = ActiveCompany;
+                gp.FactorParameters = factorParameters;
 
             }
 
             gp.ComanyName = FooterNoteTextBox.Text;
             gp.ReportTitle = FooterTextBox.Text;
-            gp.FormName = SelectedPrinterName;
+            gp.FormName = PrinterName;
 
             // The returned report is not used further here; the preview comes from CreatePrint
             // itself.
@@ -83,7 +84,7 @@ namespace StimulPrintFramework
 
             // If CreatePrint throws, this line is never reached and the print button stays
             // disabled.
-            PrintBtn.Enabled = true;
+            saveButton.Enabled = true;
             
         }
 
@@ -93,50 +94,50 @@ namespace StimulPrintFramework
         /// </summary>
         private void PrintDirect(object sender, EventArgs e)
         {
-            PreviewBtn.Enabled = false;
+            defaultButton.Enabled = false;
             try
             {
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["PaperWidth"] = TopMarginUpDown.Value;
-                PrinterDataSet.Tables["CommonSettingTb"].Rows[0]["PaperHeight"] = BottomMarginUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperWidth"] = TopMarginUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperHeight"] = BottomMarginUpDown.Value;
             }
             catch
             {
                 //java az kar oftade
             }
 
-            SettingDataSet.AcceptChanges();
-            PrinterDataSet.AcceptChanges();
+            settingsDataSet.AcceptChanges();
+            printersDataSet.AcceptChanges();
             var gp = new GeneratePrint();
-            gp.printType = SelectedPrintType;
-            gp.ParametersHeader = PrintParameters;
-            gp.ParametersFooter = SavedPrintParameters;
-            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)SettingDataSet.Copy();
-            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)PrinterDataSet.Copy();
+            gp.printType = printType;
+            gp.ParametersHeader = SalePrintParameters;
+            gp.ParametersFooter = PurchasePrintParameters;
+            gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)settingsDataSet.Copy();
+            gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)printersDataSet.Copy();
             gp.TableData = CustomerTable.Copy();
 
-            if (SelectedPrintType == PrintType.Factor)
+            if (printType == PrintType.Factor)
             {
                 gp.ExtraMinusTable = SaleTable.Copy();
                 gp.ExtraPlusTable = PurchaseTable.Copy();
                 gp.Sale = SaleSettings;
                 gp.Purchase = PurchaseSettings;
                 gp.SaleConfig = SaleOptions;
-                gp.PayreciveJam = DefaultAmount;
-                gp.Payrecive = FontName;
-                gp.CustomerPerson = CustomerDetails;
-                gp.CurrentCompany = currentCompany;
-                gp.FactorParameters = InvoiceParameters;
+                gp.PayreciveJam = FactorAmount;
+                gp.Payrecive = FactorTitle;
+                gp.CustomerPerson = SelectedCustomer;
+                gp.CurrentCompany = ActiveCompany;
+                gp.FactorParameters = factorParameters;
 
             }
 
             gp.ComanyName = FooterNoteTextBox.Text;
             gp.ReportTitle = FooterTextBox.Text;
-            gp.FormName = SelectedPrinterName;
+            gp.FormName = PrinterName;
 
             StiReport report = gp.CreatePrint(PrintOptions.NoPreview, false, 1, false);
 
             // If CreatePrint throws, the preview button stays disabled.
-            PreviewBtn.Enabled = true;
+            defaultButton.Enabled = true;
         }
 
         #endregion
@@ -152,25 +153,25 @@ namespace StimulPrintFramework
 
             IntegerUpDown width = null, height = null;
 
-            if (sender == PaperCombo)
+            if (sender == paperCombo)
             {
                 width = BottomMarginUpDown;
                 height = TopMarginUpDown;
             }
 
-            if (sender == TotalFormatCombo)
+            if (sender == marginModeCombo)
             {
                 width = TotalHeightUpDown;
                 height = TotalWidthUpDown;
             }
 
-            if (sender == RowFormatCombo)
+            if (sender == sizeCombo)
             {
                 width = RowPaddingUpDown;
                 height = RowHeightUpDown;
             }
 
-            if (sender == ColumnFormatCombo)
+            if (sender == orientationCombo2)
             {
                 width = ColumnMinWidthUpDown;
                 height = ColumnWidthUpDown;
@@ -201,19 +202,19 @@ namespace StimulPrintFramework
         }
 
         /// <summary>
-        /// The four controls are enabled only when the current printer row has a PrinterName that
-        /// Util.IsNumericType accepts; with no current row, a null name or any other name they are
-        /// disabled.
+        /// The four controls are enabled only when the current row of the column grid has a
+        /// ColumnType (the type name the column list stores) that Util.IsNumericType accepts; with
+        /// no current row, a null type or any other type they are disabled.
         /// </summary>
         private void UpdateControlsEnabled(object sender, EventArgs e)
         {
-            DataRowView currentPrinter = (DataRowView) PrinterBindingSource.Current;
+            DataRowView currentPrinter = (DataRowView) saleBindingSource.Current;
             if (currentPrinter != null)
             {
 
-                if (currentPrinter["PrinterName"] != DBNull.Value)
+                if (currentPrinter["ColumnType"] != DBNull.Value)
                 {
-                    if (Util.IsNumericType(currentPrinter["PrinterName"].ToString()))
+                    if (Util.IsNumericType(currentPrinter["ColumnType"].ToString()))
                     {
                         SubtitleBoldCheck.Enabled = true;
                         SubtitleAlignCombo.Enabled = true;
@@ -234,28 +235,28 @@ namespace StimulPrintFramework
 
         private void PickColorFirst(object sender, EventArgs e)
         {
-            if (ColorPicker.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                TitleColorButton.SelectedColor = ColorPicker.Color;
-                TitleColorButton.Text = "";
+                firstColorButton.SelectedColor = colorDialog.Color;
+                firstColorButton.Text = "";
             }
         }
 
         private void PickColorSecond(object sender, EventArgs e)
         {
-            if (ColorPicker.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                SummaryColorButton.SelectedColor = ColorPicker.Color;
-                SummaryColorButton.Text = "";
+                colorButton.SelectedColor = colorDialog.Color;
+                colorButton.Text = "";
             }
         }
 
         private void PickColorThird(object sender, EventArgs e)
         {
-            if (ColorPicker.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                SummaryTextColorButton.SelectedColor = ColorPicker.Color;
-                SummaryTextColorButton.Text = "";
+                columnColorButton.SelectedColor = colorDialog.Color;
+                columnColorButton.Text = "";
             }
         }
 
@@ -269,12 +270,12 @@ namespace StimulPrintFramework
             {
                 try
                 {
-                    ms = new MemoryStream(currentCompany.com_logo);
+                    ms = new MemoryStream(ActiveCompany.com_logo);
                     logoPictureBox.Image = Image.FromStream(ms);
                     // Once the logo comes from the company record, any logo image stored in the
                     // settings is cleared. If the image cannot be read, the exception skips this
                     // line and the stored image stays.
-                    SettingDataSet.CommonSetting.Rows[0]["logoimage"] = DBNull.Value;
+                    settingsDataSet.CommonSetting.Rows[0]["logoimage"] = DBNull.Value;
                 }
                 catch
                 {
@@ -301,7 +302,7 @@ namespace StimulPrintFramework
             string theme, rgmPromit;
 
             theme = Application.StartupPath + @"\HeaderThemes\";
-            rgmPromit = SelectedPrinterName + ".sthm";
+            rgmPromit = PrinterName + ".sthm";
 
             ListFilesFrm pfrm = new ListFilesFrm(theme, rgmPromit, DriverTextBox.Text); 
 
@@ -335,7 +336,7 @@ namespace StimulPrintFramework
             string theme, rgmPromit;
 
             theme = Application.StartupPath + @"\HeaderThemes\";
-            rgmPromit = SelectedPrinterName + ".sthm";
+            rgmPromit = PrinterName + ".sthm";
 
             ListFilesFrm pfrm = new ListFilesFrm(theme, rgmPromit, ((myJanusEditBox)sender).Text);
 
@@ -382,7 +383,7 @@ namespace StimulPrintFramework
                         return;
                 }
 
-                string pathName = SelectedPrinterName + value.Trim();
+                string pathName = PrinterName + value.Trim();
 
                 // Saving over an existing theme file needs confirmation, and the default answer is
                 // No.
@@ -405,8 +406,8 @@ namespace StimulPrintFramework
             // Edits still pending in the bound controls are committed first, so they are part of
             // the files written below.
             SettingBindingSource.EndEdit();
-            PrinterBindingSource.EndEdit();
-            PrinterListBindingSource.EndEdit();
+            saleBindingSource.EndEdit();
+            printerBindingSource.EndEdit();
             ColumnChoiceBindingSource.EndEdit();
             IconBindingSource.EndEdit();
 
@@ -415,14 +416,14 @@ namespace StimulPrintFramework
                 // A theme name equal to the decoded string is saved as no theme, so the settings
                 // file takes only the printer name.
                 string themeName = DriverTextBox.Text.Trim() == Inventory.EncodedStrings.ReadString(49103) ? "" : DriverTextBox.Text.Trim();
-                string imageName = SelectedPrinterName + themeName;
+                string imageName = PrinterName + themeName;
 
-                SettingDataSet.WriteXml(Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintSettingConfig{0}.xml", imageName));
+                settingsDataSet.WriteXml(Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintSettingConfig{0}.xml", imageName));
                 // The printer file is named by printer only, so every theme overwrites the same
                 // printers file.
-                PrinterDataSet.WriteXml(Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintersConfig{0}.xml", SelectedPrinterName));
+                printersDataSet.WriteXml(Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintersConfig{0}.xml", PrinterName));
 
-                var newPathName = Application.StartupPath + @"\RegistedTheme\" + string.Format("{0}.sthm", SelectedPrinterName);
+                var newPathName = Application.StartupPath + @"\RegistedTheme\" + string.Format("{0}.sthm", PrinterName);
 
                 // Any registered theme for this printer is removed after saving.
                 if (File.Exists(newPathName))
@@ -439,6 +440,37 @@ namespace StimulPrintFramework
             }
         }
 
+        /// <summary>
+        /// Loads a header theme saved by SaveAllData: the settings file of this printer and theme
+        /// name and the printer's printers file, each only when it exists, and shows the theme name.
+        /// Failures are shown as a message box, as in SaveAllData.
+        /// </summary>
+        private void LoadHeader(string themeName)
+        {
+            try
+            {
+                string imageName = PrinterName + themeName;
+                string settingsFile = Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintSettingConfig{0}.xml", imageName);
+                string printersFile = Application.StartupPath + @"\HeaderThemes\" + string.Format("PrintersConfig{0}.xml", PrinterName);
+
+                if (File.Exists(settingsFile))
+                {
+                    settingsDataSet.Clear();
+                    settingsDataSet.ReadXml(settingsFile);
+                }
+                if (File.Exists(printersFile))
+                {
+                    printersDataSet.Clear();
+                    printersDataSet.ReadXml(printersFile);
+                }
+                DriverTextBox.Text = themeName;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         private void OnBrowseClick(object sender, EventArgs e)
         {
             BrowseFileIntoTextBox(sender);
@@ -451,7 +483,7 @@ namespace StimulPrintFramework
 
         private void OpenComboDropDown(object sender, EventArgs e)
         {
-            SaveBtn.DropDown();
+            resetButton.DropDown();
         }
 
         #endregion

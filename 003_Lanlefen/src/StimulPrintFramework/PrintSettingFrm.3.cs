@@ -1,13 +1,10 @@
-using BaseForm;
 using Quaberen.Properties;
 using System;
 using System.IO;
 using System.Data.Entity;
 using System.Windows.Forms;
-using StimulPrintFramework.Reports;
 using Janus.Windows.GridEX.EditControls;
 using Quaberen.PrintFramework;
-using APP.Repository;
 using Janus.Windows.GridEX;
 
 namespace StimulPrintFramework
@@ -31,11 +28,11 @@ namespace StimulPrintFramework
                 // Image.FromStream needs its stream kept open for the bitmap's lifetime, so the
                 // stream is not disposed here. A null or invalid com_logo throws, and the empty
                 // catch leaves the previous logo in place.
-                System.IO.MemoryStream logoStream = new System.IO.MemoryStream(currentCompany.com_logo);
+                System.IO.MemoryStream logoStream = new System.IO.MemoryStream(ActiveCompany.com_logo);
                 logoPictureBox.Image = System.Drawing.Image.FromStream(logoStream);
                 // Clearing the stored custom logo means the company logo is used again; this runs
                 // only if the image loaded without an exception.
-                SettingDataSet.CommonSetting.Rows[0]["LogoImageBinary"] = System.DBNull.Value;
+                settingsDataSet.CommonSetting.Rows[0]["LogoImageBinary"] = System.DBNull.Value;
             }
             catch
             {
@@ -96,11 +93,11 @@ namespace StimulPrintFramework
             {
                 // Commits any pending grid edit into the data set first; otherwise the row being
                 // edited is left out of the XML file.
-                PrinterListBindingSource.EndEdit();
+                printerBindingSource.EndEdit();
                 // One file per printer, e.g. a printer named "HP" writes
                 // "Report\Printers\HP_Printers.xml" under the startup folder. A missing folder
                 // throws and is reported by the catch below.
-                PrinterDataSet.WriteXml(Application.StartupPath + @"\Report\Printers\" + string.Format(@"{0}_Printers.xml", SelectedPrinterName));
+                printersDataSet.WriteXml(Application.StartupPath + @"\Report\Printers\" + string.Format(@"{0}_Printers.xml", PrinterName));
 
                 DialogResult myresult = MessageBox.Show("تنظیمات موفقیت آمیز ذخیره شد.");
             }
@@ -111,16 +108,5 @@ namespace StimulPrintFramework
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (Components != null)
-                {
-                    Components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

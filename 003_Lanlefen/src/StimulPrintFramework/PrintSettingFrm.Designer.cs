@@ -1,6 +1,7 @@
 namespace StimulPrintFramework
 {
     using Inventory;
+    using Quaberen.Forms.UserControls;
     using Janus.Windows.EditControls;
     using Janus.Windows.GridEX;
     using Janus.Windows.GridEX.EditControls;

@@ -8,18 +8,16 @@ using System.Printing;
 using System.Windows.Forms;
 using Quaberen;
 using Quaberen.PrintFramework;
-using Quaberen.PrintFramework.Items;
 using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using myJanusCombo = com.cpp.UI.myJanusCombo;
-using myJanusEditBox = com.cpp.UI.myJanusEditBox;
+using myJanusCombo = Quaberen.Forms.UserControls.myJanusCombo;
+using myJanusEditBox = Quaberen.Forms.UserControls.myJanusEditBox;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
 using Stimulsoft.Base.Services;
 using Stimulsoft.Report;
 using Stimulsoft.Report.BarCodes;
-using PrintSetting = Quaberen.PrintFramework.Classes.PrintSetting;
 
 namespace StimulPrintFramework
 {
@@ -89,23 +87,23 @@ namespace StimulPrintFramework
                 int rowIndex = gridEX1.CurrentRow.RowIndex;
                 // Accepting pending edits first means the removed row is dropped outright rather
                 // than left behind as a Deleted row, so the table holds only the reordered rows.
-                SettingDataSet.ColumnProperties.AcceptChanges();
+                settingsDataSet.ColumnProperties.AcceptChanges();
                 // The row is copied through a cloned table and a fresh NewRow because a DataRow
                 // that belongs to a table cannot be re-inserted; its values must be taken before
                 // RemoveAt detaches it.
-                DataTable dtCloned = SettingDataSet.ColumnProperties.Clone();
-                dtCloned.ImportRow(SettingDataSet.ColumnProperties.Rows[rowIndex]);
+                DataTable dtCloned = settingsDataSet.ColumnProperties.Clone();
+                dtCloned.ImportRow(settingsDataSet.ColumnProperties.Rows[rowIndex]);
                 DataRow insRow = dtCloned.Rows[0];
-                DataRow newRow = SettingDataSet.ColumnProperties.NewRow();
+                DataRow newRow = settingsDataSet.ColumnProperties.NewRow();
                 newRow.ItemArray = insRow.ItemArray;
                 // Remove happens before insert, so every later index is counted against the table
                 // with the moved row already gone.
-                SettingDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
-                SettingDataSet.ColumnProperties.Rows.InsertAt(newRow, 0);
-                SettingDataSet.ColumnProperties.AcceptChanges();
+                settingsDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
+                settingsDataSet.ColumnProperties.Rows.InsertAt(newRow, 0);
+                settingsDataSet.ColumnProperties.AcceptChanges();
                 // The binding position follows the row so the grid selection stays on the row just
                 // moved.
-                PrinterBindingSource.Position = 0;
+                saleBindingSource.Position = 0;
             }
             catch { }
         }
@@ -115,18 +113,18 @@ namespace StimulPrintFramework
             try
             {
                 // Already first: moving up would insert at index -1.
-                if (PrinterBindingSource.Position == 0) return;
+                if (saleBindingSource.Position == 0) return;
                 int rowIndex = gridEX1.CurrentRow.RowIndex;
-                SettingDataSet.ColumnProperties.AcceptChanges();
-                DataTable dtCloned = SettingDataSet.ColumnProperties.Clone();
-                dtCloned.ImportRow(SettingDataSet.ColumnProperties.Rows[rowIndex]);
+                settingsDataSet.ColumnProperties.AcceptChanges();
+                DataTable dtCloned = settingsDataSet.ColumnProperties.Clone();
+                dtCloned.ImportRow(settingsDataSet.ColumnProperties.Rows[rowIndex]);
                 DataRow insRow = dtCloned.Rows[0];
-                DataRow newRow = SettingDataSet.ColumnProperties.NewRow();
+                DataRow newRow = settingsDataSet.ColumnProperties.NewRow();
                 newRow.ItemArray = insRow.ItemArray;
-                SettingDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
-                SettingDataSet.ColumnProperties.Rows.InsertAt(newRow, rowIndex - 1);
-                SettingDataSet.ColumnProperties.AcceptChanges();
-                PrinterBindingSource.Position = rowIndex - 1;
+                settingsDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
+                settingsDataSet.ColumnProperties.Rows.InsertAt(newRow, rowIndex - 1);
+                settingsDataSet.ColumnProperties.AcceptChanges();
+                saleBindingSource.Position = rowIndex - 1;
             }
             catch { }
         }
@@ -136,18 +134,18 @@ namespace StimulPrintFramework
             try
             {
                 // Already last: moving down would insert past the end of the table.
-                if (PrinterBindingSource.Position == SettingDataSet.ColumnProperties.Rows.Count - 1) return;
+                if (saleBindingSource.Position == settingsDataSet.ColumnProperties.Rows.Count - 1) return;
                 int rowIndex = gridEX1.CurrentRow.RowIndex;
-                SettingDataSet.ColumnProperties.AcceptChanges();
-                DataTable dtCloned = SettingDataSet.ColumnProperties.Clone();
-                dtCloned.ImportRow(SettingDataSet.ColumnProperties.Rows[rowIndex]);
+                settingsDataSet.ColumnProperties.AcceptChanges();
+                DataTable dtCloned = settingsDataSet.ColumnProperties.Clone();
+                dtCloned.ImportRow(settingsDataSet.ColumnProperties.Rows[rowIndex]);
                 DataRow insRow = dtCloned.Rows[0];
-                DataRow newRow = SettingDataSet.ColumnProperties.NewRow();
+                DataRow newRow = settingsDataSet.ColumnProperties.NewRow();
                 newRow.ItemArray = insRow.ItemArray;
-                SettingDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
-                SettingDataSet.ColumnProperties.Rows.InsertAt(newRow, rowIndex + 1);
-                SettingDataSet.ColumnProperties.AcceptChanges();
-                PrinterBindingSource.Position = rowIndex + 1;
+                settingsDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
+                settingsDataSet.ColumnProperties.Rows.InsertAt(newRow, rowIndex + 1);
+                settingsDataSet.ColumnProperties.AcceptChanges();
+                saleBindingSource.Position = rowIndex + 1;
             }
             catch { }
         }
@@ -158,37 +156,37 @@ namespace StimulPrintFramework
             {
                 int rowIndex = gridEX1.CurrentRow.RowIndex;
                 DataTable dtCloned = new DataTable();
-                SettingDataSet.ColumnProperties.AcceptChanges();
-                dtCloned = SettingDataSet.ColumnProperties.Clone();
-                dtCloned.ImportRow(SettingDataSet.ColumnProperties.Rows[rowIndex]);
+                settingsDataSet.ColumnProperties.AcceptChanges();
+                dtCloned = settingsDataSet.ColumnProperties.Clone();
+                dtCloned.ImportRow(settingsDataSet.ColumnProperties.Rows[rowIndex]);
                 DataRow insRow = dtCloned.Rows[0];
-                DataRow newRow = SettingDataSet.ColumnProperties.NewRow();
+                DataRow newRow = settingsDataSet.ColumnProperties.NewRow();
                 newRow.ItemArray = insRow.ItemArray;
-                SettingDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
+                settingsDataSet.ColumnProperties.Rows.RemoveAt(rowIndex);
                 // After RemoveAt, Count equals the last free index, so the row is appended at the
                 // end.
-                SettingDataSet.ColumnProperties.Rows.InsertAt(newRow, SettingDataSet.ColumnProperties.Rows.Count);
-                SettingDataSet.ColumnProperties.AcceptChanges();
+                settingsDataSet.ColumnProperties.Rows.InsertAt(newRow, settingsDataSet.ColumnProperties.Rows.Count);
+                settingsDataSet.ColumnProperties.AcceptChanges();
                 // Count here is one past the last index; the binding source is left to bring it
                 // within range.
-                PrinterBindingSource.Position = SettingDataSet.ColumnProperties.Rows.Count;
+                saleBindingSource.Position = settingsDataSet.ColumnProperties.Rows.Count;
             }
             catch { }
         }
 
         void SelectAllColumns(object sender, EventArgs e)
         {
-            for (int i = 0; i < SettingDataSet.ColumnProperties.Rows.Count; i++)
+            for (int i = 0; i < settingsDataSet.ColumnProperties.Rows.Count; i++)
             {
-                SettingDataSet.ColumnProperties.Rows[i]["Printable"] = true;
+                settingsDataSet.ColumnProperties.Rows[i]["Printable"] = true;
             }
         }
 
         void ClearColumnSelection(object sender, EventArgs e)
         {
-            for (int i = 0; i < SettingDataSet.ColumnProperties.Rows.Count; i++)
+            for (int i = 0; i < settingsDataSet.ColumnProperties.Rows.Count; i++)
             {
-                SettingDataSet.ColumnProperties.Rows[i]["Printable"] = false;
+                settingsDataSet.ColumnProperties.Rows[i]["Printable"] = false;
             }
         }
 
@@ -202,21 +200,21 @@ namespace StimulPrintFramework
         /// </summary>
         private void InitializeForm(object sender, EventArgs e)
         {
-            if (currentCompany != null)
+            if (ActiveCompany != null)
             {
-                FooterNoteTextBox.Text = currentCompany.com_Name;
+                FooterNoteTextBox.Text = ActiveCompany.com_Name;
             }
-            if (SelectedPrintType == Print.PrintType.Report)
+            if (printType == Print.PrintType.Report)
             {
-                MainTabs.TabPages[5].TabVisible = false;
+                settingsTab.TabPages[5].TabVisible = false;
             }
 
             else
             {
                 if (SaleSettings == null)
                 {
-                    SecondaryTabs.TabPages[1].Text = "فاکتور فروش پرینتری";
-                    SecondaryTabs.TabPages[2].Text = "لیبل فاکتور فروش";
+                    mainTab.TabPages[1].Text = "فاکتور فروش پرینتری";
+                    mainTab.TabPages[2].Text = "لیبل فاکتور فروش";
                     QueueLabel.Text = "نحوه چاپ لیست قیمت";
                     JobsLabel.Text = "نحوه چاپ آدرس";
                     ColumnGroupCheck.Text = @"فاکتور فروش پرینتری";
@@ -234,8 +232,8 @@ namespace StimulPrintFramework
             }
 
             // Opens on the fifth main tab with focus on the preview button.
-            MainTabs.TabPages[4].Selected = true;
-            PreviewBtn.Select();
+            settingsTab.TabPages[4].Selected = true;
+            defaultButton.Select();
         }
 
         private void OnLoadCompleted(object sender, EventArgs e)
@@ -244,8 +242,8 @@ namespace StimulPrintFramework
 
         private void BrowseLogo(object sender, EventArgs e)
         {
-            if (LogoFileDialog.ShowDialog(this) == DialogResult.Cancel) { return; }
-            string file = LogoFileDialog.FileName;
+            if (logoDialog.ShowDialog(this) == DialogResult.Cancel) { return; }
+            string file = logoDialog.FileName;
             // The file may have vanished between picking and opening it.
             if (!File.Exists(file)) { return; }
             var fs = File.OpenRead(file);
@@ -253,17 +251,17 @@ namespace StimulPrintFramework
             
             // ImagePath is stored only when a common-setting row exists; otherwise the logo shows
             // but is not kept in the settings.
-            if (SettingDataSet.CommonSetting.Rows.Count > 0)
-                SettingDataSet.CommonSetting.Rows[0]["ImagePath"] = LogoFileDialog.FileName;
+            if (settingsDataSet.CommonSetting.Rows.Count > 0)
+                settingsDataSet.CommonSetting.Rows[0]["ImagePath"] = logoDialog.FileName;
         }
 
         private void ClearLogo(object sender, EventArgs e)
         {
             logoPictureBox.Image = null;
-            if (SettingDataSet.CommonSetting.Rows.Count > 0)
+            if (settingsDataSet.CommonSetting.Rows.Count > 0)
             {
                 // An empty path marks that no logo is set.
-                SettingDataSet.CommonSetting.Rows[0]["ImagePath"] = "";
+                settingsDataSet.CommonSetting.Rows[0]["ImagePath"] = "";
             }
         }
 
@@ -276,21 +274,21 @@ namespace StimulPrintFramework
             object txt = null;
             if (((myJanusCombo)sender).Items.Count <= 0)
             {
-                if (sender == PaperCombo)
+                if (sender == paperCombo)
                 {
-                    txt = ExtraTextBox;
+                    txt = pathEdit;
                 }
-                if (sender == TotalFormatCombo)
+                if (sender == marginModeCombo)
                 {
-                    txt = RemarksTextBox;
+                    txt = closingEditBox;
                 }
-                if (sender == RowFormatCombo)
+                if (sender == sizeCombo)
                 {
-                    txt = ContactTextBox;
+                    txt = greetingEditBox;
                 }
-                if (sender == ColumnFormatCombo)
+                if (sender == orientationCombo2)
                 {
-                    txt = AddressTextBox;
+                    txt = headerEditBox;
                 }
                 // Argument order matters: the printer-name box comes first, the combo to fill
                 // second. If the sender matches none of the four combos, txt stays null and the
@@ -301,7 +299,7 @@ namespace StimulPrintFramework
 
         private void OnDropDownButtonClick(object sender, EventArgs e)
         {
-            PrintBtn.DropDown();
+            saveButton.DropDown();
         }
         #endregion
     }

@@ -3,15 +3,12 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using AutoMapper;
-using Quaberen.Classes;
 using Quaberen.Util;
 using Telerik.WinControls;
 using FarsiLibrary.Utils;
 using System.Management;
 using Microsoft.Win32;
 using Janus.Windows.GridEX;
-using Quaberen.ALL;
-using Quaberen.Con;
 using Quaberen.Entities;
 
 namespace Quaberen.Forms

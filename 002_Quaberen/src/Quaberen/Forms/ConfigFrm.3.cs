@@ -5,13 +5,11 @@ namespace Quaberen.Forms {
     using System.Data.Entity;
     using Quaberen.Entities;
     using System.Windows.Forms;
-    using Quaberen.Classes;
     using Quaberen.ImportFromLanlefen;
     using Janus.Windows.GridEX;
     using Telerik.WinControls.Data;
     using FarsiLibrary.Utils;
     using Janus.Windows.UI.Dock;
-    using Quaberen.Cls;
     using Quaberen;
     
 

@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -85,9 +86,9 @@ namespace Quaberen.Forms
             logoPictureBox = new System.Windows.Forms.PictureBox();
             AddressTextBox = new System.Windows.Forms.TextBox();
             GrpBoxInformation = new Janus.Windows.EditControls.UIGroupBox();
-            personTypeCombo = new StimulPrintFramework.myJanusCombo();
-            hozeCombo = new StimulPrintFramework.myJanusCombo();
-            ostanCombo = new StimulPrintFramework.myJanusCombo();
+            personTypeCombo = new myJanusCombo();
+            hozeCombo = new myJanusCombo();
+            ostanCombo = new myJanusCombo();
             BtnRefreshState = new Janus.Windows.EditControls.UIButton();
             ZipCodeTextBox = new System.Windows.Forms.TextBox();
             PostalCodeTextBox = new System.Windows.Forms.TextBox();

@@ -7,14 +7,10 @@ using System.Windows.Forms;
 using Quaberen.Entities;
 using OfficeOpenXml;
 using System.IO;
-using Quaberen.Contracts;
-using Quaberen.DataManagers;
 using Quaberen.TrialMaker;
 using System.Diagnostics;
 using Quaberen.LicenseManager;
 using Darik.Portable.Licensing;
-using Quaberen.LicenseKey;
-using Quaberen.Manager;
 using Inventory;
 
 namespace Quaberen.Forms
@@ -145,9 +141,9 @@ namespace Quaberen.Forms
 
         private bool VerifyCurrentPassword()
         {
-            GetStringFrm frm = null;
+            PrintFramework.getStringFrm frm = null;
             string input = string.Empty;
-            frm = new GetStringFrm();
+            frm = new PrintFramework.getStringFrm();
             frm.messageLb.Text = Resources.passEnter;
             if (frm.ShowDialog(this) == DialogResult.Cancel)
             {

@@ -1,10 +1,7 @@
-using Quaberen.Classes;
 using Quaberen.Entities;
 using AutoMapper;
-using EntityLayer.Enum;
 using Inventory;
 using Janus.Windows.GridEX;
-using Libraries;
 using Newtonsoft.Json;
 using System;
 using System.Data.Entity;

@@ -1,8 +1,8 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Quaberen.DbUtil;
 using Quaberen.Entities;
 using Quaberen.LicenseManager;
 using Quaberen.Properties;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
-using Quaberen.ProHelper;
 using System.Data.Entity;
 using Inventory;
 using Janus.Windows.GridEX;

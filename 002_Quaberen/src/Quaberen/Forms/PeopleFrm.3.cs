@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Quaberen.Entities;
 using Quaberen.Forms.ImportData;
-using Quaberen.Forms.Reports;
-using Quaberen.Forms.SimpleFrms;
 using Quaberen.Properties;
 using Inventory;
 using Janus.Windows.GridEX;

@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using Asana.AccountingPart.Entities;
-using Asana.AccountingPart.Util;
 using Quaberen.Entities;
 using Quaberen.Util;
 using FarsiLibrary.Utils;

@@ -1,3 +1,4 @@
+using Quaberen.Forms.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -97,9 +98,9 @@ namespace Quaberen.Forms
         private System.Windows.Forms.Label summaryLabel;
         private com.cpp.UI.CppTextBox summaryTextBox;
         private com.cpp.UI.CppTextBox personSearchTextBox;
-        private StimulPrintFramework.myJanusCombo firstCombo;
-        private StimulPrintFramework.myJanusCombo secondCombo;
-        private StimulPrintFramework.myJanusCombo thirdCombo;
+        private myJanusCombo firstCombo;
+        private myJanusCombo secondCombo;
+        private myJanusCombo thirdCombo;
         private com.cpp.UI.CppTextBox remarkTextBox;
         private System.Windows.Forms.PictureBox remarkPictureBox;
         private System.Windows.Forms.Label remarkLabel;

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using Quaberen.Model;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;

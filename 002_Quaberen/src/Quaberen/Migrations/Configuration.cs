@@ -20,6 +20,7 @@ namespace Quaberen.Migrations
             // This identifies this configuration's rows in the migrations history table.
             ContextKey = "Quaberen.Migrations.Configuration";
             SetSqlGenerator("MySql.Data.MySqlClient", new MySqlMigrationSqlGenerator());
+            SetHistoryContextFactory("MySql.Data.MySqlClient", (connection, schema) => new MySqlHistoryContext(connection, schema));
             if (Bootstrap.ConnectionType.Equals("MySql"))
             {
                 SetSqlGenerator("MySql.Data.MySqlClient", new MySqlMigrationSqlGenerator());

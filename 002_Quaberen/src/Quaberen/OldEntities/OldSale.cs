@@ -1,4 +1,3 @@
-using Quaberen.E;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -5,11 +5,6 @@ using System.Data.SqlClient;
 using Quaberen.Util;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using com.cpp.BLL;
-using com.cpp.DAL;
-using com.cpp.Enum;
-using com.cpp.DAL.Entities;
-using Quaberen.Util.Encryption;
 using Inventory;
 
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using AutoMapper;
 using Quaberen.Entities;
 using Quaberen.OldEntities;
-using Quaberen.Util.Backup;
 using Inventory;
 using MySql.Data.MySqlClient;
 

@@ -4,16 +4,11 @@ using System.Data;
 using System.Linq;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Quaberen.Persistent;
-using Quaberen.Persistent.InputOutput;
 using Quaberen.PrintFramework;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
-using Quaberen.Persistent.Input;
-using Quaberen.Persistent.Personnel;
 using System.Runtime.InteropServices;
-using Quaberen.PrintFramework.PrintExtentions;
 using Inventory;
 
 namespace StimulPrintFramework.Print

@@ -1,9 +1,6 @@
 using Stimulsoft.Report;
 using System.Windows.Forms;
 using FarsiLibrary.Utils;
-using LogicalLayer.BLL;
-using DataAccessLayer;
-using PresentationLayer.Common;
 
 namespace StimulPrintFramework.Print
 {

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 
 namespace Quaberen.Entities
@@ -80,6 +81,17 @@ namespace Quaberen.Entities
         public virtual Sale Sale { get; set; }
 
         public virtual Stuff Stuff { get; set; }
+
+        public int? StuffUnitId { get; set; }
+        public virtual StuffUnit StuffUnit { get; set; }
+
+        /// <summary>The unit price under the name the invoice forms use.</summary>
+        [NotMapped]
+        public decimal Fi { get { return UnitPrice; } set { UnitPrice = value; } }
+
+        /// <summary>The line total (price after discount, with tax and toll).</summary>
+        [NotMapped]
+        public decimal Total { get { return Price; } }
         #endregion
         #endregion
 

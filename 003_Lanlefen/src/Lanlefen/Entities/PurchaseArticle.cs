@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 namespace Quaberen.Entities
 {
     using System;
@@ -68,14 +69,22 @@ namespace Quaberen.Entities
         /// <summary>
         /// Not nullable, so every line must belong to an invoice.
         /// </summary>
-        public int CostId { get; set; }
-        public virtual PurchaseInvoice Cost { set; get; }
+        [ForeignKey("Purchase")]
+        public int Purchase_Id { get; set; }
+        public virtual PurchaseInvoice Purchase { set; get; }
 
         /// <summary>
         /// Nullable, so a line can exist without a linked stock item.
         /// </summary>
         public int? StuffId { set; get; }
         public virtual Stuff Stuff { set; get; }
+
+        public int? StuffUnitId { get; set; }
+        public virtual StuffUnit StuffUnit { get; set; }
+
+        /// <summary>The unit price under the name the invoice forms use.</summary>
+        [NotMapped]
+        public decimal Fi { get { return UnitPrice; } set { UnitPrice = value; } }
 
         [MaxLength(450, ErrorMessage = "حداکثر 450 کاراکتر میتوانید وارد نمایید")]
         public String Column1 { get; set; }

@@ -37,5 +37,23 @@ namespace Quaberen.Entities
         /// </summary>
         [DefaultValue(true)]
         public bool IsVisible { get; set; }
+
+        public bool IsVisibleInPurchase { get; set; }
+
+        public bool IsService { get; set; }
+
+        public decimal LastPurchasePrice { get; set; }
+
+        /// <summary>
+        /// The main unit and two more units it is also sold in; the second unit holds ZaribTabdil
+        /// of the main one.
+        /// </summary>
+        public int? StuffUnitId { get; set; }
+        public int? StuffUnitId1 { get; set; }
+        public int? StuffUnitId2 { get; set; }
+        public decimal ZaribTabdil { get; set; }
+
+        public int? ProductGroupId { get; set; }
+        public virtual ProductGroup ProductGroup { get; set; }
     }
 }

@@ -88,7 +88,7 @@ namespace Quaberen.Forms
                                         Environment.NewLine + "در فولدر برنامه به درستی تنظیم نشده است");
                 return;
             }
-            GetStringFrm frm = new GetStringFrm();
+            PrintFramework.getStringFrm frm = new PrintFramework.getStringFrm();
             frm.messageLb.Text = string.Format("لطفا کلمه عبور پست الکترونیک (ایمیل) {0} را وارد کنید", mailConfig.UserName);
             if (frm.ShowDialog() == DialogResult.Cancel) { sendBtn.Enabled = true; return; }
 

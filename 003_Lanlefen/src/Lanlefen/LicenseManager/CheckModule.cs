@@ -3,7 +3,6 @@ using System.Linq;
 using Darik.Portable.Licensing;
 using System.Windows.Forms;
 using Quaberen.Entities;
-using Quaberen.Entities.ViewModels;
 
 namespace Quaberen.LicenseManager
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Quaberen.Entities;
-using Quaberen.Entities.Enum;
 
 
 namespace Quaberen.OldEntities

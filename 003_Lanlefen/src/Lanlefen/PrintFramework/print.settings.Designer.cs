@@ -312,7 +312,7 @@ namespace Quaberen.PrintFramework {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int ParameterX {
+            public int ParX {
                 get {
                     System.InvalidCastException inEx = default(System.InvalidCastException);
                     try
@@ -348,7 +348,7 @@ namespace Quaberen.PrintFramework {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int ParameterY {
+            public int ParY {
                 get {
                     System.InvalidCastException inEx = default(System.InvalidCastException);
                     try
@@ -384,7 +384,7 @@ namespace Quaberen.PrintFramework {
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int ParameterW {
+            public int ParW {
                 get {
                     System.InvalidCastException inEx = default(System.InvalidCastException);
                     try
@@ -615,266 +615,6 @@ namespace Quaberen.PrintFramework {
                 {
                     Inventory.ErrorReporter.ReportTableError(ex, this);
                     throw;
-                }
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ParametersFooterRow : global::System.Data.DataRow
-        {
-            
-            private ParametersFooterDataTable footerTable;
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal ParametersFooterRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb)
-            {
-                this.footerTable = ((ParametersFooterDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public System.Guid ID {
-                get {
-                    try
-                    {
-                        return ((System.Guid)(this[this.footerTable.IDColumn]));
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportTableError(ex, this);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.IDColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public bool selected {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((bool)(this[this.footerTable.selectedColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78269), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.selectedColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string ParameterCaptionEditable {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((string)(this[this.footerTable.ParameterCaptionEditableColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78411), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.ParameterCaptionEditableColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string ParameterCaption {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((string)(this[this.footerTable.ParameterCaptionColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78585), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.ParameterCaptionColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string ParameterValue {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((string)(this[this.footerTable.ParameterValueColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78743), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.ParameterValueColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string aligment {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((string)(this[this.footerTable.aligmentColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(78897), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.aligmentColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCode()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public int ParameterX {
-                get {
-                    System.InvalidCastException inEx = default(System.InvalidCastException);
-                    try
-                    {
-                        try
-                        {
-                            return ((int)(this[this.footerTable.ParXColumn]));
-                        }
-                        catch (System.InvalidCastException e)
-                        {
-                            inEx = e;
-                            throw new System.Data.StrongTypingException(Inventory.EncodedStrings.ReadString(79039), inEx);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, inEx);
-                        throw;
-                    }
-                }
-                set {
-                    try
-                    {
-                        this[this.footerTable.ParXColumn] = value;
-                    }
-                    catch (Exception ex)
-                    {
-                        Inventory.ErrorReporter.ReportRowError(ex, this, value);
-                        throw;
-                    }
                 }
             }
         }

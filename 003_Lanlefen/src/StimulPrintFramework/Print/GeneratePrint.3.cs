@@ -3,10 +3,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
-using Brarorio.UI;
 using Quaberen.PrintFramework;
-using BrarorioEntity;
-using BrarorioEntity.Code;
 using Inventory;
 
 namespace StimulPrintFramework.Print

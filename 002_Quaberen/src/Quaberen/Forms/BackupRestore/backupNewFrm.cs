@@ -1,6 +1,4 @@
-using Quaberen.Models.Entities;
 using Quaberen.Util;
-using Quaberen.Util.Extensions;
 using Inventory;
 using MySql.Data.MySqlClient;
 using System;

@@ -6,12 +6,7 @@ using Janus.Windows.EditControls;
 using OfficeOpenXml;
 using System.Data;
 using System.Threading;
-using Quaberen.Class;
-using Quaberen.Forms.Settings;
 using Quaberen.Forms.UserControls;
-using Quaberen.Model.Common;
-using Quaberen.Model.Basic;
-using Quaberen.Class.Repositories;
 using Inventory;
 
 namespace Quaberen.Forms.ImportData

@@ -1,5 +1,7 @@
 namespace Quaberen.Forms.ImportData
 {
+    using Quaberen.Forms.UserControls;
+
     partial class RadForm1
     {
         private System.ComponentModel.IContainer components = null;

@@ -54,13 +54,13 @@ namespace Quaberen.Forms.UserControls
             // OnRightToLeftChanged repeats this same docking, so keep both places in step.
             if (this.RightToLeft == RightToLeft.No)
             {
-                DockLayoutPanel.SetDock(tbi, Dock.Left);
-                DockLayoutPanel.SetDock(sle, Dock.Right);
+                DockLayoutPanel.SetDock(tbi, Telerik.WinControls.Layouts.Dock.Left);
+                DockLayoutPanel.SetDock(sle, Telerik.WinControls.Layouts.Dock.Right);
             }
             else
             {
-                DockLayoutPanel.SetDock(tbi, Dock.Right);
-                DockLayoutPanel.SetDock(sle, Dock.Left);
+                DockLayoutPanel.SetDock(tbi, Telerik.WinControls.Layouts.Dock.Right);
+                DockLayoutPanel.SetDock(sle, Telerik.WinControls.Layouts.Dock.Left);
             }
             TextBoxElement.Children.Add(dockPanel);
             TextBoxElement.Padding = new Padding(1, 1, 1, 1);
@@ -126,13 +126,13 @@ namespace Quaberen.Forms.UserControls
             base.OnRightToLeftChanged(e);
             if (this.RightToLeft == RightToLeft.No)
             {
-                DockLayoutPanel.SetDock(tbi, Dock.Left);
-                DockLayoutPanel.SetDock(sle, Dock.Right);
+                DockLayoutPanel.SetDock(tbi, Telerik.WinControls.Layouts.Dock.Left);
+                DockLayoutPanel.SetDock(sle, Telerik.WinControls.Layouts.Dock.Right);
             }
             else
             {
-                DockLayoutPanel.SetDock(tbi, Dock.Right);
-                DockLayoutPanel.SetDock(sle, Dock.Left);
+                DockLayoutPanel.SetDock(tbi, Telerik.WinControls.Layouts.Dock.Right);
+                DockLayoutPanel.SetDock(sle, Telerik.WinControls.Layouts.Dock.Left);
             }
         }
 
