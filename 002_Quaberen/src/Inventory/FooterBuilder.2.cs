@@ -77,7 +77,7 @@ namespace Inventory {
             int textIndex;
             // Right-to-left localization needs this module, a Factor print and at least one
             // localization row. If any is missing, localize stays false.
-            bool moduleAvailable = LicenseManager.CheckModule.IsAvailable(EncodedStrings.ReadString(19840));
+            bool moduleAvailable = Quaberen.LicenseManager.CheckModule.IsAvailable(EncodedStrings.ReadString(19840));
             printRialAsToman = ExportHelper.ToBooleanSafe(((DataTable)printSetting.Factor).Rows[0]["PrintRialAsTomanInfactor"]);
             bool rightToLeft;
             if ((moduleAvailable 

@@ -46,6 +46,13 @@ namespace Inventory {
             }
         }
         
+        internal static System.Drawing.Bitmap darik_small_logo {
+            get {
+                object obj = ResourceManager.GetObject(EncodedStrings.ReadString(136219), resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap add_button {
             get {
                 object obj = ResourceManager.GetObject("add_button", resourceCulture);

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Inventory;
 using FarsiLibrary.Utils;
 using System.IO;
+using Quaberen.Util;
 
 namespace Quaberen {
     /// <summary>

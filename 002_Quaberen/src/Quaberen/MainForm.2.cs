@@ -80,7 +80,7 @@ namespace Quaberen
         {
             List<Form> mdichildrn = this.MdiChildren.OfType<Form>().ToList();
             mdichildrn.ForEach(delegate(Form frm) { frm.Close(); });
-            Forms.DashboardFrm dash = new Forms.DashboardFrm();
+            DashboardFrm dash = new DashboardFrm();
             dash.MdiParent = this;
             dash.Show();
         }

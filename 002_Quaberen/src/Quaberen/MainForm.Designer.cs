@@ -202,7 +202,6 @@ namespace Quaberen
             this.statusClockButton.Name = EncodedStrings.ReadString(67758);
             this.statusClockButton.Size = new System.Drawing.Size(70, 28);
             this.statusClockButton.Text = EncodedStrings.ReadString(67801);
-            this.statusClockButton.ButtonClick += new System.EventHandler(this.statusClockButton_ButtonClick);
             // 
             // statusPageLabel
             // 
@@ -310,7 +309,6 @@ namespace Quaberen
             this.aboutCommand.Key = EncodedStrings.ReadString(67485);
             this.aboutCommand.Name = EncodedStrings.ReadString(67485);
             this.aboutCommand.Text = EncodedStrings.ReadString(68255);
-            this.aboutCommand.Click += new Janus.Windows.UI.CommandBars.CommandEventHandler(this.aboutCommand_Click);
             // 
             // tabContextMenu
             // 
@@ -734,7 +732,6 @@ namespace Quaberen
             this.clearDataBtn.Text = EncodedStrings.ReadString(69611);
             this.clearDataBtn.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             this.clearDataBtn.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.clearDataBtn.Click += new System.EventHandler(this.clearDataBtn_Click);
             // 
             // changePassBtn
             // 
@@ -800,7 +797,6 @@ namespace Quaberen
             this.hideAfterLoadBtn.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             this.hideAfterLoadBtn.Visible = false;
             this.hideAfterLoadBtn.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
-            this.hideAfterLoadBtn.Click += new System.EventHandler(this.hideAfterLoadBtn_Click);
             // 
             // backstageOpenBtn
             // 
@@ -944,7 +940,6 @@ namespace Quaberen
             this.secondaryButton.Text = EncodedStrings.ReadString(69856);
             this.secondaryButton.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.secondaryButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.secondaryButton.Click += new System.EventHandler(this.secondaryButton_Click);
             // 
             // recordsGroup
             // 
@@ -1019,7 +1014,6 @@ namespace Quaberen
             this.backstageOptionTwo.Name = EncodedStrings.ReadString(70682);
             this.backstageOptionTwo.Text = EncodedStrings.ReadString(70649);
             this.backstageOptionTwo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.backstageOptionTwo.Click += new System.EventHandler(this.backstageOptionTwo_Click);
             // 
             // backstageHelpElement
             // 
@@ -1052,7 +1046,6 @@ namespace Quaberen
             this.backstageOptionOne.Name = EncodedStrings.ReadString(70879);
             this.backstageOptionOne.Text = EncodedStrings.ReadString(70918);
             this.backstageOptionOne.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.backstageOptionOne.Click += new System.EventHandler(this.backstageOptionOne_Click);
             // 
             // settingsTab
             // 
@@ -1223,7 +1216,6 @@ namespace Quaberen
             this.toolsSettingsButton.Name = EncodedStrings.ReadString(71523);
             this.toolsSettingsButton.Text = EncodedStrings.ReadString(71488);
             this.toolsSettingsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolsSettingsButton.Click += new System.EventHandler(this.toolsSettingsButton_Click);
             // 
             // toolsBackupButton
             // 
@@ -1234,7 +1226,6 @@ namespace Quaberen
             this.toolsBackupButton.Name = EncodedStrings.ReadString(71591);
             this.toolsBackupButton.Text = EncodedStrings.ReadString(71556);
             this.toolsBackupButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolsBackupButton.Click += new System.EventHandler(this.toolsBackupButton_Click);
             // 
             // helpGroup
             // 
@@ -1259,7 +1250,6 @@ namespace Quaberen
             this.helpAboutButton.Name = EncodedStrings.ReadString(71727);
             this.helpAboutButton.Text = EncodedStrings.ReadString(71762);
             this.helpAboutButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.helpAboutButton.Click += new System.EventHandler(this.helpAboutButton_Click);
             // 
             // helpContactButton
             // 
@@ -1314,7 +1304,6 @@ namespace Quaberen
             this.filterApplyButton.Name = EncodedStrings.ReadString(71996);
             this.filterApplyButton.Text = EncodedStrings.ReadString(71967);
             this.filterApplyButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.filterApplyButton.Click += new System.EventHandler(this.filterApplyButton_Click);
             // 
             // filterClearButton
             // 
@@ -1325,7 +1314,6 @@ namespace Quaberen
             this.filterClearButton.Name = EncodedStrings.ReadString(72062);
             this.filterClearButton.Text = EncodedStrings.ReadString(72029);
             this.filterClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.filterClearButton.Click += new System.EventHandler(this.filterClearButton_Click);
             // 
             // filterOptionButton
             // 
@@ -1336,7 +1324,6 @@ namespace Quaberen
             this.filterOptionButton.Name = EncodedStrings.ReadString(72118);
             this.filterOptionButton.Text = EncodedStrings.ReadString(72089);
             this.filterOptionButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.filterOptionButton.Click += new System.EventHandler(this.filterOptionButton_Click);
             // 
             // filterSaveButton
             // 
@@ -1347,7 +1334,6 @@ namespace Quaberen
             this.filterSaveButton.Name = EncodedStrings.ReadString(72178);
             this.filterSaveButton.Text = EncodedStrings.ReadString(72137);
             this.filterSaveButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.filterSaveButton.Click += new System.EventHandler(this.filterSaveButton_Click);
             // 
             // fileMenuItem
             // 
@@ -1446,7 +1432,6 @@ namespace Quaberen
             this.filterLoadButton.Name = EncodedStrings.ReadString(72565);
             this.filterLoadButton.Text = EncodedStrings.ReadString(72534);
             this.filterLoadButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.filterLoadButton.Click += new System.EventHandler(this.filterLoadButton_Click);
             // 
             // MainForm
             // 

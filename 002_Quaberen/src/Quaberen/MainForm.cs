@@ -1,3 +1,4 @@
+using com.cpp.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -216,6 +217,8 @@ namespace Quaberen
             // Selected before base.OnLoad so Load event handlers already see the dashboard tab as
             // current.
             dashboardTab.IsSelected = true;
+            using (var context = new DataContext())
+                appConfig = context.Configs.FirstOrDefault();
             base.OnLoad(e);
             // With no config loaded the thread culture is left unchanged.
             if (appConfig != null)

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Quaberen.ImportFromLanlefen;
 using Quaberen.PrintFramework;
 using Inventory;
 using Janus.Windows.EditControls;

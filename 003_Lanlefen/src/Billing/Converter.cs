@@ -10,18 +10,23 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
+using ASANFramework;
 using Janus.Windows.GridEX;
 using StimulPrintFramework;
 
 namespace Inventory
 {
-    internal static class Converter
+    /// <summary>
+    /// Built under part 002's name ExportHelper (003 called it Converter, with members SafeToBoolean,
+    /// ExportGridToTable, ...); the members carry 002's names, which its callers use.
+    /// </summary>
+    internal static class ExportHelper
     {
 
         /// <summary>
         /// آماده سازی داده ها بر اساس تنظیمات گرید لایوت،جهت مصرف در گزارشات
         /// </summary>
-        public static DataTable ExportGridToTable(Janus.Windows.GridEX.GridEX Grid)
+        public static DataTable ExportGridToDataTable(Janus.Windows.GridEX.GridEX Grid)
         {
             int I;
             string Key;
@@ -348,28 +353,28 @@ namespace Inventory
         /// <summary>
         /// متد برای تبدیل
         /// </summary>
-        public static bool SafeToBoolean(object ob)
+        public static bool ToBooleanSafe(object ob)
         {
             bool result;
             try { result = Convert.ToBoolean(ob); } catch { result = false; };
             return result;
         }
 
-        public static decimal SafeToDecimal(object ob)
+        public static decimal ToDecimalSafe(object ob)
         {
             decimal result;
             try { result = Convert.ToDecimal(ob); } catch { result = 0; };
             return result;
         }
 
-        public static double SafeToDouble(object ob)
+        public static double ToDoubleSafe(object ob)
         {
             double result;
             try { result = Convert.ToDouble(ob); } catch { result = 0; };
             return result;
         }
 
-        public static float SafeToSingle(object ob)
+        public static float ToSingleSafe(object ob)
         {
             float result;
             try { result = Convert.ToSingle(ob); } catch { result = 0; };

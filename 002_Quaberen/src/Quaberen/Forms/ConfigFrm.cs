@@ -1,3 +1,4 @@
+using Quaberen.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;

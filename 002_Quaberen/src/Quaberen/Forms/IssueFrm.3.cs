@@ -19,7 +19,7 @@ namespace Quaberen.Forms
         {
             #region Combo Operation
             var source = Enum.GetValues(typeof (FactorType)).Cast<FactorType>()
-                .Select(x => new LabeledValue<FactorType, string> {Id = x, Name = EnumExtensions.GetDescription(x)}).ToList();
+                .Select(x => new LabeledValue<FactorType, string>(x, EnumUtil.GetDescription(x))).ToList();
 
             ExtraButton.Visible = true;
             // Index 4 is removed before index 3 so the second removal still hits the original
@@ -40,10 +40,10 @@ namespace Quaberen.Forms
             CaptionLabel.Visible =false;
 
             this.FactorComboBox.DataSource = source;
-            FactorComboBox.DisplayMember = "Name";
-            FactorComboBox.ValueMember = "Id";
+            FactorComboBox.DisplayMember = "Description";
+            FactorComboBox.ValueMember = "Value";
 
-            var b = this.FactorComboBox.DataBindings.Add("SelectedValue", this.saleBindingSource, "OpId");
+            var b = this.FactorComboBox.DataBindings.Add("SelectedValue", this.saleBindingSource, "FactorType");
 
             #endregion
 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using Inventory;
 using Janus.Windows.GridEX;
+using com.cpp.UI;
 
 
 namespace Quaberen.Forms

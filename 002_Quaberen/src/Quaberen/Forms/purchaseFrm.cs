@@ -184,7 +184,7 @@ namespace Quaberen.Forms
             /// </summary>
             private bool PrintInvoice(bool isnew = false)
             {
-                if (!CheckModule.IsAvailable((int) SystemFeature.Print))
+                if (!CheckModule.IsAvailable(SystemFeature.Print))
                     return false;
                 var f = Validate();
 
@@ -271,9 +271,9 @@ namespace Quaberen.Forms
                 var saleConfig = new SaleConfig
                                  {
                                      OffColumnStatus =
-                                         invoice.Config.ShowOffColumn ? OffType.Percent : OffType.HideCol,
+                                         invoice.Config.ShowOffColumn ? OffType.Percent : OffType.None,
                                      TaxColumnStatus =
-                                         invoice.Config.ShowTaxColumn ? taxType.Percent : taxType.HideCol,
+                                         invoice.Config.ShowTaxColumn ? taxType.Tax : taxType.None,
                                      GregorianCalendar = invoice.Config.GregorianCalendar
                                  };
                 // Null seller fields are passed as empty strings. The title is empty when no
@@ -302,7 +302,7 @@ namespace Quaberen.Forms
                 {
                     try
                     {
-                        Label_CompanyName = mylicenseManager.GetFeature((int)SystemFeature.CompanyName, "");
+                        Label_CompanyName = mylicenseManager.GetFeature(SystemFeature.CompanyName, "");
                     }
                     catch (Exception exc)
                     {

@@ -3,6 +3,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
+using com.cpp.UI;
 using Quaberen.Entities;
 namespace Quaberen.Forms
 {

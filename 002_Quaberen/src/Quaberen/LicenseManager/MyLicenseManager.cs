@@ -76,7 +76,7 @@ namespace Quaberen.LicenseManager
             return _license.ProductFeatures.Contains(featureName);
         }
 
-        public  string GetFeature(string featureName ,string featureCaption)
+        public  string GetFeature(string featureName ,string featureCaption = "")
         {
             var featVal = _license.ProductFeatures.Get(featureName);
             if (string.IsNullOrEmpty(featVal) )

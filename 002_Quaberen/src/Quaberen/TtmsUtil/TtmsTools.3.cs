@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using Quaberen.Util;
+using Quaberen.Entities;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Inventory;

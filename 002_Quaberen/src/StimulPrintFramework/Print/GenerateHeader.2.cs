@@ -94,7 +94,7 @@ namespace StimulPrintFramework.Print
             {
                 // Records the locals for diagnosis, then rethrows.
                 object[] parameters = { _txt, _subHeaderLocationY, _config, _reportparameter, _countin, _subHeaderLocationY_, _count, j, width_FARSI_WIDTH, width_FILTER_TEXT, width_subtitle_in_Persian, width, LocationX, LocationY };
-                ex.MonitorException(parameters);
+                ErrorReporter.HandleExceptions(ex, parameters);
                 throw;
             }
         }

@@ -21,7 +21,7 @@ namespace Quaberen.TtmsUtil
         public string TarafHesabLastName { get; set; }
         public string TarafHesabEcoNumber { get; set; }
         public string TarafHesabNationalId { get; set; }
-        public int TransactionType { get; set; }
+        public Quaberen.Entities.TransactionType TransactionType { get; set; }
         public string Hoze { get; set; }
         public string OstanCode { get; set; }
         public string CityCode { get; set; }

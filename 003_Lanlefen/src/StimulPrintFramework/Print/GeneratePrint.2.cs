@@ -71,9 +71,9 @@ namespace StimulPrintFramework.Print
                         // Gross before adjustments: toll and tax are taken back out and the
                         // discount added back, e.g. total 1100 with toll 50, tax 50 and discount
                         // 100 gives 1100.
-                        newReport["s_t_price"] = (Sale.s_t_price - Sale.Toll - Sale.Tax + Sale.Discount);
-                        newReport["s_t_off"] = Sale.Discount;
-                        newReport["s_t_bill_toll"] = Sale.Toll + Sale.Tax;
+                        newReport["s_t_price"] = (Sale.s_t_price - Sale.toll - Sale.tax + Sale.off);
+                        newReport["s_t_off"] = Sale.off;
+                        newReport["s_t_bill_toll"] = Sale.toll + Sale.tax;
 
                         newReport["s_t_plus_price"] = Sale.s_t_plus_price;
                         newReport["s_t_minus_price"] = Sale.s_t_minus_price;
@@ -90,20 +90,20 @@ namespace StimulPrintFramework.Print
                             // For a sale, the unpaid part is added to the prior balance, e.g.
                             // result 1000, paid 400, balance 200 gives 800. A return subtracts
                             // both the result and the payment from the balance instead.
-                            newReport["PersonBalance"] = ((Converter.ToDecimal(Sale.s_result_price) - (PayreciveJam) + Converter.ToDecimal(Sale.s_person_balance)));
+                            newReport["PersonBalance"] = ((ExportHelper.ToDecimalSafe(Sale.s_result_price) - (PayreciveJam) + ExportHelper.ToDecimalSafe(Sale.s_person_balance)));
                         }
                         else
                         {
-                            newReport["PersonBalance"] = (Converter.ToDecimal(Sale.s_person_balance) - Converter.ToDecimal(Sale.s_result_price) - (PayreciveJam));
+                            newReport["PersonBalance"] = (ExportHelper.ToDecimalSafe(Sale.s_person_balance) - ExportHelper.ToDecimalSafe(Sale.s_result_price) - (PayreciveJam));
                         }
                     }
                     else
                     {
                         // Reached whenever Sale is null, so Purchase must be set for a Factor
                         // print without a Sale.
-                        newReport["s_t_price"] = (Purchase.s_t_price - Purchase.Toll - Purchase.Tax + Purchase.Discount);
-                        newReport["s_t_off"] = Purchase.Discount;
-                        newReport["s_t_bill_toll"] = Purchase.Toll + Purchase.Tax;
+                        newReport["s_t_price"] = (Purchase.s_t_price - Purchase.toll - Purchase.tax + Purchase.off);
+                        newReport["s_t_off"] = Purchase.off;
+                        newReport["s_t_bill_toll"] = Purchase.toll + Purchase.tax;
 
                         newReport["s_t_plus_price"] = Purchase.s_t_plus_price;
                         newReport["s_t_minus_price"] = Purchase.s_t_minus_price;
@@ -119,19 +119,19 @@ namespace StimulPrintFramework.Print
                         {
                             // Purchase balances run the other way: the unpaid part is subtracted,
                             // e.g. balance 200, result 1000, paid 400 gives -400.
-                            newReport["PersonBalance"] = Converter.ToDecimal(Purchase.s_person_balance) + ((Converter.ToDecimal(Purchase.s_result_price) - (PayreciveJam)) * (-1));
+                            newReport["PersonBalance"] = ExportHelper.ToDecimalSafe(Purchase.s_person_balance) + ((ExportHelper.ToDecimalSafe(Purchase.s_result_price) - (PayreciveJam)) * (-1));
                         }
                         else
                         {
                             // For a purchase return the prior balance is negated before the unpaid
                             // part is subtracted.
-                            newReport["PersonBalance"] = (-1) * Converter.ToDecimal(Purchase.s_person_balance) - ((Converter.ToDecimal(Purchase.s_result_price) - (PayreciveJam)));
+                            newReport["PersonBalance"] = (-1) * ExportHelper.ToDecimalSafe(Purchase.s_person_balance) - ((ExportHelper.ToDecimalSafe(Purchase.s_result_price) - (PayreciveJam)));
                         }
                     }
                 }
 
                 // Without a SaleConfig the Persian date is used.
-                if (Converter.ToBoolean(printSettingData2.CommonSetting.Rows[0]["PrintDate"]))
+                if (ExportHelper.ToBooleanSafe(printSettingData2.CommonSetting.Rows[0]["PrintDate"]))
                 {
                     if (SaleConfig != null)
                     {
@@ -240,7 +240,7 @@ namespace StimulPrintFramework.Print
             // index, so both tables must stay row-aligned.
             for (int i = 0; i <= parametersTable.Rows.Count - 1; i++)
             {
-                if (Converter.ToBoolean(printSettingData2.Parameters.Rows[i]["Visable"]))
+                if (ExportHelper.ToBooleanSafe(printSettingData2.Parameters.Rows[i]["Visable"]))
                 {
                     double postop;
 
@@ -277,7 +277,7 @@ namespace StimulPrintFramework.Print
                     // A bad font setting is ignored and the text keeps its default font.
                     try
                     {
-                        NewTxt[cntNewTxt].Font = FontFactory.StringToFont(printSettingData2.CommonSetting.Rows[0]["FontName"].ToString(), Converter.ToSingle(printSettingData2.CommonSetting.Rows[0]["FontSize"]), Converter.ToBoolean(printSettingData2.CommonSetting.Rows[0]["FormFontBold"]), Converter.ToBoolean(printSettingData2.CommonSetting.Rows[0]["FormFontItalic"]), Converter.ToBoolean(printSettingData2.CommonSetting.Rows[0]["FormFontUnderLine"]));
+                        NewTxt[cntNewTxt].Font = FontFactory.CreateFont(printSettingData2.CommonSetting.Rows[0]["FontName"].ToString(), ExportHelper.ToSingleSafe(printSettingData2.CommonSetting.Rows[0]["FontSize"]), ExportHelper.ToBooleanSafe(printSettingData2.CommonSetting.Rows[0]["FormFontBold"]), ExportHelper.ToBooleanSafe(printSettingData2.CommonSetting.Rows[0]["FormFontItalic"]), ExportHelper.ToBooleanSafe(printSettingData2.CommonSetting.Rows[0]["FormFontUnderLine"]));
                     }
                     catch
                     {

@@ -69,11 +69,11 @@ namespace StimulPrintFramework.Print
                         {
                             try
                             {
-                                PrintSettingClass.FillPrintParameters(TableData, ref printSettingData2);
+                                ReportBuilder.SyncColumnProperties(TableData, ref printSettingData2);
 
-                                PrintSettingClass.FillParametersBudgetData(ref parametersTable, ref parametersFooterTable, ref printSettingData2);
+                                ReportBuilder.SyncParameters(ref parametersTable, ref parametersFooterTable, ref printSettingData2);
 
-                                PrintSettingClass.FillParametersData(ref parametersTable, ref parametersFooterTable, ref printSettingData2);
+                                ReportBuilder.CopyParameterValues(ref parametersTable, ref parametersFooterTable, ref printSettingData2);
                             }
                             catch (Exception ex)
                             {
@@ -114,9 +114,9 @@ namespace StimulPrintFramework.Print
                             {
                                 printerRow = printerSettings.Printers.NewRow();
 
-                                prTitle = PrintDocumentClass.LocalPrinterNameWithWebPrinterName();
+                                prTitle = PrinterHelper.GetDefaultPrinterName();
 
-                                pkInfo = PrintDocumentClass.PrintSize(prTitle);
+                                pkInfo = PrinterHelper.GetPaperSize(prTitle);
 
                                 printerRow["Key"] = Guid.NewGuid();
                                 // All printer columns carry the columnIndex suffix, so one
@@ -209,11 +209,11 @@ namespace StimulPrintFramework.Print
                             // Otherwise built-in defaults are used.
                             if (TableData != null)
                             {
-                                PrintSettingClass.SetParameters(TableData, ref printSettingData2);
+                                ReportBuilder.FillColumnProperties(TableData, ref printSettingData2);
                             }
                             else
                             {
-                                PrintSettingClass.SetDefaultParameters();
+                                ReportBuilder.DoNothing();
                             }
                         }
                         catch
@@ -472,14 +472,14 @@ namespace StimulPrintFramework.Print
         }
 
         /// <summary>
-        /// The column value is converted with Converter.ToBool. A missing column is reported and
+        /// The column value is converted with ExportHelper.ToBooleanSafe. A missing column is reported and
         /// rethrown.
         /// </summary>
         private static bool IsActiveRow(DataRow dr)
         {
             try
             {
-                return Converter.ToBool(dr[EncodedStrings.ReadString(58737)]);
+                return ExportHelper.ToBooleanSafe(dr[EncodedStrings.ReadString(58737)]);
             }
             catch (Exception e)
             {

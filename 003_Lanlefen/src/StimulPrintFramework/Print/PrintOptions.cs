@@ -13,6 +13,7 @@ namespace StimulPrintFramework.Print
     public enum PrintType
     {
         Normal,
-        Factor
+        Factor,
+        Letter
     }
 }
