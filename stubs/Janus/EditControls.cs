@@ -163,6 +163,33 @@ namespace Janus.Windows.EditControls
         }
     }
 
+    /// <summary>An item shown by its text that carries a value.</summary>
+    public class UIComboBoxItem
+    {
+        public UIComboBoxItem(string text, object value)
+        {
+            Text = text;
+            Value = value;
+        }
+
+        public string Text { get; set; }
+        public object Value { get; set; }
+
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+
+    public static class UIComboBoxItemsExtensions
+    {
+        /// <summary>Adds an item that shows text and carries value.</summary>
+        public static int Add(this ComboBox.ObjectCollection items, string text, object value)
+        {
+            return items.Add(new UIComboBoxItem(text, value));
+        }
+    }
+
     /// <summary>A drop-down list of the installed font families.</summary>
     public class UIFontPicker : ComboBox
     {

@@ -33,7 +33,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Inventory
 {
-    static class Bootstrap
+    static partial class Bootstrap
     {
         private static string _applicationName;
 

@@ -22,7 +22,7 @@ namespace Quaberen {
             var dtm = DateTime.Now;
             string filePath,backupFolder, autoBackupFolder, autoBackupFolderBin;
 
-            sfd.Filter = @"ÙØ§ÛŒÙ„ Ù…Ø´Ø®ØµØ§Øª Ø¨Ú© Ø¢Ù¾â€Œ|*.sql";
+            sfd.Filter = @"فایل مشخصات بک آپ‌|*.sql";
             // Slashes are swapped for dashes so the date can appear in a file name. The result has
             // the form yyyyMMdd_HHmmss.sql, with the time taken from dtm.
             sfd.FileName = string.Format("{0}.sql",
@@ -55,7 +55,7 @@ namespace Quaberen {
                         msqlbackup.BackupDataBase(filePath, "quaberen", backupFolder, new string[] { autoBackupFolder, autoBackupFolderBin });
                         if (string.IsNullOrEmpty(backuppath))
                         {
-                            drslt = MessageBox.Show("ÙØ§ÛŒÙ„ Ù¾Ø´ØªÛŒØ¨Ø§Ù† Ø¯Ø± Ù…Ø³ÛŒØ± Ø²ÛŒØ± Ø§ÛŒØ¬Ø§Ø¯ Ú¯Ø±Ø¯ÛŒØ¯" + Environment.NewLine + filePath);
+                            drslt = MessageBox.Show("فایل پشتیبان در مسیر زیر ایجاد گردید" + Environment.NewLine + filePath);
                         }
                     }
                
@@ -70,15 +70,15 @@ namespace Quaberen {
         }
         public void Restore(){
             string filepath, mysqlBinDir;
-            ofd.Filter = @"ÙØ§ÛŒÙ„ Ù…Ø´Ø®ØµØ§Øª Ø¨Ú© Ø¢Ù¾â€Œ|*.sql";
+            ofd.Filter = @"فایل مشخصات بک آپ‌|*.sql";
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 // The second button, No, is the default, so pressing Enter does not overwrite the
                 // current data.
                 DialogResult rst =MessageBox.Show(
-                    @"Ø¨Ø§ Ø§Ø¬Ø±Ø§ÛŒ Ø§ÛŒÙ† Ø¨Ú©Ø§Ù¾ØŒ Ù…Ù…Ú©Ù† Ø§Ø³Øª Ø§Ø·Ù„Ø§Ø¹Ø§Øª Ø¬Ø§Ø±ÛŒ Ù‡Ù…ÛŒÙ† Ø§Ù„Ø§Ù† ÙØ±Ø²Ù†Ø¯Ú© Ø§Ø² Ø¨ÛŒÙ† Ø¨Ø±ÙˆÙ†Ø¯ Ùˆ Ø¯Ø§Ø¯Ù‡Ù” Ø¬Ø¯ÛŒØ¯ Ú©Ù‡ ØªÙ‡ÛŒÙ‡ Ù…ÛŒÙƒÙ†ÛŒØ¯ ØŒ Ø¨ÛŒÙ† Ø¨Ø±ÙˆØ¯ .
-Ø¯Ø±ØµÙˆØ±Øª ØªÙ…Ø§ÛŒÙ„ Ù†Ø³Ø¨Øª Ø¨Ù‡ Ø§Ø¬Ø±Ø§ÛŒ Ø§ÛŒÙ† Ú©Ø§Ø± Ù…Ø·Ù…Ø¹Ù† Ù‡Ø³ØªÛŒØ¯ØŸ"
-                    ,"ØªÙˆØ¬Ù‡ Ú©Ù†ÛŒØ¯"
+                    @"با اجرای این بکاپ، ممکن است اطلاعات جاری همین الان فرزندک از بین بروند و دادهٔ جدید که تهیه میكنید ، بین برود .
+درصورت تمایل نسبت به اجرای این کار مطمعن هستید؟"
+                    ,"توجه کنید"
                     ,MessageBoxButtons.YesNo
                     ,MessageBoxIcon.Warning
                     ,MessageBoxDefaultButton.Button2
@@ -96,7 +96,7 @@ namespace Quaberen {
                             msqlbackup.RestoreDatabase(filepath, "quaberen", mysqlBinDir);
 
                         }
-                        MessageBox.Show("Ø§Ø·Ù„Ø§Ø¹Ø§Øª Ø¨Ø§Ø²Ú¯Ø±Ø¯Ø§Ù†ÛŒ Ú¯Ø±Ø¯ÛŒØ¯", "",
+                        MessageBox.Show("اطلاعات بازگردانی گردید", "",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Asterisk,
                             MessageBoxDefaultButton.Button1,

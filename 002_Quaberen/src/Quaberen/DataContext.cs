@@ -34,6 +34,18 @@ namespace Quaberen
         public DbSet<PhoneBook> PhoneBooks { get; set; }
 
         /// <summary>
+        /// SQL texts the tax (TTMS) export runs on its Access file: table creation, the settings
+        /// row inserts and the sale-row insert. Their text is not in the tree, so they stay empty
+        /// and TtmsDataAccess.Createcommand refuses them; the export reports that as it reports
+        /// any failed command (see TTmsTools.SaveSaleRecord and EnsureSchemaCreated).
+        /// </summary>
+        public static readonly string CreateTopHolderContract = string.Empty;
+        public static readonly string getTtmsSetting = string.Empty;
+        public static readonly string CreateTopThreeLine = string.Empty;
+        public static readonly string getTtmsLessPropertyForImport = string.Empty;
+        public static readonly string ThreeLineExporttContractInt = string.Empty;
+
+        /// <summary>
         /// The "MySqlConnection" entry must exist in configuration, but its text is replaced below
         /// before any query runs.
         /// </summary>

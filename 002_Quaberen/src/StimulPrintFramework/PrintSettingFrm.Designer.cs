@@ -8,7 +8,6 @@ namespace StimulPrintFramework
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Linq;
     using System.Windows.Forms;
     using Janus.Windows.EditControls;
     using Janus.Windows.GridEX;
@@ -19,6 +18,7 @@ namespace StimulPrintFramework
 
     public partial class PrintSettingFrm
     {
+        // Used by the 003 handlers; no 002 field has their role.
         private TextBox FooterNoteTextBox;
         private TextBox FooterTextBox;
         private myJanusEditBox ReferenceTextBox;
@@ -728,6 +728,13 @@ namespace StimulPrintFramework
             this.defaultButton.DropDownContextMenu = this.toolContextMenu;
             this.resetButton.ButtonStyle = ButtonStyle.DropDown;
             this.resetButton.DropDownContextMenu = this.summaryContextMenu;
+            // The 002 names of these buttons don't tell their role; it follows their place in the field
+            // list (the four buttons declared just before the column grid move its rows; the bottom panel
+            // holds print, preview, save and cancel) and the handlers that use them.
+            this.printButton.Text = "Top";
+            this.previewButton.Text = "Up";
+            this.exportButton.Text = "Down";
+            this.closeButton.Text = "Bottom";
             this.saveButton.Text = "Print";
             this.defaultButton.Text = "Preview";
             this.resetButton.Text = "Save";
@@ -893,7 +900,7 @@ namespace StimulPrintFramework
 
         /// <summary>
         /// Puts the children into a flow panel inside the container: a tab page's panel fills the page
-        /// and scrolls, a group box or panel grows to fit its children.
+        /// and scrolls, a group box or panel is sized to fit its children.
         /// </summary>
         private static void Fill(Control container, params Control[] children)
         {
@@ -904,16 +911,15 @@ namespace StimulPrintFramework
                 flow.Dock = DockStyle.Fill;
                 flow.AutoScroll = true;
             }
-            else
-            {
-                flow.Location = new Point(3, 16);
-                flow.AutoSize = true;
-                flow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                flow.MaximumSize = new Size(920, 0);
-                container.AutoSize = true;
-                container.MinimumSize = new Size(60, 40);
-            }
             flow.Controls.AddRange(children);
+            if (!(container is TabPage))
+            {
+                // Sized to its children, wrapping at the page width.
+                Size size = flow.GetPreferredSize(new Size(900, 0));
+                flow.Location = new Point(3, 16);
+                flow.Size = size;
+                container.Size = new Size(Math.Max(size.Width + 6, 60), size.Height + 22);
+            }
             container.Controls.Add(flow);
         }
     }

@@ -161,7 +161,7 @@ namespace Quaberen
             // 
             this.backgroundPictureBox.BackColor = Color.White;
             this.backgroundPictureBox.Dock = DockStyle.Fill;
-            this.backgroundPictureBox.Image = ImageResources.Lanlefen_Splash;
+            this.backgroundPictureBox.Image = ImageResources.Quaberen_splashscreen;
             this.backgroundPictureBox.Location = new Point(0, 0);
             this.backgroundPictureBox.Name = EncodedStrings.ReadString(1547);
             this.backgroundPictureBox.Size = new Size(480, 288);

@@ -22,6 +22,8 @@ namespace StimulPrintFramework
         private string _com_Name;
         private string _zipCode;
         private string _codeMeli;
+        private string _ostanName;
+        private string _shahrName;
         #endregion
         #region Properties
         public string com_eco_number
@@ -163,6 +165,33 @@ namespace StimulPrintFramework
             set
             {
                 _codeMeli = value;
+            }
+        }
+        /// <summary>
+        /// Province and city names of the company, as the invoice forms of part 002 fill them.
+        /// </summary>
+        public string ostanName
+        {
+            get
+            {
+                return _ostanName;
+            }
+
+            set
+            {
+                _ostanName = value;
+            }
+        }
+        public string shahrName
+        {
+            get
+            {
+                return _shahrName;
+            }
+
+            set
+            {
+                _shahrName = value;
             }
         }
         #endregion

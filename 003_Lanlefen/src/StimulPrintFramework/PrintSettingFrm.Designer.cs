@@ -27,7 +27,7 @@ namespace StimulPrintFramework
         private readonly Purchase currentPurchase;
         private readonly SaleConfig _saleConfig;
         private readonly DataTable gridStyleChangParametersDS;
-        private List<ItemDescriptor> itemDescriptors;
+        private List<NamedValue> itemDescriptors;
         private List<PaperSize> papperSizeList;
         private DataTable pagesDs;
         private DataTable footerDs;
@@ -38,7 +38,6 @@ namespace StimulPrintFramework
         private FactorParameters _currentFactorParameters;
         private string previousTabName;
         private decimal amount;
-        private IContainer components;
         private UIGroupBox defPrintTypeGB;
         private UITab factorModeTab;
         private UITabPage gridsTabPage;
@@ -49,7 +48,6 @@ namespace StimulPrintFramework
         private UIButton printBtn;
         private UIButton priviewBtn;
         private UIButton saveBtn;
-        public UIButton cancelBtn;
         private Label label1;
         private Label label2;
         private Label label3;
@@ -103,7 +101,6 @@ namespace StimulPrintFramework
         private UIButton uiButton4;
         private UIButton uiButton5;
         private UIButton uiButton6;
-        public GridEX gridEX1;
         private Quaberen.PrintFramework.PrintSettingDataSet printSettingDataSet;
         private BindingSource printParameterDataGridBindingSource;
         private BindingSource printParametersBindingSource;
@@ -148,7 +145,6 @@ namespace StimulPrintFramework
         private UIGroupBox uiGroupBox7;
         private CheckBox showPrintingTitlesChB;
         private UIGroupBox gridAnizeP5;
-        public GridEX gridEX2;
         private BindingSource printParametersBindingSource4;
         private UIGroupBox desInfoP1BTNGB;
         private TextBox txtDes1;
@@ -210,7 +206,6 @@ namespace StimulPrintFramework
         private UIColorButton backgroundColorhP1;
         private CheckBox isCbCodeValueInShow;
         private UIGroupBox uiGroupBox10;
-        public GridEX gridEX3;
         private BindingSource printParametersBindingSource7;
         private Label label44;
         private Label label45;
@@ -288,7 +283,6 @@ namespace StimulPrintFramework
         private myJanusEditBox myJanusEditBox7;
         private myJanusEditBox myJanusEditBox8;
         private BindingSource printersBindingSource;
-        private Quaberen.PrintFramework.PrintersDataSet printersDataSet;
         private UIGroupBox uiGroupBox16;
         private Label label66;
         private Label label67;

@@ -33,6 +33,30 @@ namespace Quaberen.Properties {
             }
         }
 
+        /// <summary>
+        /// Address of the service that lists the licence service addresses; it points at this machine.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/urlservice/GetJSON")]
+        public string UrlServiceAddress {
+            get {
+                return ((string)(this["UrlServiceAddress"]));
+            }
+        }
+
+        /// <summary>
+        /// Address of the tip-of-the-day service; it points at this machine.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/tip/GetTip")]
+        public string TipServiceAddress {
+            get {
+                return ((string)(this["TipServiceAddress"]));
+            }
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("ControlDefault")]

@@ -10,6 +10,7 @@ using System.Management;
 using Microsoft.Win32;
 using Janus.Windows.GridEX;
 using Quaberen.Entities;
+using com.cpp.UI;
 
 namespace Quaberen.Forms
 {

@@ -242,8 +242,12 @@ namespace Quaberen.Forms {
         
         protected override void Dispose(bool disposing) {
             if (disposing)
+            {
                 if (components != null)
                     components.Dispose();
+                // The settings record's context lives as long as the form.
+                dbContext?.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -174,6 +174,8 @@ namespace Quaberen.Forms
             folderDialog = new System.Windows.Forms.FolderBrowserDialog();
             superTip1 = new Janus.Windows.Common.JanusSuperTip(components);
             BrandRemoveCheckBox = new System.Windows.Forms.CheckBox();
+            panel1 = new System.Windows.Forms.Panel();
+            waitLabel = new System.Windows.Forms.Label();
             Fa_Lbl = new System.Windows.Forms.Label();
             En_Lbl = new System.Windows.Forms.Label();
             label1 = new System.Windows.Forms.Label();
@@ -574,7 +576,7 @@ namespace Quaberen.Forms
             // FaNameTextBox
             // 
             FaNameTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            FaNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "FaName", true));
+            FaNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyName", true));
             FaNameTextBox.Location = new System.Drawing.Point(19, 132);
             FaNameTextBox.MaxLength = 800;
             FaNameTextBox.Multiline = true;
@@ -590,7 +592,6 @@ namespace Quaberen.Forms
             // EnNameTextBox
             // 
             EnNameTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            EnNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "EnName", true));
             EnNameTextBox.Location = new System.Drawing.Point(19, 48);
             EnNameTextBox.MaxLength = 50;
             EnNameTextBox.Name = "EnNameTextBox";
@@ -601,7 +602,7 @@ namespace Quaberen.Forms
             // BranchTelTextBox
             // 
             BranchTelTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            BranchTelTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "BranchTel", true));
+            BranchTelTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyPhone", true));
             BranchTelTextBox.Location = new System.Drawing.Point(19, 76);
             BranchTelTextBox.MaxLength = 50;
             BranchTelTextBox.Name = "BranchTelTextBox";
@@ -613,7 +614,6 @@ namespace Quaberen.Forms
             // HomenumberTextBox
             // 
             HomenumberTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            HomenumberTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "FaHomenumber", true));
             HomenumberTextBox.Location = new System.Drawing.Point(19, 20);
             HomenumberTextBox.MaxLength = 200;
             HomenumberTextBox.Name = "HomenumberTextBox";
@@ -626,7 +626,7 @@ namespace Quaberen.Forms
             // CellPhoneTextBox
             // 
             CellPhoneTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            CellPhoneTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CellPhone", true));
+            CellPhoneTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyMobile", true));
             CellPhoneTextBox.Location = new System.Drawing.Point(99, 186);
             CellPhoneTextBox.MaxLength = 100;
             CellPhoneTextBox.Name = "CellPhoneTextBox";
@@ -638,7 +638,7 @@ namespace Quaberen.Forms
             // FaxTextBox
             // 
             FaxTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            FaxTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "FaxNumber", true));
+            FaxTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyFax", true));
             FaxTextBox.Location = new System.Drawing.Point(50, 79);
             FaxTextBox.MaxLength = 20;
             FaxTextBox.Name = "FaxTextBox";
@@ -649,7 +649,7 @@ namespace Quaberen.Forms
             // EmailTextBox
             // 
             EmailTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            EmailTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "Email", true));
+            EmailTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyEmail", true));
             EmailTextBox.Location = new System.Drawing.Point(99, 238);
             EmailTextBox.MaxLength = 20;
             EmailTextBox.Name = "EmailTextBox";
@@ -661,7 +661,7 @@ namespace Quaberen.Forms
             // WebPageTextBox
             // 
             WebPageTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            WebPageTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "WebPage", true));
+            WebPageTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyWeb", true));
             WebPageTextBox.Location = new System.Drawing.Point(50, 23);
             WebPageTextBox.MaxLength = 100;
             WebPageTextBox.Name = "WebPageTextBox";
@@ -672,7 +672,6 @@ namespace Quaberen.Forms
             // CoNameTextBox
             // 
             CoNameTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            CoNameTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CoName", true));
             CoNameTextBox.Location = new System.Drawing.Point(50, 51);
             CoNameTextBox.MaxLength = 100;
             CoNameTextBox.Name = "CoNameTextBox";
@@ -684,7 +683,6 @@ namespace Quaberen.Forms
             // 
             UseInternetCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             UseInternetCheckBox.BackColor = System.Drawing.Color.Transparent;
-            UseInternetCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "UseInternet", true));
             UseInternetCheckBox.Location = new System.Drawing.Point(54, 113);
             UseInternetCheckBox.Name = "UseInternetCheckBox";
             UseInternetCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -765,7 +763,6 @@ namespace Quaberen.Forms
             // SettingManagerToggleSwitch
             // 
             SettingManagerToggleSwitch.Cursor = System.Windows.Forms.Cursors.Hand;
-            SettingManagerToggleSwitch.DataBindings.Add(new System.Windows.Forms.Binding("Value", configBindingSource, "UseInternet", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             SettingManagerToggleSwitch.Location = new System.Drawing.Point(240, 116);
             SettingManagerToggleSwitch.Name = "SettingManagerToggleSwitch";
             SettingManagerToggleSwitch.Size = new System.Drawing.Size(49, 20);
@@ -812,7 +809,7 @@ namespace Quaberen.Forms
             // AddressTextBox
             // 
             AddressTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            AddressTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "FaHomenumber", true));
+            AddressTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyAddress", true));
             AddressTextBox.Location = new System.Drawing.Point(4, 206);
             AddressTextBox.MaxLength = 1200;
             AddressTextBox.Multiline = true;
@@ -863,7 +860,7 @@ namespace Quaberen.Forms
             // personTypeCombo
             // 
             personTypeCombo.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            personTypeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CityEntityId", true));
+            personTypeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "PersonType", true));
             personTypeCombo.FocusBackColor = System.Drawing.Color.FromArgb(255, 255, 190);
             personTypeCombo.FocusForeColor = System.Drawing.Color.Black;
             personTypeCombo.HASHISTORY = false;
@@ -875,7 +872,7 @@ namespace Quaberen.Forms
             // hozeCombo
             // 
             hozeCombo.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            hozeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CategoryEntityId", true));
+            hozeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeHoze", true));
             hozeCombo.FocusBackColor = System.Drawing.Color.FromArgb(255, 255, 190);
             hozeCombo.FocusForeColor = System.Drawing.Color.Black;
             hozeCombo.HASHISTORY = false;
@@ -887,7 +884,7 @@ namespace Quaberen.Forms
             // ostanCombo
             // 
             ostanCombo.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            ostanCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "StateEntityId", true));
+            ostanCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeOstan", true));
             ostanCombo.FocusBackColor = System.Drawing.Color.FromArgb(255, 255, 190);
             ostanCombo.FocusForeColor = System.Drawing.Color.Black;
             ostanCombo.HASHISTORY = false;
@@ -913,7 +910,7 @@ namespace Quaberen.Forms
             // ZipCodeTextBox
             // 
             ZipCodeTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            ZipCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "FaHomenumber", true));
+            ZipCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "ZipCode", true));
             ZipCodeTextBox.Location = new System.Drawing.Point(19, 104);
             ZipCodeTextBox.MaxLength = 50;
             ZipCodeTextBox.Name = "ZipCodeTextBox";
@@ -924,7 +921,6 @@ namespace Quaberen.Forms
             // PostalCodeTextBox
             // 
             PostalCodeTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            PostalCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, EncodedStrings.ReadString(111097), true));
             PostalCodeTextBox.Location = new System.Drawing.Point(99, 212);
             PostalCodeTextBox.MaxLength = 100;
             PostalCodeTextBox.Name = "PostalCodeTextBox";
@@ -936,7 +932,6 @@ namespace Quaberen.Forms
             // DefaultRowCountTextBox
             // 
             DefaultRowCountTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            DefaultRowCountTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, EncodedStrings.ReadString(111153), true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             DefaultRowCountTextBox.Location = new System.Drawing.Point(99, 291);
             DefaultRowCountTextBox.MaxLength = 20;
             DefaultRowCountTextBox.Name = "DefaultRowCountTextBox";
@@ -948,7 +943,7 @@ namespace Quaberen.Forms
             // EcoAgentNotifPermitTextBox
             // 
             EcoAgentNotifPermitTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            EcoAgentNotifPermitTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "EcoAgentNotifPermit", true));
+            EcoAgentNotifPermitTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "EconomyNumber", true));
             EcoAgentNotifPermitTextBox.Location = new System.Drawing.Point(99, 264);
             EcoAgentNotifPermitTextBox.MaxLength = 15;
             EcoAgentNotifPermitTextBox.Name = "EcoAgentNotifPermitTextBox";
@@ -1003,7 +998,6 @@ namespace Quaberen.Forms
             // 
             CashSaleCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             CashSaleCheckBox.BackColor = System.Drawing.Color.Transparent;
-            CashSaleCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "TCPScreenReal", true));
             CashSaleCheckBox.Location = new System.Drawing.Point(4, 42);
             CashSaleCheckBox.Name = "CashSaleCheckBox";
             CashSaleCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1016,7 +1010,6 @@ namespace Quaberen.Forms
             // 
             PosCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             PosCheckBox.BackColor = System.Drawing.Color.Transparent;
-            PosCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "POSESMFactorForm", true));
             PosCheckBox.Location = new System.Drawing.Point(346, 12);
             PosCheckBox.Name = "PosCheckBox";
             PosCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1029,7 +1022,6 @@ namespace Quaberen.Forms
             // 
             SubDayCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             SubDayCheckBox.BackColor = System.Drawing.Color.Transparent;
-            SubDayCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "SubtractedDay", true));
             SubDayCheckBox.Location = new System.Drawing.Point(346, 132);
             SubDayCheckBox.Name = "SubDayCheckBox";
             SubDayCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1042,7 +1034,6 @@ namespace Quaberen.Forms
             // 
             InvoicetemplateCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             InvoicetemplateCheckBox.BackColor = System.Drawing.Color.Transparent;
-            InvoicetemplateCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "CustomTemplateForm", true));
             InvoicetemplateCheckBox.Location = new System.Drawing.Point(64, 253);
             InvoicetemplateCheckBox.Name = "InvoicetemplateCheckBox";
             InvoicetemplateCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1055,7 +1046,6 @@ namespace Quaberen.Forms
             // 
             ArchiveOldTreeCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ArchiveOldTreeCheckBox.BackColor = System.Drawing.Color.Transparent;
-            ArchiveOldTreeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "ArchiveOldTree", true));
             ArchiveOldTreeCheckBox.Location = new System.Drawing.Point(4, 72);
             ArchiveOldTreeCheckBox.Name = "ArchiveOldTreeCheckBox";
             ArchiveOldTreeCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1068,7 +1058,6 @@ namespace Quaberen.Forms
             // 
             FooterTransactionCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             FooterTransactionCheckBox.BackColor = System.Drawing.Color.Transparent;
-            FooterTransactionCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "FooterTransaction", true));
             FooterTransactionCheckBox.Location = new System.Drawing.Point(346, 253);
             FooterTransactionCheckBox.Name = "FooterTransactionCheckBox";
             FooterTransactionCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1079,7 +1068,6 @@ namespace Quaberen.Forms
             // 
             // DownPaymentCmb
             // 
-            DownPaymentCmb.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "DownPayment", true));
             DownPaymentCmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             DownPaymentCmb.FormattingEnabled = true;
             DownPaymentCmb.Items.AddRange(new object[] { EncodedStrings.ReadString(61359), EncodedStrings.ReadString(80214), EncodedStrings.ReadString(80220), EncodedStrings.ReadString(80226), EncodedStrings.ReadString(80232), EncodedStrings.ReadString(80238), EncodedStrings.ReadString(80244), EncodedStrings.ReadString(80250), EncodedStrings.ReadString(80256), EncodedStrings.ReadString(87421), EncodedStrings.ReadString(112075), EncodedStrings.ReadString(112080), EncodedStrings.ReadString(112085), EncodedStrings.ReadString(112090), EncodedStrings.ReadString(112095), EncodedStrings.ReadString(112100), EncodedStrings.ReadString(112105), EncodedStrings.ReadString(112110), EncodedStrings.ReadString(112115), EncodedStrings.ReadString(112120) });
@@ -1090,7 +1078,6 @@ namespace Quaberen.Forms
             // 
             // CashSaleCmb
             // 
-            CashSaleCmb.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CashsalePercent", true));
             CashSaleCmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             CashSaleCmb.FormattingEnabled = true;
             CashSaleCmb.Items.AddRange(new object[] { EncodedStrings.ReadString(61359), EncodedStrings.ReadString(80214), EncodedStrings.ReadString(80220), EncodedStrings.ReadString(80226), EncodedStrings.ReadString(80232), EncodedStrings.ReadString(80238), EncodedStrings.ReadString(80244), EncodedStrings.ReadString(80250), EncodedStrings.ReadString(80256), EncodedStrings.ReadString(87421), EncodedStrings.ReadString(112075), EncodedStrings.ReadString(112080), EncodedStrings.ReadString(112085), EncodedStrings.ReadString(112090), EncodedStrings.ReadString(112095), EncodedStrings.ReadString(112100), EncodedStrings.ReadString(112105), EncodedStrings.ReadString(112110), EncodedStrings.ReadString(112115), EncodedStrings.ReadString(112120) });
@@ -1101,7 +1088,6 @@ namespace Quaberen.Forms
             // 
             // ConvertingUnCompletedCmb
             // 
-            ConvertingUnCompletedCmb.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "ConvertingUnCompleted", true));
             ConvertingUnCompletedCmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             ConvertingUnCompletedCmb.FormattingEnabled = true;
             ConvertingUnCompletedCmb.Items.AddRange(new object[] { EncodedStrings.ReadString(61359), EncodedStrings.ReadString(80214), EncodedStrings.ReadString(80220), EncodedStrings.ReadString(80226), EncodedStrings.ReadString(80232), EncodedStrings.ReadString(80238), EncodedStrings.ReadString(80244), EncodedStrings.ReadString(80250), EncodedStrings.ReadString(80256), EncodedStrings.ReadString(87421), EncodedStrings.ReadString(112075), EncodedStrings.ReadString(112080), EncodedStrings.ReadString(112085), EncodedStrings.ReadString(112090), EncodedStrings.ReadString(112095), EncodedStrings.ReadString(112100), EncodedStrings.ReadString(112105), EncodedStrings.ReadString(112110), EncodedStrings.ReadString(112115), EncodedStrings.ReadString(112120) });
@@ -1112,7 +1098,6 @@ namespace Quaberen.Forms
             // 
             // SuppliersCountCmb
             // 
-            SuppliersCountCmb.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "SuppliersCount", true));
             SuppliersCountCmb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             SuppliersCountCmb.FormattingEnabled = true;
             SuppliersCountCmb.Items.AddRange(new object[] { EncodedStrings.ReadString(61359), EncodedStrings.ReadString(80214), EncodedStrings.ReadString(80220), EncodedStrings.ReadString(80226), EncodedStrings.ReadString(80232), EncodedStrings.ReadString(80238), EncodedStrings.ReadString(80244), EncodedStrings.ReadString(80250), EncodedStrings.ReadString(80256), EncodedStrings.ReadString(87421), EncodedStrings.ReadString(112075), EncodedStrings.ReadString(112080), EncodedStrings.ReadString(112085), EncodedStrings.ReadString(112090), EncodedStrings.ReadString(112095), EncodedStrings.ReadString(112100), EncodedStrings.ReadString(112105), EncodedStrings.ReadString(112110), EncodedStrings.ReadString(112115), EncodedStrings.ReadString(112120) });
@@ -1124,7 +1109,6 @@ namespace Quaberen.Forms
             // DefaultCustomerRateTextBox
             // 
             DefaultCustomerRateTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            DefaultCustomerRateTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "DefaultCustomerRate", true));
             DefaultCustomerRateTextBox.Location = new System.Drawing.Point(324, 385);
             DefaultCustomerRateTextBox.MaxLength = 100;
             DefaultCustomerRateTextBox.Name = "DefaultCustomerRateTextBox";
@@ -1135,7 +1119,6 @@ namespace Quaberen.Forms
             // DefaultToggleSwitchRateTextbox
             // 
             DefaultToggleSwitchRateTextbox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            DefaultToggleSwitchRateTextbox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "DefaultToggleSwitchRate", true));
             DefaultToggleSwitchRateTextbox.Location = new System.Drawing.Point(324, 354);
             DefaultToggleSwitchRateTextbox.MaxLength = 100;
             DefaultToggleSwitchRateTextbox.Name = "DefaultToggleSwitchRateTextbox";
@@ -1146,7 +1129,6 @@ namespace Quaberen.Forms
             // DefaultCustomerTextBox
             // 
             DefaultCustomerTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            DefaultCustomerTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "DefaultCustomer", true));
             DefaultCustomerTextBox.Location = new System.Drawing.Point(324, 324);
             DefaultCustomerTextBox.MaxLength = 100;
             DefaultCustomerTextBox.Name = "DefaultCustomerTextBox";
@@ -1157,7 +1139,6 @@ namespace Quaberen.Forms
             // DefaultTxPercentTextBox
             // 
             DefaultTxPercentTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            DefaultTxPercentTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "DefaultTxPercent", true));
             DefaultTxPercentTextBox.Location = new System.Drawing.Point(324, 294);
             DefaultTxPercentTextBox.MaxLength = 100;
             DefaultTxPercentTextBox.Name = "DefaultTxPercentTextBox";
@@ -1169,7 +1150,6 @@ namespace Quaberen.Forms
             // 
             BringDetailMultiLableCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             BringDetailMultiLableCheckBox.BackColor = System.Drawing.Color.Transparent;
-            BringDetailMultiLableCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "BringDetailMultiLable", true));
             BringDetailMultiLableCheckBox.Location = new System.Drawing.Point(551, 383);
             BringDetailMultiLableCheckBox.Name = "BringDetailMultiLableCheckBox";
             BringDetailMultiLableCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1183,7 +1163,6 @@ namespace Quaberen.Forms
             // 
             NightModeCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             NightModeCheckBox.BackColor = System.Drawing.Color.Transparent;
-            NightModeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "NightMode", true));
             NightModeCheckBox.Location = new System.Drawing.Point(551, 353);
             NightModeCheckBox.Name = "NightModeCheckBox";
             NightModeCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1197,7 +1176,6 @@ namespace Quaberen.Forms
             // 
             UpdateFooterCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             UpdateFooterCheckBox.BackColor = System.Drawing.Color.Transparent;
-            UpdateFooterCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "FooterTransactionUpdate", true));
             UpdateFooterCheckBox.Location = new System.Drawing.Point(551, 323);
             UpdateFooterCheckBox.Name = "UpdateFooterCheckBox";
             UpdateFooterCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1211,7 +1189,6 @@ namespace Quaberen.Forms
             // 
             TxclassifyCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             TxclassifyCheckBox.BackColor = System.Drawing.Color.Transparent;
-            TxclassifyCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "Txclassify", true));
             TxclassifyCheckBox.Location = new System.Drawing.Point(551, 293);
             TxclassifyCheckBox.Name = "TxclassifyCheckBox";
             TxclassifyCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1225,7 +1202,6 @@ namespace Quaberen.Forms
             // 
             CustomerCategoryByNoCheckbox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             CustomerCategoryByNoCheckbox.BackColor = System.Drawing.Color.Transparent;
-            CustomerCategoryByNoCheckbox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "CustomerCategoryByNo", true));
             CustomerCategoryByNoCheckbox.Location = new System.Drawing.Point(346, 223);
             CustomerCategoryByNoCheckbox.Name = "CustomerCategoryByNoCheckbox";
             CustomerCategoryByNoCheckbox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1238,7 +1214,6 @@ namespace Quaberen.Forms
             // 
             UseDiscountSalable.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             UseDiscountSalable.BackColor = System.Drawing.Color.Transparent;
-            UseDiscountSalable.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "UseDiacountSalable", true));
             UseDiscountSalable.Location = new System.Drawing.Point(440, 163);
             UseDiscountSalable.Name = "UseDiscountSalable";
             UseDiscountSalable.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1255,7 +1230,6 @@ namespace Quaberen.Forms
             // 
             CommodityEntityCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             CommodityEntityCheckBox.BackColor = System.Drawing.Color.Transparent;
-            CommodityEntityCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "UseCommodityEntity", true));
             CommodityEntityCheckBox.Location = new System.Drawing.Point(346, 102);
             CommodityEntityCheckBox.Name = "CommodityEntityCheckBox";
             CommodityEntityCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1268,7 +1242,6 @@ namespace Quaberen.Forms
             // 
             ItemPriceWithVatCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             ItemPriceWithVatCheckBox.BackColor = System.Drawing.Color.Transparent;
-            ItemPriceWithVatCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "TxPrintInvoicePriceWithVat", true));
             ItemPriceWithVatCheckBox.Location = new System.Drawing.Point(4, 12);
             ItemPriceWithVatCheckBox.Name = "ItemPriceWithVatCheckBox";
             ItemPriceWithVatCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1282,7 +1255,6 @@ namespace Quaberen.Forms
             // 
             checkBox1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             checkBox1.BackColor = System.Drawing.Color.Transparent;
-            checkBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, EncodedStrings.ReadString(113409), true));
             checkBox1.Location = new System.Drawing.Point(346, 72);
             checkBox1.Name = "checkBox1";
             checkBox1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1295,7 +1267,6 @@ namespace Quaberen.Forms
             // 
             checkBox2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             checkBox2.BackColor = System.Drawing.Color.Transparent;
-            checkBox2.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, EncodedStrings.ReadString(113521), true));
             checkBox2.Location = new System.Drawing.Point(346, 42);
             checkBox2.Name = "checkBox2";
             checkBox2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1326,7 +1297,6 @@ namespace Quaberen.Forms
             // IncludeConditionALittleTextBox
             // 
             IncludeConditionALittleTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            IncludeConditionALittleTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "IncludeConditionEcoCode", true));
             IncludeConditionALittleTextBox.Location = new System.Drawing.Point(361, 130);
             IncludeConditionALittleTextBox.MaxLength = 100;
             IncludeConditionALittleTextBox.Name = "IncludeConditionALittleTextBox";
@@ -1337,7 +1307,6 @@ namespace Quaberen.Forms
             // IncludeConditionEcoAgentPermitTextBox
             // 
             IncludeConditionEcoAgentPermitTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            IncludeConditionEcoAgentPermitTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "IncludeEcoConditionAgentPermit", true));
             IncludeConditionEcoAgentPermitTextBox.Location = new System.Drawing.Point(361, 102);
             IncludeConditionEcoAgentPermitTextBox.MaxLength = 100;
             IncludeConditionEcoAgentPermitTextBox.Name = "IncludeConditionEcoAgentPermitTextBox";
@@ -1348,7 +1317,6 @@ namespace Quaberen.Forms
             // IncludeConditionEcoCodeTextBox
             // 
             IncludeConditionEcoCodeTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            IncludeConditionEcoCodeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "IncludeConditionEcoCode", true));
             IncludeConditionEcoCodeTextBox.Location = new System.Drawing.Point(361, 74);
             IncludeConditionEcoCodeTextBox.MaxLength = 100;
             IncludeConditionEcoCodeTextBox.Name = "IncludeConditionEcoCodeTextBox";
@@ -1359,7 +1327,6 @@ namespace Quaberen.Forms
             // IncludeConditionNationalNumberTextBox
             // 
             IncludeConditionNationalNumberTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            IncludeConditionNationalNumberTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "IncludeConditionNationalNumber", true));
             IncludeConditionNationalNumberTextBox.Location = new System.Drawing.Point(361, 46);
             IncludeConditionNationalNumberTextBox.MaxLength = 100;
             IncludeConditionNationalNumberTextBox.Name = "IncludeConditionNationalNumberTextBox";
@@ -1370,7 +1337,6 @@ namespace Quaberen.Forms
             // IncludeConditionTextBox5
             // 
             IncludeConditionTextBox5.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            IncludeConditionTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, EncodedStrings.ReadString(113830), true));
             IncludeConditionTextBox5.Location = new System.Drawing.Point(361, 18);
             IncludeConditionTextBox5.MaxLength = 100;
             IncludeConditionTextBox5.Name = "IncludeConditionTextBox5";
@@ -1450,7 +1416,6 @@ namespace Quaberen.Forms
             // 
             VersionEntityCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             VersionEntityCheckBox.BackColor = System.Drawing.Color.Transparent;
-            VersionEntityCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "VersionEntity", true));
             VersionEntityCheckBox.Location = new System.Drawing.Point(346, 63);
             VersionEntityCheckBox.Name = "VersionEntityCheckBox";
             VersionEntityCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1465,7 +1430,6 @@ namespace Quaberen.Forms
             // 
             GoodEntityCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             GoodEntityCheckBox.BackColor = System.Drawing.Color.Transparent;
-            GoodEntityCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "GoodEntity", true));
             GoodEntityCheckBox.Location = new System.Drawing.Point(346, 33);
             GoodEntityCheckBox.Name = "GoodEntityCheckBox";
             GoodEntityCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1480,7 +1444,6 @@ namespace Quaberen.Forms
             // 
             GoodServiceReportCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             GoodServiceReportCheckBox.BackColor = System.Drawing.Color.Transparent;
-            GoodServiceReportCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "GoodService", true));
             GoodServiceReportCheckBox.Location = new System.Drawing.Point(254, 245);
             GoodServiceReportCheckBox.Name = "GoodServiceReportCheckBox";
             GoodServiceReportCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1507,7 +1470,6 @@ namespace Quaberen.Forms
             // 
             noticeCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             noticeCheckBox.BackColor = System.Drawing.Color.Transparent;
-            noticeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "FullStock", true));
             noticeCheckBox.Location = new System.Drawing.Point(419, 284);
             noticeCheckBox.Name = "noticeCheckBox";
             noticeCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1587,7 +1549,6 @@ namespace Quaberen.Forms
             // 
             // pathTextBox
             // 
-            pathTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "Format1File", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             pathTextBox.Location = new System.Drawing.Point(92, 22);
             pathTextBox.Name = "pathTextBox";
             pathTextBox.ReadOnly = true;
@@ -1597,7 +1558,6 @@ namespace Quaberen.Forms
             // 
             // numPrintCountForPos
             // 
-            numPrintCountForPos.DataBindings.Add(new System.Windows.Forms.Binding("Value", configBindingSource, "PosPrintCount", true));
             numPrintCountForPos.Location = new System.Drawing.Point(405, 51);
             numPrintCountForPos.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
             numPrintCountForPos.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -1620,7 +1580,6 @@ namespace Quaberen.Forms
             // 
             alertCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             alertCheckBox.BackColor = System.Drawing.Color.Transparent;
-            alertCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "FactorBack", true));
             alertCheckBox.Location = new System.Drawing.Point(254, 344);
             alertCheckBox.Name = "alertCheckBox";
             alertCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1639,7 +1598,6 @@ namespace Quaberen.Forms
             // 
             PosFuelCheckbox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             PosFuelCheckbox.BackColor = System.Drawing.Color.Transparent;
-            PosFuelCheckbox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "TxFuelReport", true));
             PosFuelCheckbox.Location = new System.Drawing.Point(254, 314);
             PosFuelCheckbox.Name = "PosFuelCheckbox";
             PosFuelCheckbox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1657,7 +1615,6 @@ namespace Quaberen.Forms
             // 
             PosCostCheckbox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             PosCostCheckbox.BackColor = System.Drawing.Color.Transparent;
-            PosCostCheckbox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "PosCost", true));
             PosCostCheckbox.Location = new System.Drawing.Point(346, 3);
             PosCostCheckbox.Name = "PosCostCheckbox";
             PosCostCheckbox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1937,7 +1894,6 @@ namespace Quaberen.Forms
             // 
             BrandRemoveCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             BrandRemoveCheckBox.BackColor = System.Drawing.Color.Transparent;
-            BrandRemoveCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, "TxBrand", true));
             BrandRemoveCheckBox.Location = new System.Drawing.Point(474, 193);
             BrandRemoveCheckBox.Name = "BrandRemoveCheckBox";
             BrandRemoveCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -1950,11 +1906,27 @@ namespace Quaberen.Forms
             BrandRemoveCheckBox.Text = "استفاده از نام تجاری";
             BrandRemoveCheckBox.UseVisualStyleBackColor = false;
             // 
+            // panel1
+            // 
+            panel1.Controls.Add(waitLabel);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Name = "panel1";
+            panel1.Visible = false;
+            // 
+            // waitLabel
+            // 
+            waitLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            waitLabel.Name = "waitLabel";
+            waitLabel.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            waitLabel.Text = "لطفا صبر کنید ...";
+            waitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
             // ConfigFrm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(704, 511);
+            this.Controls.Add(this.panel1);
             this.Controls.Add(this.Save_btn);
             this.Controls.Add(this.CancelBtn);
             this.Controls.Add(this.Tabs);
@@ -2002,6 +1974,7 @@ namespace Quaberen.Forms
 
         #endregion
 
+        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox FaNameTextBox;
         /// <summary>
         /// Most bindings use the default OnValidation mode, so an edit reaches the record only when
@@ -2151,5 +2124,10 @@ namespace Quaberen.Forms
         internal System.Windows.Forms.CheckBox GoodServiceReportCheckBox;
         internal System.Windows.Forms.CheckBox VersionEntityCheckBox;
         internal System.Windows.Forms.CheckBox GoodEntityCheckBox;
+        /// <summary>
+        /// Covers the form while all data is being deleted.
+        /// </summary>
+        internal System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label waitLabel;
     }
 }

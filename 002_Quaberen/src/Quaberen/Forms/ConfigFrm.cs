@@ -2,6 +2,7 @@ using Quaberen.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Entity;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,11 +14,188 @@ using System.Diagnostics;
 using Quaberen.LicenseManager;
 using Darik.Portable.Licensing;
 using Inventory;
+using com.cpp.UI;
 
 namespace Quaberen.Forms
 {
     public partial class ConfigFrm : Form
     {
+        private DataContext dbContext;
+        private Config config;
+        /// <summary>
+        /// Set once the form is shown, so combo events raised while the lists bind are ignored.
+        /// </summary>
+        private bool configLoaded;
+        /// <summary>
+        /// Provinces in file order; LoadHozeList finds a province's worksheet by its position here.
+        /// </summary>
+        private List<KeyValuePair<byte, string>> ostanList = new List<KeyValuePair<byte, string>>();
+
+        public ConfigFrm()
+        {
+            InitializeComponent();
+        }
+
+        public Config Config
+        {
+            get { return config; }
+        }
+
+        /// <summary>
+        /// Runs on Load: reads the single settings record (or starts a default one), shows its logo,
+        /// fills the lists and binds the record to the controls.
+        /// </summary>
+        private void SaveData()
+        {
+            try
+            {
+                dbContext = new DataContext();
+                dbContext.Configs.Load();
+                // Only the first stored row is used.
+                config = dbContext.Configs.Local.FirstOrDefault();
+                if (config == null)
+                {
+                    config = new Config()
+                    {
+                        CompanyName = "شرکت " + "نام و نام خانوادگی مالک یا نماینده مجاز",
+                        Currency = "تومان",
+                        IssueTitle = "بارنامه ",
+                        SignLeft = "نام و نام خانوادگی دریافت کننده و امضاء",
+                        SignRight = "نام و نام خانوادگی گزینده و امضاء",
+                        CommentFooter = "",
+                        OffTitle1 = "تخفیف",
+                        ExpenceTitle1 = "باربری",
+                        UseTax = true,
+                        CompanyAddress = "",
+                        BarcodeMode = false,
+                        ShowSerialNumberColumn = false,
+                        ShowTaxColumn = true,
+                        ShowOffColumn = true,
+                        ShowCommentColumn = false,
+                        PassRequire = false
+                    };
+                    dbContext.Configs.Add(config);
+                }
+                else if (config.LogoId != null)
+                {
+                    // A stored logo that cannot be read as an image leaves the picture empty.
+                    try
+                    {
+                        var logo = dbContext.Logos.Find(config.LogoId);
+                        if (logo != null && logo.LogoImage != null)
+                        {
+                            logoPictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+                            logoPictureBox.Image = Image.FromStream(new MemoryStream(logo.LogoImage));
+                        }
+                    }
+                    catch { }
+                }
+
+                // The lists are filled before the record is bound, so the bound combos find their
+                // stored values.
+                LoadOstanList();
+                LoadPersonTypes();
+                configBindingSource.DataSource = config;
+
+                // The licence request button shows only when the MailManager module is unavailable.
+                bool flag = CheckModule.IsAvailable("MailManager");
+                button1.Enabled = !flag;
+                button1.Visible = !flag;
+                // Without the Sync module the backup groups are hidden and the licence group shown
+                // instead; with it, the reverse.
+                flag = CheckModule.IsAvailable("Sync");
+                backupGroup.Visible = flag;
+                uiGroupBox1.Visible = flag;
+                uiGroupBox2.Visible = !flag;
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show("بانک اطلاعاتی در دسترس نیست." + Environment.NewLine + exception.Message);
+                Close();
+            }
+        }
+
+        /// <summary>
+        /// Enables or disables the whole form; safe to call from a worker thread.
+        /// </summary>
+        private void SetFormEnabled(bool enabled)
+        {
+            this.InvokeEx(f => f.Enabled = enabled);
+        }
+
+        void Save_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Validate pushes the pending edit of the focused control into the record.
+                Validate();
+                configBindingSource.EndEdit();
+                dbContext.SaveChanges();
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+            catch (Exception ex)
+            {
+                // The form stays open, so the user can correct the values and save again.
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        void CancelBtn_Click(object sender, EventArgs e)
+        {
+            // Closes without saving; the edits live only in this form's context.
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        void Exit_btn_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        void button1_Click(object sender, EventArgs e)
+        {
+            OpenLicensePage(sender, e);
+        }
+
+        void button2_Click(object sender, EventArgs e)
+        {
+            var w = new MailConfigFrm();
+            // The mail settings form disposes itself in its constructor when its module is absent.
+            if (!w.IsDisposed)
+            {
+                w.ShowDialog(this);
+            }
+        }
+
+        void uiButtonBackup_Click(object sender, EventArgs e)
+        {
+            if (folderDialog.ShowDialog() == DialogResult.OK)
+            {
+                backupFolderBox.Text = folderDialog.SelectedPath;
+            }
+        }
+
+        void OnBackupClick(object sender, EventArgs e)
+        {
+            // An empty folder lets Backup ask for the file; a folder writes there without asking.
+            using (var backup = new Quaberen.BackupRestore())
+            {
+                backup.Backup(backupFolderBox.Text.Trim());
+            }
+        }
+
+        void CheckLicenseOnLoad(object sender, EventArgs e)
+        {
+            if (!CheckModule.IsAvailable("Sync"))
+            {
+                MessageBox.Show(Resources.none + Environment.NewLine + Resources.NoPermissionToSave, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                return;
+            }
+            OnBackupClick(sender, e);
+        }
+
         /// <summary>
         /// Order matters: the out_ test wins over all, and the return tests must precede the plain
         /// sale/buy tests, since a return name also contains sale or buy and would otherwise read
@@ -338,10 +516,10 @@ namespace Quaberen.Forms
             List<LabeledValue<PersonType, string>> fillPersonList;
             IEnumerable<PersonType> dataList;
             dataList = Enum.GetValues(typeof(PersonType)).Cast<PersonType>();
-            fillPersonList = dataList.Select(l => new LabeledValue<PersonType, string> { Id = l, Name = l.ToDisplay() }).ToList();
+            fillPersonList = dataList.Select(l => new LabeledValue<PersonType, string>(l, l.GetDescription())).ToList();
             personTypeCombo.DataSource = fillPersonList;
-            personTypeCombo.DisplayMember = Resources.Name;
-            personTypeCombo.ValueMember = Resources.Id;
+            personTypeCombo.DisplayMember = "Description";
+            personTypeCombo.ValueMember = "Value";
         }
 
         private void LoadHozeList()

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Quaberen.Entities;
 using Quaberen.LicenseManager;
+using Quaberen.TrialMaker;
+using Quaberen.Util;
 using Janus.Windows.GridEX;
 
 namespace Quaberen.Forms
@@ -303,5 +308,444 @@ namespace Quaberen.Forms
             }
         }
         #endregion Methods
+
+        #region Load and save
+
+        // Tax plus toll percent of the sale's year (TtmsSetting); 0 when that year has no row.
+        private decimal taxPercent;
+        // The grid row the row-change handler last ran for.
+        private int lastGridRow = -2;
+
+        /// <summary>
+        /// Loads the sale into the form and offers the known people's names in the customer box.
+        /// </summary>
+        private void loadCombo()
+        {
+            InitializeSaleForm();
+            try
+            {
+                persons = dataContext.People.ToList();
+                customerNameBox.AutoCompleteCustomSource = new AutoCompleteStringCollection();
+                customerNameBox.AutoCompleteCustomSource.AddRange(persons.Select(p => p.FullName ?? "").ToArray());
+                customerNameBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                customerNameBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
+        }
+
+        /// <summary>
+        /// Starts a new sale in a fresh data context, with the next invoice number: the last
+        /// sale's Code plus one, or the highest Id plus one when that Code is not a number, and "1"
+        /// for the first invoice. A sale handed to the constructor (a return) is kept and numbered
+        /// the same way; otherwise the header titles come from the first Config row.
+        /// </summary>
+        private void LoadNewSale()
+        {
+            dataContext = new DataContext();
+            Config config = dataContext.Configs.FirstOrDefault();
+            if (sale == null)
+            {
+                sale = new Quaberen.Entities.Sale { CustomerRegCode = string.Empty, FactorType = FactorType.Sale };
+                person = null;
+                if (config != null)
+                {
+                    sale.Title = config.IssueTitle;
+                    sale.CompanyName = config.CompanyName;
+                    sale.CompanyEconomy = config.EconomyNumber;
+                    sale.CompanyRegNumber = config.RegNumber;
+                    sale.ExpenseTitle = config.ExpenceTitle1;
+                    sale.ExpenseTitle2 = config.ExpenceTitle2;
+                    sale.OffTitle = config.OffTitle1;
+                    sale.OffTitle2 = config.OffTitle2;
+                    sale.Comment = config.CommentFooter;
+                }
+            }
+            else
+            {
+                // The handed-in sale keeps its customer by PersonId only, so the person is not
+                // added again by this context.
+                sale.Person = null;
+            }
+            if (config != null)
+            {
+                sale.ConfigId = config.Id;
+                sale.Config = config;
+            }
+
+            long lastCode = 0;
+            if (dataContext.Sales.Any())
+            {
+                try
+                {
+                    lastCode = long.Parse(dataContext.Sales.OrderByDescending(x => x.Id).Take(1).Single().Code);
+                    if (lastCode == 0)
+                        throw new Exception();
+                }
+                catch
+                {
+                    lastCode = dataContext.Sales.Max(x => x.Id);
+                }
+            }
+            lastCode++;
+            sale.Code = lastCode.ToString();
+
+            // Added, so SaveChanges inserts the sale with its articles.
+            dataContext.Entry(sale).State = EntityState.Added;
+            saleBindingSource.DataSource = sale;
+            articlesGrid.DataSource = sale.Articles;
+            LoadTaxRates();
+        }
+
+        /// <summary>
+        /// Loads the person with this id as the sale's customer. Choosing another person than the
+        /// sale's own copies the person's details onto the sale; the sale's own person leaves the
+        /// stored details as they are.
+        /// </summary>
+        private void LoadCustomerById(int id)
+        {
+            if (dataContext == null)
+                dataContext = new DataContext();
+            Person found = dataContext.People.Find(id);
+            if (found == null)
+            {
+                MessageBox.Show("شخص مورد نظر یافت نشد.");
+                return;
+            }
+            person = found;
+            codeBox.Text = found.Id.ToString();
+            customerTypeTbx.Text = EnumUtil.GetDescription(found.PersonType);
+            if (sale == null || sale.PersonId == found.Id)
+                return;
+
+            sale.PersonId = found.Id;
+            sale.Customer = found.FullName;
+            sale.CustomerRegCode = found.NationalCode;
+            sale.CustomerAddress = found.Address;
+            sale.CustomerPhone = found.Phone;
+            sale.CustomerMobile = found.Mobile;
+            sale.CustomerEconomy = found.EconomyCode;
+            sale.CustomerZipCode = found.PostalCode;
+            saleBindingSource.ResetCurrentItem();
+        }
+
+        /// <summary>
+        /// Reads the tax and toll percents of the sale's (Persian) year from TtmsSettings.
+        /// </summary>
+        private void LoadTaxRates()
+        {
+            taxPercent = 0;
+            try
+            {
+                if (dataContext == null)
+                    dataContext = new DataContext();
+                int year = new PersianCalendar().GetYear(sale != null ? sale.IssueDate : DateTime.Now);
+                TtmsSetting setting = dataContext.TtmsSettings.FirstOrDefault(x => x.SalName == year);
+                if (setting != null)
+                    taxPercent = (decimal)(setting.TaxP + setting.TollP);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
+        }
+
+        /// <summary>
+        /// The tax rate of the stuff with this code: a fraction (0.09 for 9%) when asFraction is
+        /// set, else the percent.
+        /// </summary>
+        private decimal GetTax(string code, bool asFraction)
+        {
+            return asFraction ? taxPercent / 100m : taxPercent;
+        }
+
+        /// <summary>
+        /// The tax amount of an article: its price after discount times the tax rate, rounded to
+        /// a whole amount when round is set.
+        /// </summary>
+        private decimal CalculateTax(Article article, bool round)
+        {
+            if (article == null)
+                return 0m;
+            decimal tax = article.After * GetTax(article.StuffCode, true);
+            return round ? decimal.Round(tax) : tax;
+        }
+
+        /// <summary>
+        /// Fills the unit choices of the row's stuff.
+        /// </summary>
+        private void FillNumbers(GridEXRow row)
+        {
+            if (row == null)
+                return;
+            FixColumnValueList(row);
+        }
+
+        /// <summary>
+        /// Index of another article whose code or name equals text, or -1. The current row is
+        /// skipped, so the line being typed does not match itself.
+        /// </summary>
+        private int FindIndexByCodeOrName(string text)
+        {
+            List<Article> articles = sale.Articles.ToList();
+            int currentIndex = articlesGrid.CurrentRow != null ? articlesGrid.CurrentRow.RowIndex : -1;
+            int index = articles.FindIndex(a => a.StuffCode == text || a.StuffName == text);
+            if (index != -1 && index == currentIndex)
+                index = articles.FindIndex(index + 1, a => a.StuffCode == text || a.StuffName == text);
+            return index;
+        }
+
+        /// <summary>
+        /// Saves the sale: the customer (found by name, or added as a new person), a unique
+        /// invoice number, the customer's sale totals, the stock of the sold stuffs, then one
+        /// SaveChanges. A new sale is followed by a fresh one; an edited or handed-in sale stays
+        /// and, with close, closes the form.
+        /// </summary>
+        private void SaveSale(bool print, bool close = true)
+        {
+            // Nothing is written unless this module is available.
+            if (!CheckModule.IsAvailable("3174"))
+            {
+                MessageBox.Show("شما از نسخه دمو دسترسی رفته اید " + Environment.NewLine + "لطفا به اپلیکیشن ثبت نام وارد شوید");
+                ShowRegisterForm.Show();
+                return;
+            }
+            if (sale == null || dataContext == null)
+                return;
+
+            try
+            {
+                Validate();
+                articlesGrid.UpdateData();
+                saleBindingSource.EndEdit();
+                RecalculateTotal();
+
+                #region Customer
+                if (person == null || sale.PersonId != person.Id)
+                {
+                    string name = (sale.Customer ?? "").Trim();
+                    if (string.IsNullOrEmpty(name))
+                    {
+                        MessageBox.Show("نام مشتری را وارد کنید");
+                        customerNameBox.Select();
+                        return;
+                    }
+                    Person found = dataContext.People.FirstOrDefault(p => p.FullName == name);
+                    if (found == null)
+                    {
+                        found = new Person
+                        {
+                            FullName = name,
+                            NationalCode = sale.CustomerRegCode,
+                            EconomyCode = sale.CustomerEconomy,
+                            Mobile = sale.CustomerMobile,
+                            Phone = sale.CustomerPhone,
+                            PostalCode = sale.CustomerZipCode,
+                            Address = sale.CustomerAddress
+                        };
+                        dataContext.People.Add(found);
+                    }
+                    person = found;
+                    sale.Person = found;
+                    sale.PersonId = found.Id;
+                }
+                #endregion
+
+                // The chosen day is kept, and the time is stamped at the moment of saving.
+                sale.IssueDate = new DateTime(sale.IssueDate.Year, sale.IssueDate.Month, sale.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+
+                // The number must be unique; an edited sale that keeps its number is not checked.
+                if (!IsSaved || sale.Code != saleCode)
+                {
+                    string code = sale.Code;
+                    if (dataContext.Sales.Any(x => x.Code == code))
+                    {
+                        MessageBox.Show("شماره فاکتور باید یکتا باشد");
+                        codeTextBox.Select();
+                        codeTextBox.SelectAll();
+                        return;
+                    }
+                }
+
+                #region Customer totals
+                if (CheckModule.IsAvailable("5211"))
+                {
+                    try
+                    {
+                        if (person.Id > 0)
+                        {
+                            int personId = person.Id;
+                            Person dbPerson = dataContext.People.Find(personId);
+                            if (dbPerson != null)
+                            {
+                                // Rebuilt from the stored sales; this invoice is then added, or
+                                // its stored amount swapped for the new one when it is edited.
+                                dbPerson.TotalSale = (double)dataContext.Sales.Where(s => s.PersonId == personId && s.FactorType == FactorType.Sale).ToList().Sum(s => s.TotalPrice);
+                                dbPerson.FactorCount = dataContext.Sales.Count(s => s.PersonId == personId && s.FactorType == FactorType.Sale);
+                                if (sale.FactorType == FactorType.Sale)
+                                {
+                                    double value = 0;
+                                    double.TryParse(sale.TotalPrice.ToString(), out value);
+                                    if (IsSaved)
+                                    {
+                                        dbPerson.TotalSale -= previousSaleAmount;
+                                        dbPerson.TotalSale += value;
+                                    }
+                                    else
+                                    {
+                                        dbPerson.TotalSale += value;
+                                        dbPerson.FactorCount += 1;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    catch (Exception) { }
+                }
+                #endregion
+
+                ApplyStockChanges();
+
+                int saved = dataContext.SaveChanges();
+                MessageBox.Show("فاکتور با موفقیت ثبت گردید");
+                if (print)
+                {
+                    PrintFactor(false);
+                }
+
+                if (!IsSaved && !SkipCloseConfirm)
+                {
+                    // The next invoice starts at once, numbered after this one.
+                    sale = null;
+                    codeBox.Text = "";
+                    customerTypeTbx.Text = "";
+                    LoadNewSale();
+                    ConfigureColumns();
+                    RecalculateTotal();
+                }
+                else
+                {
+                    IsSaved = true;
+                    saleCode = sale.Code;
+                    previousSaleAmount = (double)sale.TotalPrice;
+                    if (close)
+                    {
+                        DialogResult = DialogResult.OK;
+                        if (!Modal)
+                            Close();
+                    }
+                }
+            }
+            catch (System.Data.Entity.Validation.DbEntityValidationException ex)
+            {
+                UndoStockChanges();
+                string entityErrorMessage = "";
+                foreach (var eve in ex.EntityValidationErrors)
+                {
+                    entityErrorMessage = string.Format("{0}:{1}", eve.Entry.Entity.GetType().Name, eve.Entry.State);
+                    foreach (var ve in eve.ValidationErrors)
+                    {
+                        entityErrorMessage = entityErrorMessage + Environment.NewLine + string.Format("- Property: \"{0}\", Error: \"{1}\"", ve.PropertyName, ve.ErrorMessage);
+                    }
+                }
+                if (!string.IsNullOrEmpty(entityErrorMessage))
+                {
+                    MessageBox.Show(entityErrorMessage);
+                }
+            }
+            catch (Exception ex)
+            {
+                UndoStockChanges();
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Takes the sold quantities out of stock (a return puts them back; a pre-sale changes
+        /// nothing). An edited sale first undoes its stored articles.
+        /// </summary>
+        private void ApplyStockChanges()
+        {
+            if (IsSaved && sale.Id > 0)
+            {
+                int saleId = sale.Id;
+                FactorType storedType = dataContext.Sales.AsNoTracking().Where(s => s.Id == saleId).Select(s => s.FactorType).FirstOrDefault();
+                List<Article> storedArticles = dataContext.Articles.AsNoTracking().Where(a => a.SaleId == saleId).ToList();
+                ChangeStock(storedArticles, storedType, -1);
+            }
+            ChangeStock(sale.Articles, sale.FactorType, 1);
+        }
+
+        private void ChangeStock(IEnumerable<Article> articles, FactorType factorType, int zarib)
+        {
+            int option = InvoiceUtil.GetZarib(factorType) * zarib;
+            if (option == 0)
+                return;
+            foreach (Article article in articles.ToList())
+            {
+                if (article.StuffId == null)
+                    continue;
+                Stuff stuff = dataContext.Stuffs.Find(article.StuffId.Value);
+                if (stuff == null)
+                    continue;
+                stuff.Balance += option * InvoiceUtil.GetQty(stuff, article);
+            }
+        }
+
+        /// <summary>
+        /// A failed save leaves no stock change behind, so saving again applies it once.
+        /// </summary>
+        private void UndoStockChanges()
+        {
+            try
+            {
+                foreach (var entry in dataContext.ChangeTracker.Entries<Stuff>().Where(x => x.State == EntityState.Modified).ToList())
+                    entry.Reload();
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
+        }
+
+        private void OnCustomerCodeKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return)
+                return;
+            int id;
+            if (int.TryParse(codeBox.Text.Trim(), out id))
+                LoadCustomerById(id);
+            e.Handled = true;
+            e.SuppressKeyPress = true;
+        }
+
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            SaveSale(false, true);
+        }
+
+        private void OnSaveAndPrintClick(object sender, EventArgs e)
+        {
+            SaveSale(true, true);
+        }
+
+        private void OnExitClick(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// The grid reports every cell move; the row handler runs only when the row changes.
+        /// </summary>
+        private void OnGridSelectionChanged(object sender, EventArgs e)
+        {
+            if (articlesGrid.Row == lastGridRow)
+                return;
+            lastGridRow = articlesGrid.Row;
+            OnGridCurrentRowChanged(sender, e);
+        }
+        #endregion Load and save
     }
 }

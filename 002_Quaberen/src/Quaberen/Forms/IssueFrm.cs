@@ -279,9 +279,9 @@ namespace Quaberen.Forms
             SaleConfig stiConfig = new SaleConfig()
             {
                 OffColumnStatus = (this.sale.Config.ShowOffColumn
-                                ? OffType.Normal : OffType.None),
+                                ? OffType.Price : OffType.None),
                 TaxColumnStatus = (this.sale.Config.ShowTaxColumn
-                                ? taxType.All : taxType.None),
+                                ? taxType.Both : taxType.None),
                 GregorianCalendar = this.sale.Config.GregorianCalendar,
             };
             // With no selected person, the address, title, province and city fall back to empty

@@ -108,7 +108,7 @@ namespace Quaberen.Forms
                     _mailConfigBindingSource, "Host");
 
             _emailTextBox.DataBindings.Add("Text",
-                _mailConfigBindingSource, "Email");
+                _mailConfigBindingSource, "UserName");
 
             _passwordTextBox.DataBindings.Add("Text",
                 _mailConfigBindingSource, "Password");

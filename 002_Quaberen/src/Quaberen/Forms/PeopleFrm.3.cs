@@ -80,8 +80,8 @@ namespace Quaberen.Forms
                .Cast<PersonType>().Select(i => new LabeledValue<PersonType, string>(
                    i, i.DisPlayName())).ToList();
             genderCombo.DataSource = replacvementTargetList;
-            genderCombo.DisplayMember = "Value";
-            genderCombo.ValueMember = "Key";
+            genderCombo.DisplayMember = "Description";
+            genderCombo.ValueMember = "Value";
         }
         private void HandleFormLoad(object sender, EventArgs e)
         {

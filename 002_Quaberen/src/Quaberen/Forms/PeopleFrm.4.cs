@@ -150,9 +150,11 @@ namespace Quaberen.Forms
                         }
                     }
                     personKeys = dic.ToList();
-                    cityCombo.DataSource = dic.OrderBy(l => l.Value).ToList();
+                    // The members are set before the data source, so the selection change that
+                    // binding raises already reads the province code and loads its cities.
                     cityCombo.DisplayMember = "Value";
                     cityCombo.ValueMember = "Key";
+                    cityCombo.DataSource = dic.OrderBy(l => l.Value).ToList();
                 }
             }
             catch { }

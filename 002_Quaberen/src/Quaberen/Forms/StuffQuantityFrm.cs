@@ -23,6 +23,17 @@ namespace Quaberen.Forms
             InitializeComponent();
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            InitializeLayout();
+        }
+
+        void CloseForm(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void InitializeLayout()
         {
             using (DataContext context = new DataContext())
@@ -39,12 +50,23 @@ namespace Quaberen.Forms
                         quantity = a.Sum(b => b.Quantity),
                         count = a.Count()
                     });
+
+                    // The rows are shown in the grid through the binding source.
+                    ManufactureBuildBindingSource.DataSource = articles.ToList();
+                    cbItems.DataSource = ManufactureBuildBindingSource;
+                    cbItems.RootTable.Columns["StuffName"].Caption = "نام کالا";
+                    cbItems.RootTable.Columns["quantity"].Caption = "مقدار";
+                    cbItems.RootTable.Columns["count"].Caption = "تعداد ردیف";
                 }
                 catch (Exception exp)
                 {
                     // Any load failure, including an article with a null Sale, is shown only as
                     // its message.
                     DialogResult dr = MessageBox.Show(exp.Message);
+                }
+                finally
+                {
+                    pbLoading.Visible = false;
                 }
             }
         }
@@ -104,6 +126,7 @@ namespace Quaberen.Forms
             btnSave.Size = new Size(75, 23);
             btnSave.TabIndex = 2;
             btnSave.Text = "تایید";
+            btnSave.Click += new EventHandler(CloseForm);
             // 
             // btnCancel
             // 
@@ -112,6 +135,7 @@ namespace Quaberen.Forms
             btnCancel.Size = new Size(75, 23);
             btnCancel.TabIndex = 3;
             btnCancel.Text = "لغو";
+            btnCancel.Click += new EventHandler(CloseForm);
             // 
             // pbLoading
             // 

@@ -111,7 +111,7 @@ namespace Quaberen.Forms
             // FillUnitValueList narrows the editing list for each row.
             articlesGrid.RootTable.Columns["GridEXUnit"].EditType = EditType.AutoComplete;
             articlesGrid.RootTable.Columns["GridEXUnit"].HasValueList = true;
-            articlesGrid.RootTable.Columns["GridEXUnit"].ValueList.PopulateValueList(stuffUnits, "UnitName", "Id");
+            articlesGrid.RootTable.Columns["GridEXUnit"].ValueList.PopulateValueList(stuffUnits, "Id", "UnitName");
 
             isPrintCheckBox.Checked = invoice.Config.UseTax;
         }

@@ -45,6 +45,146 @@ namespace Quaberen.Forms
         }
 
 
+        /// <summary>
+        /// Saves the invoice. print prints it after saving. close moves on after saving: a new
+        /// invoice starts a fresh one, an edited invoice closes the form; without close the saved
+        /// invoice stays open and is edited from then on. Stock is changed before the invoice is
+        /// written, because SaveInvoice() reads the stored copy of an edited invoice to take its
+        /// old quantities back out.
+        /// </summary>
+        private void SaveInvoice(bool print, bool close)
+        {
+            try
+            {
+                articlesGrid.UpdateData();
+                invoiceBindingSource.EndEdit();
+                Validate();
+
+                // An invoice must belong to a person (PersonId is required).
+                if (invoice.PersonId <= 0)
+                {
+                    MessageBox.Show("لطفا فروشنده را انتخاب کنید");
+                    personSearchTextBox.Select();
+                    return;
+                }
+
+                // The number must be unique unless an edited invoice keeps its own number. Only
+                // stored invoices are compared.
+                if (!isEditMode || !invoice.Code.Equals(invoiceCode))
+                {
+                    string code = invoice.Code;
+                    int id = invoice.Id;
+                    if (dataContext.Purchases.Any(p => p.Code == code && p.Id != id))
+                    {
+                        MessageBox.Show("شماره فاکتور باید یکتا باشد");
+                        codeTextBox.Select();
+                        codeTextBox.SelectAll();
+                        return;
+                    }
+                }
+
+                // Lines left empty (no code and no name) are dropped rather than saved.
+                foreach (var empty in invoice.Articles.Where(a => string.IsNullOrWhiteSpace(a.StuffCode) && string.IsNullOrWhiteSpace(a.StuffName)).ToList())
+                {
+                    invoice.Articles.Remove(empty);
+                    var entry = dataContext.Entry(empty);
+                    if (entry.State == EntityState.Added)
+                        entry.State = EntityState.Detached;
+                    else if (entry.State != EntityState.Detached)
+                        entry.State = EntityState.Deleted;
+                }
+
+                if (ValidateArticleStuff())
+                    return;
+
+                AppendInvoiceComments();
+                CalculateTotalPrice();
+
+                // The chosen day is kept, and the time is stamped at the moment of saving.
+                invoice.IssueDate = new DateTime(invoice.IssueDate.Year, invoice.IssueDate.Month, invoice.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+
+                // Entity errors are reported before stock is touched.
+                var errors = dataContext.GetValidationErrors().ToList();
+                if (errors.Any())
+                    throw new System.Data.Entity.Validation.DbEntityValidationException("", errors);
+
+                SaveInvoice();
+
+                if (person != null)
+                    UpdatePersonTotals();
+
+                dataContext.SaveChanges();
+                MessageBox.Show("فاکتور با موفقیت ثبت گردید");
+
+                if (print)
+                    PrintInvoice(false);
+
+                if (close)
+                {
+                    if (!isEditMode)
+                    {
+                        StartNewInvoice();
+                    }
+                    else
+                    {
+                        DialogResult = DialogResult.OK;
+                        Close();
+                    }
+                }
+                else
+                {
+                    // The saved invoice stays open as a stored one.
+                    isEditMode = true;
+                    invoiceCode = invoice.Code;
+                    previousTotal = (double)invoice.TotalPrice;
+                    editPersonButton.Enabled = true;
+                    deleteItemButton.Enabled = true;
+                }
+            }
+            catch (System.Data.Entity.Validation.DbEntityValidationException ex)
+            {
+                string entityErrorMessage = "";
+                foreach (var eve in ex.EntityValidationErrors)
+                {
+                    entityErrorMessage = entityErrorMessage + string.Format("{0}:{1}", eve.Entry.Entity.GetType().Name, eve.Entry.State);
+                    foreach (var ve in eve.ValidationErrors)
+                        entityErrorMessage = entityErrorMessage + Environment.NewLine + string.Format("- Property: \"{0}\", Error: \"{1}\"", ve.PropertyName, ve.ErrorMessage);
+                    entityErrorMessage = entityErrorMessage + Environment.NewLine;
+                }
+                MessageBox.Show(entityErrorMessage);
+            }
+            catch (Exception ex)
+            {
+                ErrorReporter.LogMethodError(ex, this, "SaveInvoice", print, close);
+                MessageBox.Show(ex.GetBaseException().Message);
+            }
+        }
+
+        /// <summary>
+        /// Drops the current invoice and opens a new, numbered one in a fresh context.
+        /// </summary>
+        private void StartNewInvoice()
+        {
+            isEditMode = false;
+            hasPurchase = false;
+            person = null;
+            invoiceCode = null;
+            previousTotal = 0;
+            remarkTextBox.Text = "";
+            LoadInvoice();
+            CalculateTotalPrice();
+        }
+
+        private void OnNewInvoiceClick(object sender, EventArgs e)
+        {
+            StartNewInvoice();
+        }
+
+        private void OnCloseClick(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void SaveInvoice()
         {
             using (DataContext context = new DataContext())
@@ -161,7 +301,7 @@ namespace Quaberen.Forms
         {
             try
             {
-                if (e.Column.Key.Equals("Code"))
+                if (e.Column.Key.Equals("colArticles_StuffCode"))
                 {
                     string code = (string) articlesGrid.GetRow()
                                                       .Cells[e.Column.Key].Value;
@@ -192,7 +332,7 @@ namespace Quaberen.Forms
                         OpenStuffSearch();
                     }
                 }
-                else if ((e.Column.Key == ("Quantity")) || (e.Column.Key == ("Fi")) || (e.Column.Key == ("StuffUnitId")))
+                else if ((e.Column.DataMember == ("Quantity")) || (e.Column.DataMember == ("Fi")) || (e.Column.DataMember == ("StuffUnitId")))
                 {
                     if (invoice.Config.UseTax)
                     {
@@ -244,15 +384,15 @@ namespace Quaberen.Forms
         }
         private void LoadFactorTypes(object sender, EventArgs e)
         {
-            List<LabeledValue<FactorType, string>> factorTypes = Enum.GetValues(typeof(FactorType)).Cast<FactorType>().Select((z) => new LabeledValue<FactorType, string>(z)).ToList();
+            List<LabeledValue<FactorType, string>> factorTypes = Enum.GetValues(typeof(FactorType)).Cast<FactorType>().Select((z) => new LabeledValue<FactorType, string>(z, EnumUtil.GetDescription(z))).ToList();
             factorTypes.RemoveAt(2);
             factorTypes.RemoveAt(1);
             factorTypes.RemoveAt(0);
 
             factorTypeCombo.DataSource = factorTypes;
-            factorTypeCombo.DisplayMember = "Title";
-            factorTypeCombo.ValueMember = "Id";
-            factorTypeCombo.DataBindings.Add("SelectedValue",invoiceBindingSource,"TypeId");
+            factorTypeCombo.DisplayMember = "Description";
+            factorTypeCombo.ValueMember = "Value";
+            factorTypeCombo.DataBindings.Add("SelectedValue",invoiceBindingSource,"FactorType");
 
             if (!isEditMode)
             {

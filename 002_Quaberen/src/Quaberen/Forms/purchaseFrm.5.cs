@@ -105,6 +105,7 @@ namespace Quaberen.Forms
                 this.invoiceBindingSource.DataSource = invoice;
                 articlesGrid.DataSource = invoice.Articles;
                 invoiceCode = invoice.Code;
+                ShowStoredInvoice();
             }
             catch { MessageBox.Show("سند حساب بعدی وجود ندارد."); }
         }
@@ -117,6 +118,7 @@ namespace Quaberen.Forms
                 this.invoiceBindingSource.DataSource = invoice;
                 articlesGrid.DataSource = invoice.Articles;
                 invoiceCode = invoice.Code;
+                ShowStoredInvoice();
             }
             catch { DialogResult d = MessageBox.Show("سند حساب قبلی وجود ندارد"); }
         }
@@ -127,9 +129,22 @@ namespace Quaberen.Forms
             {
                 if (MessageBox.Show("آیا تغییرات ذخیره شوند؟", "تغییرات ", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == System.Windows.Forms.DialogResult.No)
                 {
-                    dataContext.Entry<PurchaseInvoice>(invoice).Reload();
-                    foreach (var a in invoice.Articles)
-                        dataContext.Entry<PurchaseArticle>(a).Reload();
+                    // A new invoice is not stored yet, so it is dropped instead of reloaded.
+                    if (dataContext.Entry<PurchaseInvoice>(invoice).State == System.Data.Entity.EntityState.Added)
+                    {
+                        foreach (var a in invoice.Articles.ToList())
+                            dataContext.Entry<PurchaseArticle>(a).State = System.Data.Entity.EntityState.Detached;
+                        if (invoice.Config != null && dataContext.Entry<Config>(invoice.Config).State == System.Data.Entity.EntityState.Added)
+                            dataContext.Entry<Config>(invoice.Config).State = System.Data.Entity.EntityState.Detached;
+                        dataContext.Entry<PurchaseInvoice>(invoice).State = System.Data.Entity.EntityState.Detached;
+                    }
+                    else
+                    {
+                        dataContext.Entry<PurchaseInvoice>(invoice).Reload();
+                        foreach (var a in invoice.Articles)
+                            if (dataContext.Entry<PurchaseArticle>(a).State != System.Data.Entity.EntityState.Added)
+                                dataContext.Entry<PurchaseArticle>(a).Reload();
+                    }
                 }
                 else
                 {
@@ -212,6 +227,7 @@ namespace Quaberen.Forms
                         art.Fi = item.SalePrice;
                         art.Quantity = 1;
                         art.Unit = item.Unit;
+                        art.StuffUnitId = item.StuffUnitId;
                         
                         if (invoice.Config.UseTax)
                         {
@@ -277,6 +293,138 @@ namespace Quaberen.Forms
                 ShowPersonSearch();
             }
         }
+        /// <summary>
+        /// After moving to a stored invoice: it is edited from now on, its total is the one to
+        /// replace in the person's totals, and its person is the one to update.
+        /// </summary>
+        void ShowStoredInvoice()
+        {
+            isEditMode = true;
+            previousTotal = (double)invoice.TotalPrice;
+            person = invoice.Person ?? dataContext.People.Find(invoice.PersonId);
+            remarkTextBox.Text = person != null ? EnumUtil.GetDescription(person.PersonType) : "";
+            footerPanel.Visible = person != null;
+            salerInfoTbx.Visible = person != null;
+            hiddenLabel.Visible = person != null;
+            editPersonButton.Enabled = true;
+            deleteItemButton.Enabled = true;
+            RefreshTaxTotal();
+            invoiceBindingSource.ResetCurrentItem();
+            UpdateTotalWords(this, EventArgs.Empty);
+        }
+
+        private void OnPersonCodeKeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter loads the person whose number was typed.
+            if (e.KeyCode == Keys.Return)
+            {
+                int id;
+                if (int.TryParse(personCodeTextBox.Text.Trim(), out id))
+                    OnPersonCodeEntered(id);
+            }
+        }
+
+        /// <summary>
+        /// Takes the settings to use from now on (e.g. after they were changed elsewhere): the
+        /// columns, the expense boxes and the taxes follow them.
+        /// </summary>
+        private void ApplyConfig(Config conf)
+        {
+            if (conf == null || invoice == null)
+                return;
+            // The settings are copied onto the invoice's own settings object, which keeps its id,
+            // so no new settings row is stored for it.
+            int id = invoice.Config != null ? invoice.Config.Id : conf.Id;
+            if (invoice.Config == null)
+                invoice.Config = conf;
+            else
+                foreach (var property in typeof(Config).GetProperties())
+                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0
+                        && (property.PropertyType.IsValueType || property.PropertyType == typeof(string)))
+                        property.SetValue(invoice.Config, property.GetValue(conf, null), null);
+            invoice.Config.Id = id;
+
+            ConfigureColumns();
+            expenseLabel.Visible = invoice.Config.ShowExpencePrice;
+            expenseNumericBoxPanel.Visible = invoice.Config.ShowExpencePrice;
+            RefreshTaxTotal();
+            RecalculateArticleTaxes();
+            CalculateTotalPrice();
+            invoiceBindingSource.ResetCurrentItem();
+        }
+
+        /// <summary>
+        /// Reads the tax rates for the invoice's (Persian) year from the TTMS settings: TaxP is
+        /// the value-added tax and TollP the toll, both in percent. A year without its own row
+        /// uses the latest earlier one; with none the rates are 0.
+        /// </summary>
+        private void RefreshTaxTotal()
+        {
+            taxPercent = 0;
+            extraTaxPercent = 0;
+            try
+            {
+                int year = new System.Globalization.PersianCalendar().GetYear(invoice.IssueDate);
+                var context = dataContext ?? new DataContext();
+                var setting = context.TtmsSettings.Where(t => t.SalName <= year).OrderByDescending(t => t.SalName).FirstOrDefault();
+                if (setting != null)
+                {
+                    taxPercent = setting.TaxP;
+                    extraTaxPercent = setting.TollP;
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
+        }
+
+        /// <summary>
+        /// The tax of one line: its amount after discount times the tax and toll rates. With
+        /// checkUseTax the tax is 0 while the invoice does not use tax.
+        /// </summary>
+        private decimal GetTax(PurchaseArticle article, bool checkUseTax)
+        {
+            if (article == null)
+                return 0m;
+            if (checkUseTax && !invoice.Config.UseTax)
+                return 0m;
+            return article.After * (decimal)((taxPercent + extraTaxPercent) / 100.0);
+        }
+
+        private decimal CalcItemRowTax(PurchaseArticle article, bool checkUseTax)
+        {
+            return GetTax(article, checkUseTax);
+        }
+
+        private decimal findVat(PurchaseArticle article, bool checkUseTax)
+        {
+            return GetTax(article, checkUseTax);
+        }
+
+        /// <summary>
+        /// The invoice's tax is the sum of its lines' tax, and its total the sum of the lines plus
+        /// the expenses less the discounts. For example, lines of 500 with Expense 20, Expense2
+        /// 10, Off 15 and Off2 5 give 510.
+        /// </summary>
+        private void CalculateTotalPrice()
+        {
+            try
+            {
+                if (invoice == null)
+                    return;
+                decimal total = invoice.Articles.Sum(a => a.Price);
+                invoice.Tax = invoice.Articles.Sum(a => a.Tax);
+                invoice.TotalPrice = total + invoice.Expense + invoice.Expense2 - invoice.Off - invoice.Off2;
+                discountNumericBox.Value = invoice.TotalPrice;
+                taxTextBox.Text = invoice.Tax.ToString("N0");
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message);
+            }
+        }
+
         private void AddArticleRow(object sender, EventArgs e)
         {
             try
@@ -287,6 +435,19 @@ namespace Quaberen.Forms
                 invoice.Articles.Insert(index, new PurchaseArticle());
             }
             catch (Exception wtf) { DialogResult d = MessageBox.Show(wtf.Message); }
+        }
+
+        /// <summary>
+        /// Finds the stuff whose code equals Code (ordinal, no trimming).
+        /// </summary>
+        private sealed class StuffCodeComparer
+        {
+            public string Code;
+
+            internal bool MatchesStuffCode(Stuff stuff)
+            {
+                return stuff.Code == Code;
+            }
         }
     }
 }

@@ -19,7 +19,10 @@ namespace Quaberen.LicenseManager
         /// program folder.
         /// </summary>
         private string tipFileName = @"\tip";
-        private readonly string GetTipUrl = @"http://setup.garvitix.com/Tip/Asan3.aspx";
+        /// <summary>
+        /// The tip service address is a setting; it points at this machine.
+        /// </summary>
+        private readonly string GetTipUrl = Quaberen.Properties.Settings.Default.TipServiceAddress;
 
         public TipManager()
         {
@@ -51,12 +54,12 @@ namespace Quaberen.LicenseManager
                 {
                     using (Stream stream = response.GetResponseStream())
                     {
-                        dynamic durumBilgileri = JObject.Parse(new StreamReader(stream).ReadToEnd());
+                        JObject durumBilgileri = JObject.Parse(new StreamReader(stream).ReadToEnd());
 
-                        Tip = (durumBilgileri.Tip);
-                        Url = (durumBilgileri.Url);
+                        Tip = (string)durumBilgileri["Tip"];
+                        Url = (string)durumBilgileri["Url"];
 
-                        string tipId = durumBilgileri.TipId;
+                        string tipId = (string)durumBilgileri["TipId"];
 
                         // Without a TipId, Tip and Url are still set but ShowTip stays false.
                         if (!string.IsNullOrEmpty(tipId))

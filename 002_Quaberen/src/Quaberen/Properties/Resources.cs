@@ -10,6 +10,10 @@ namespace Quaberen.Properties
         internal static string Person_Excel_FilePath { get { return @"Data\Cities.xlsx"; } }
         internal static string filterToPic { get { return "Image files|*.jpg;*.jpeg;*.png;*.bmp;*.gif"; } }
 
+        // Members of the province and city pairs that the lists show and keep.
+        internal static string Key { get { return "Key"; } }
+        internal static string Value { get { return "Value"; } }
+
         // Rows and codes of the province list.
         internal static string storeId { get { return "0"; } }
         internal static string tehran { get { return "23"; } }

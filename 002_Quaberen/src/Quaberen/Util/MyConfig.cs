@@ -9,5 +9,11 @@ namespace Quaberen.Util
         /// </summary>
         internal static DateTime CutoffDate = new DateTime(Convert.ToInt32("2009"), Convert.ToInt32("1"), Convert.ToInt32("1"));
 
+        /// <summary>
+        /// Folder under the program folder that holds the log (App.config's log4net file) and the
+        /// licence file.
+        /// </summary>
+        internal static string LogFolderName = "Logs";
+
     }
 }

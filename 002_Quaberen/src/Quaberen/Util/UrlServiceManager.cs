@@ -8,7 +8,7 @@ namespace Quaberen.Util
     public class UrlServiceManager : IDisposable
     {
         private bool disposed;
-        private dynamic json;
+        private JObject json;
         public UrlServiceManager()
         {
             SetJson();
@@ -22,7 +22,8 @@ namespace Quaberen.Util
         {
             try
             {
-                var request = WebRequest.Create("https://urlservice.example:443/AsanaUrlService/GetJSON");
+                // The address is a setting; it points at this machine.
+                var request = WebRequest.Create(Quaberen.Properties.Settings.Default.UrlServiceAddress);
                 request.Method = "GET";
                 using (var webResponse = request.GetResponse())
                 using (var webStream = webResponse.GetResponseStream())
@@ -42,7 +43,7 @@ namespace Quaberen.Util
         {
             string url = "";
             // When json is null, indexing it throws. That is caught, so the method returns an
-            // empty string.
+            // empty string; a name the list lacks gives null.
             try
             {
                 var name = seriviceName.ToString();

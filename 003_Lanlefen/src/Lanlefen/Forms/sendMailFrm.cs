@@ -63,7 +63,7 @@ namespace Quaberen.Forms
             try
             {
                 serializer = new XmlSerializer(typeof(MailConfig));
-                fstr = new StreamReader(Path.Combine(Application.StartupPath, "MailConfig.xml"));
+                fstr = new StreamReader(Path.Combine(Application.StartupPath, @"Files\mailConfigData.xml"));
                 // A file with a DTD throws and lands in the catch below, and with no resolver
                 // nothing outside the file is fetched.
                 config = (MailConfig)serializer.Deserialize(XmlReader.Create(fstr, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
@@ -127,7 +127,7 @@ namespace Quaberen.Forms
                     mail.Bcc.Add(emadd);
                 }
 
-                string MyFolder = Application.StartupPath + @"\Send";
+                string MyFolder = Application.StartupPath + @"\print";
                 // A missing Send folder throws. An empty folder sends the mail with no
                 // attachments.
                 string[] fileNames = Directory.GetFiles(MyFolder);

@@ -13,6 +13,9 @@ namespace Quaberen.LicenseManager
         private bool newVersionAvailable;
         private string myVersion;
         private string myUpdateUrl;
+        private bool showTip;
+        private string tip;
+        private string url;
         private readonly string UrlCheckVersion = EncodedStrings.ReadString(42641);
 
         public VersionCheck()
@@ -60,6 +63,51 @@ namespace Quaberen.LicenseManager
             }
         }
 
+        /// <summary>
+        /// True when the version answer carries a tip text to show.
+        /// </summary>
+        public bool ShowTip
+        {
+            get
+            {
+                return showTip;
+            }
+            set
+            {
+                showTip = value;
+            }
+        }
+
+        /// <summary>
+        /// Tip text from the version answer ("Tip"), or null.
+        /// </summary>
+        public string Tip
+        {
+            get
+            {
+                return tip;
+            }
+            set
+            {
+                tip = value;
+            }
+        }
+
+        /// <summary>
+        /// Address that goes with the tip ("Url"), or null.
+        /// </summary>
+        public string Url
+        {
+            get
+            {
+                return url;
+            }
+            set
+            {
+                url = value;
+            }
+        }
+
         private void CheckVersion()
         {
             try
@@ -74,11 +122,14 @@ namespace Quaberen.LicenseManager
                     {
                         StreamReader reader = new StreamReader(dataStream);
                         json_object_as_string = reader.ReadToEnd();
-                        dynamic DeserializedJsonObject = JObject.Parse(json_object_as_string);
-                        // The dynamic member names must match the JSON keys exactly. A missing key
-                        // throws here or at Trim and lands in the catch.
-                        Version = DeserializedJsonObject.Version;
-                        UpdateUrl = DeserializedJsonObject.UpdateUrl;
+                        JObject DeserializedJsonObject = JObject.Parse(json_object_as_string);
+                        // The key names must match the JSON keys exactly. A missing Version key
+                        // throws at Trim and lands in the catch.
+                        Version = (string)DeserializedJsonObject["Version"];
+                        UpdateUrl = (string)DeserializedJsonObject["UpdateUrl"];
+                        Tip = (string)DeserializedJsonObject["Tip"];
+                        Url = (string)DeserializedJsonObject["Url"];
+                        ShowTip = !string.IsNullOrEmpty(Tip);
 
                         // The versions are compared as culture-aware text, not as numbers. Only a
                         // remote value sorting strictly after the installed one raises the flag;
@@ -98,6 +149,7 @@ namespace Quaberen.LicenseManager
             {
                 Version = localVersion;
                 NewVersionAvailable = false;
+                ShowTip = false;
             }
 
         }

@@ -113,5 +113,10 @@ namespace Quaberen.MailSender
                 _Active = value;
             }
         }
+
+        /// <summary>
+        /// Bound by the mail settings form to its (hidden) auto-fill box.
+        /// </summary>
+        public bool AutoFill { get; set; }
     }
 }

@@ -443,6 +443,7 @@ namespace StimulPrintFramework.Print
                 // read. Returning true also stops a default printer row from being added.
                 if (ForceWithThisSetting)
                 {
+                    hasSavedPrinterSettings = true;
                     return true;
                 }
                 ret = true;
@@ -462,6 +463,9 @@ namespace StimulPrintFramework.Print
                     printerSettings.ReadXml(fileName);
                 }
 
+                // LoadSettingFile reads the form's print settings only when printer settings were
+                // loaded.
+                hasSavedPrinterSettings = ret;
                 return ret;
             }
             catch (Exception e)

@@ -14,6 +14,7 @@ namespace StimulPrintFramework.Print
     {
         Normal,
         Factor,
-        Letter
+        Letter,
+        Report
     }
 }

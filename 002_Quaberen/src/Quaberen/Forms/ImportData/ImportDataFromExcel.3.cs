@@ -9,9 +9,55 @@ using FarsiLibrary.Utils;
 using OfficeOpenXml;
 using Telerik.WinControls.UI;
 using AutoMapper;
+using Quaberen.Forms.UserControls;
 
 namespace Quaberen.Forms.ImportData {
     public partial class ImportDataFromExcel : RadForm {
+        /// <summary>
+        /// The target box's buttons raise their click with the button element as sender; the box
+        /// is the control that element is shown on.
+        /// </summary>
+        private static myRadTextbox BoxOf(object sender) {
+            var element = sender as Telerik.WinControls.RadElement;
+            if (element == null || element.ElementTree == null) return null;
+            return element.ElementTree.Control as myRadTextbox;
+        }
+
+        private void ClearTextBoxClick(object sender, EventArgs e) {
+            var box = BoxOf(sender);
+            if (box != null) box.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// Lists the columns of the selected sheet; the picked column name goes into the box.
+        /// </summary>
+        private void ShowColumnSelector(object sender, EventArgs e) {
+            var box = BoxOf(sender);
+            if (box == null || ColumnList == null) return;
+            var menu = new ContextMenuStrip();
+            menu.RightToLeft = RightToLeft.Yes;
+            foreach (colsName column in ColumnList) {
+                string name = column.ColName;
+                menu.Items.Add(name, null, delegate { box.Text = name; });
+            }
+            menu.Show(box, new Point(0, box.Height));
+        }
+
+        private void HandleColumnDragEnter(object sender, DragEventArgs e) {
+            e.Effect = e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        private void HandleColumnDragOver(object sender, DragEventArgs e) {
+            e.Effect = e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// A dropped column name becomes the box's text.
+        /// </summary>
+        private void HandleColumnDrop(object sender, DragEventArgs e) {
+            if (!e.Data.GetDataPresent(DataFormats.Text)) return;
+            ((Control)sender).Text = (string)e.Data.GetData(DataFormats.Text);
+        }
     }
 
     public class colsName
@@ -277,6 +323,7 @@ namespace Quaberen.Forms.ImportData {
 
 namespace Inventory {
     internal class SheetInfo {
-        public string SheetName { get; set; }
+        public string Name { get; set; }
+        public int Rows { get; set; }
     }
 }
