@@ -64,7 +64,7 @@ namespace Tests
             using (var context = new DataContext())
             {
                 var person = context.People.First();
-                var sale = new Sale { Code = "T-1", IssueDate = System.DateTime.Today, Person = person, FactorType = FactorType.Sale, TotalPrice = 250 };
+                var sale = new Sale { Code = "T-1", IssueDate = System.DateTime.Today, Person = person, Config = context.Configs.First(), FactorType = FactorType.Sale, TotalPrice = 250 };
                 sale.Articles.Add(new Article { StuffCode = "A", StuffName = "کالای یک", Quantity = 2, UnitPrice = 50 });
                 sale.Articles.Add(new Article { StuffCode = "B", StuffName = "کالای دو", Quantity = 3, UnitPrice = 50 });
                 context.Sales.Add(sale);

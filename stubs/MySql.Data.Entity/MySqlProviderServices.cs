@@ -71,19 +71,19 @@ namespace MySql.Data.Entity
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
             if (connection.State == ConnectionState.Open) return true;
-            try
+            // Asked of the server without naming the database, since opening a connection to a
+            // database that doesn't exist fails.
+            var builder = new MySqlConnectionStringBuilder(connection.ConnectionString);
+            var database = builder.Database;
+            builder.Database = "";
+            using (var server = new MySqlConnection(builder.ConnectionString))
+            using (var command = server.CreateCommand())
             {
-                connection.Open();
-                return true;
-            }
-            catch (MySqlException ex) when (ex.Number == 1049)
-            {
-                // Unknown database.
-                return false;
-            }
-            finally
-            {
-                connection.Close();
+                server.Open();
+                command.CommandText = "SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @name";
+                command.Parameters.AddWithValue("@name", database);
+                if (commandTimeout.HasValue) command.CommandTimeout = commandTimeout.Value;
+                return Convert.ToInt64(command.ExecuteScalar()) > 0;
             }
         }
 

@@ -20,7 +20,9 @@ namespace Quaberen.Forms
 
         /// <summary>
         /// Every binding targets configBindingSource, whose DataSource is only the Config type
-        /// here, so the fields stay empty until a Config instance is assigned to it. Each BeginInit
+        /// here, so the fields stay empty until a Config instance is assigned to it. Only controls
+        /// whose value is a Config member are bound: a binding to a member Config lacks fails
+        /// validation and keeps the form from closing. Each BeginInit
         /// and SuspendLayout call is paired with an EndInit and ResumeLayout at the end, so new
         /// controls belong between them.
         /// </summary>
@@ -872,7 +874,7 @@ namespace Quaberen.Forms
             // hozeCombo
             // 
             hozeCombo.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            hozeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeHoze", true));
+            hozeCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeHoze", true) { DataSourceNullValue = 0L });
             hozeCombo.FocusBackColor = System.Drawing.Color.FromArgb(255, 255, 190);
             hozeCombo.FocusForeColor = System.Drawing.Color.Black;
             hozeCombo.HASHISTORY = false;
@@ -884,7 +886,9 @@ namespace Quaberen.Forms
             // ostanCombo
             // 
             ostanCombo.ComboStyle = Janus.Windows.EditControls.ComboStyle.DropDownList;
-            ostanCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeOstan", true));
+            // An empty or unmatched selection stores 0 instead of failing validation, which would
+            // keep the form from closing.
+            ostanCombo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", configBindingSource, "CodeOstan", true) { DataSourceNullValue = (byte)0 });
             ostanCombo.FocusBackColor = System.Drawing.Color.FromArgb(255, 255, 190);
             ostanCombo.FocusForeColor = System.Drawing.Color.Black;
             ostanCombo.HASHISTORY = false;
@@ -1977,9 +1981,8 @@ namespace Quaberen.Forms
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox FaNameTextBox;
         /// <summary>
-        /// Most bindings use the default OnValidation mode, so an edit reaches the record only when
-        /// its control validates. The toggle switch, the row count box and pathTextBox instead push
-        /// on every change.
+        /// The bindings use the default OnValidation mode, so an edit reaches the record only when
+        /// its control validates.
         /// </summary>
         private System.Windows.Forms.BindingSource configBindingSource;
         private System.Windows.Forms.TextBox EnNameTextBox;
@@ -1990,10 +1993,6 @@ namespace Quaberen.Forms
         private System.Windows.Forms.TextBox EmailTextBox;
         private System.Windows.Forms.TextBox WebPageTextBox;
         private System.Windows.Forms.TextBox CoNameTextBox;
-        /// <summary>
-        /// Bound to UseInternet, like SettingManagerToggleSwitch, so both controls show the same
-        /// stored flag.
-        /// </summary>
         private System.Windows.Forms.CheckBox UseInternetCheckBox;
         internal UIButton Exit_btn;
         internal UIButton CancelBtn;
@@ -2006,9 +2005,6 @@ namespace Quaberen.Forms
         private System.Windows.Forms.FolderBrowserDialog folderDialog;
         internal System.Windows.Forms.TextBox ZipCodeTextBox;
         internal System.Windows.Forms.TextBox PostalCodeTextBox;
-        /// <summary>
-        /// Pushes each keystroke to the record, so partial text is converted on every change.
-        /// </summary>
         internal System.Windows.Forms.TextBox DefaultRowCountTextBox;
         /// <summary>
         /// These combos bind SelectedValue, so a stored id shows only once their item lists contain
@@ -2048,17 +2044,9 @@ namespace Quaberen.Forms
         internal System.Windows.Forms.CheckBox ArchiveOldTreeCheckBox;
         internal System.Windows.Forms.CheckBox UseDiscountSalable;
         internal System.Windows.Forms.CheckBox CommodityEntityCheckBox;
-        /// <summary>
-        /// Hidden controls on these tabs are still bound, so their stored values pass through
-        /// unchanged unless code sets them.
-        /// </summary>
         internal System.Windows.Forms.CheckBox ItemPriceWithVatCheckBox;
         internal System.Windows.Forms.CheckBox checkBox1;
         internal System.Windows.Forms.CheckBox checkBox2;
-        /// <summary>
-        /// DropDownList bound through Text, so a stored value that is not one of the twenty shared
-        /// items leaves the box without a selection.
-        /// </summary>
         internal System.Windows.Forms.ComboBox DownPaymentCmb;
         internal System.Windows.Forms.ComboBox CashSaleCmb;
         internal System.Windows.Forms.ComboBox ConvertingUnCompletedCmb;
@@ -2102,13 +2090,11 @@ namespace Quaberen.Forms
         internal System.Windows.Forms.Label lblCashSaleDesc;
         internal System.Windows.Forms.Label LblCashSaleXmlFullname;
         /// <summary>
-        /// Read-only; a path set from code reaches Format1File at once because the binding updates
-        /// on property change.
+        /// Read-only; filled from code by the folder buttons.
         /// </summary>
         internal System.Windows.Forms.TextBox pathTextBox;
         /// <summary>
-        /// Limited to 1 through 30 and starts at 1, so a stored PosPrintCount outside that range
-        /// cannot be shown by this control.
+        /// Limited to 1 through 30 and starts at 1.
         /// </summary>
         internal System.Windows.Forms.NumericUpDown numPrintCountForPos;
         internal System.Windows.Forms.Label LblPrintCountForPosSales;

@@ -36,11 +36,6 @@ namespace Quaberen.Forms
             InitializeComponent();
         }
 
-        public Config Config
-        {
-            get { return config; }
-        }
-
         /// <summary>
         /// Runs on Load: reads the single settings record (or starts a default one), shows its logo,
         /// fills the lists and binds the record to the controls.
@@ -111,6 +106,8 @@ namespace Quaberen.Forms
             catch (Exception exception)
             {
                 MessageBox.Show("بانک اطلاعاتی در دسترس نیست." + Environment.NewLine + exception.Message);
+                // With no record loaded there is nothing for the Shown handler to fill in.
+                Shown -= HandleFormLoad;
                 Close();
             }
         }

@@ -32,8 +32,12 @@ namespace Quaberen.Util
             var migrator = new DbMigrator(configuration);
             try
             {
-                // Update runs only when there are pending migrations.
-                if (migrator.GetPendingMigrations().Any())
+                // Update runs when there are pending migrations, or when the schema is missing or
+                // older than the model (automatic migrations are not listed as pending).
+                bool schemaOutdated;
+                using (var c = new DataContext())
+                    schemaOutdated = !c.Database.Exists() || !c.Database.CompatibleWithModel(false);
+                if (schemaOutdated || migrator.GetPendingMigrations().Any())
                 {
                     migrator.Update();
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Printing;
 using System.ComponentModel.DataAnnotations;
 namespace Quaberen.Util
 {
@@ -28,11 +27,10 @@ namespace Quaberen.Util
             var printers= new List<string>();
             try
             {
-                var printServer = new LocalPrintServer();
-                var printQueues = printServer.GetPrintQueues();
-                // Each queue's FullName becomes one entry; on any failure the list is returned
+                // Each installed printer's name becomes one entry (the WPF print server, which
+                // gave the queue names, does not run here); on any failure the list is returned
                 // empty rather than throwing.
-                printers = printQueues.Select(c => c.FullName).ToList();
+                printers = PrinterSettings.InstalledPrinters.Cast<string>().ToList();
             }
             catch (Exception)
             {
