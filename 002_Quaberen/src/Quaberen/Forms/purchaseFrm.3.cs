@@ -384,6 +384,13 @@ namespace Quaberen.Forms
         }
         private void LoadFactorTypes(object sender, EventArgs e)
         {
+            // Without an invoice (loading it failed) the form closes. It is still being shown
+            // here, so it closes right after that.
+            if (invoice == null)
+            {
+                BeginInvoke(new Action(Close));
+                return;
+            }
             List<LabeledValue<FactorType, string>> factorTypes = Enum.GetValues(typeof(FactorType)).Cast<FactorType>().Select((z) => new LabeledValue<FactorType, string>(z, EnumUtil.GetDescription(z))).ToList();
             factorTypes.RemoveAt(2);
             factorTypes.RemoveAt(1);
@@ -397,11 +404,6 @@ namespace Quaberen.Forms
             if (!isEditMode)
             {
                 factorTypeCombo.SelectedIndex = 0;
-            }
-            if (invoice == null)
-            {
-                Close();
-                return;
             }
             invoice.Title = GetInvoiceData.GetInvoiceCaption((factorTypeCombo).Text, invoice.Config);
             bool validation= this.Validate();

@@ -138,6 +138,20 @@ namespace Quaberen.Forms
             articlesGrid.Col = 1;
         }
 
+        private int currentGridRow = -2;
+
+        /// <summary>
+        /// The grid reports every change of its current cell; the row handler runs only when the
+        /// current row is another one (it moves the current column itself).
+        /// </summary>
+        void OnGridCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (articlesGrid.Row == currentGridRow)
+                return;
+            currentGridRow = articlesGrid.Row;
+            OnGridCurrentRowChanged(sender, e);
+        }
+
         void OnGridCurrentRowChanged(object sender, EventArgs e)
         {
             try

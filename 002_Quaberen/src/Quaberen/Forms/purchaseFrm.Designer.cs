@@ -327,7 +327,7 @@ namespace Quaberen.Forms
             this.articlesGrid.ParseEditValue += new Janus.Windows.GridEX.ParseEditValueEventHandler(this.HandleCellValueParsed);
             this.articlesGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
             this.articlesGrid.Enter += new System.EventHandler(this.OnGridEnter);
-            this.articlesGrid.CurrentCellChanged += new System.EventHandler(this.OnGridCurrentRowChanged);
+            this.articlesGrid.CurrentCellChanged += new System.EventHandler(this.OnGridCurrentCellChanged);
             this.itemsPanel.Controls.Add(this.articlesGrid);
             this.itemsPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
