@@ -22,7 +22,7 @@ namespace Quaberen.Forms
             Person dbPerson = dataContext.People.Find(person.Id);
             if (dbPerson != null)
             {
-                dbPerson.TotalSale = (double)dataContext.Purchases.Where(s => s.PersonId ==  dbPerson.Id).ToList().Sum(a => a.TotalPrice);
+                dbPerson.TotalSale = (double)dataContext.Purchases.AsNoTracking().Where(s => s.PersonId ==  dbPerson.Id).ToList().Sum(a => a.TotalPrice);
                 dbPerson.FactorCount = dataContext.Sales.Count(s => s.PersonId == dbPerson.Id);
                 if (invoice.FactorType == FactorType.Purchase)
                 {
@@ -197,6 +197,8 @@ namespace Quaberen.Forms
                 }
 
                 ApplyStuffChanges(invoice, context, 1);
+                // Taking the old quantities out and putting the new ones in are stored together.
+                int dbChanges = context.SaveChanges();
             }
         }
 
@@ -243,9 +245,6 @@ namespace Quaberen.Forms
                     }
                 }
             }
-            int dbChanges = dbcontext.SaveChanges();
-
-
         }
 
 
