@@ -101,26 +101,29 @@ namespace Quaberen.Forms
             ConfirmDiscardChanges();
             try
             {
-                invoice = dataContext.Purchases.OrderByDescending(p => p.Id).First(p => p.Id < invoice.Id);
+                // A new invoice (Id 0) comes after every stored one.
+                int currentId = invoice.Id == 0 ? int.MaxValue : invoice.Id;
+                invoice = dataContext.Purchases.OrderByDescending(p => p.Id).First(p => p.Id < currentId);
                 this.invoiceBindingSource.DataSource = invoice;
                 articlesGrid.DataSource = invoice.Articles;
                 invoiceCode = invoice.Code;
                 ShowStoredInvoice();
             }
-            catch { MessageBox.Show("سند حساب بعدی وجود ندارد."); }
+            catch { MessageBox.Show("سند حساب قبلی وجود ندارد."); }
         }
         private void LoadNextInvoice(object sender, EventArgs e)
         {
             ConfirmDiscardChanges();
             try
             {
-                invoice = dataContext.Purchases.First(p => p.Id > invoice.Id);
+                int currentId = invoice.Id == 0 ? int.MaxValue : invoice.Id;
+                invoice = dataContext.Purchases.OrderBy(p => p.Id).First(p => p.Id > currentId);
                 this.invoiceBindingSource.DataSource = invoice;
                 articlesGrid.DataSource = invoice.Articles;
                 invoiceCode = invoice.Code;
                 ShowStoredInvoice();
             }
-            catch { DialogResult d = MessageBox.Show("سند حساب قبلی وجود ندارد"); }
+            catch { DialogResult d = MessageBox.Show("سند حساب بعدی وجود ندارد"); }
         }
         void ConfirmDiscardChanges()
         {
