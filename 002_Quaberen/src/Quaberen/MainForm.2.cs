@@ -244,7 +244,7 @@ namespace Quaberen
 
                 // The backstage open button is visible only for trial licences.
                 this.backstageOpenBtn.Visible = licenseTypeIsTrial;
-                statusLabel.Text = !licenseTypeIsTrial ? string.Format("نسخه آزمایشی   تعداد روز مانده تا پایان اعتبار دموی برنامه{0}:", licObj.remainDays().Days) : "لایسنس معتبر";
+                statusLabel.Text = licenseTypeIsTrial ? string.Format("نسخه آزمایشی   تعداد روز مانده تا پایان اعتبار دموی برنامه{0}:", licObj.remainDays().Days) : "لایسنس معتبر";
             }
             catch (Exception exp)
             {
