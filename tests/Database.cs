@@ -83,6 +83,7 @@ namespace Tests
             {
                 var sale = context.Sales.Single(s => s.Code == "T-1");
                 Assert.Equal(300m, sale.TotalPrice);
+                Assert.Equal(5m, context.Articles.Where(a => a.SaleId == sale.Id).Sum(a => a.Quantity));
                 context.Articles.RemoveRange(context.Articles.Where(a => a.SaleId == sale.Id));
                 context.Sales.Remove(sale);
                 context.SaveChanges();

@@ -58,9 +58,7 @@ namespace Quaberen.Util
         }
         public static string GetDbName()
         {
-
-
-            return "";
+            return new MySql.Data.MySqlClient.MySqlConnectionStringBuilder(DatabaseTools.GetConnectionString()).Database;
         }
 
         /// <summary>
