@@ -25,6 +25,32 @@ namespace Quaberen
             OpenPurchaseForm();
         }
 
+        private void toolsSettingsButton_Click(object sender, EventArgs e)
+        {
+            OpenList(new FactorsListFrm());
+        }
+
+        private void toolsBackupButton_Click(object sender, EventArgs e)
+        {
+            OpenList(new FactorsPurchaseListFrm());
+        }
+
+        /// <summary>Opens an invoice list the way the invoice forms open: alone among the child windows.</summary>
+        private void OpenList(Form list)
+        {
+            CloseAllOpenedChildTabs();
+            if (appConfig != null && appConfig.ShowNewFactorFullScreen)
+            {
+                list.ShowDialog(this);
+                list.Dispose();
+            }
+            else
+            {
+                list.MdiParent = this;
+                list.Show();
+            }
+        }
+
         private void OpenFactorForm()
         {
             OpenIssueForm();

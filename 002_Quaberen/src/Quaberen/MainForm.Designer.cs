@@ -1216,6 +1216,7 @@ namespace Quaberen
             this.toolsSettingsButton.Name = EncodedStrings.ReadString(71523);
             this.toolsSettingsButton.Text = EncodedStrings.ReadString(71488);
             this.toolsSettingsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolsSettingsButton.Click += new System.EventHandler(this.toolsSettingsButton_Click);
             // 
             // toolsBackupButton
             // 
@@ -1226,6 +1227,7 @@ namespace Quaberen
             this.toolsBackupButton.Name = EncodedStrings.ReadString(71591);
             this.toolsBackupButton.Text = EncodedStrings.ReadString(71556);
             this.toolsBackupButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolsBackupButton.Click += new System.EventHandler(this.toolsBackupButton_Click);
             // 
             // helpGroup
             // 

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+using System.Windows.Forms;
+using AutoMapper;
+using Janus.Windows.GridEX;
+using Quaberen.Entities;
+
+namespace Quaberen.Forms
+{
+    /// <summary>
+    /// The list of sales invoices: search by customer, open one for editing, or make a return of it.
+    /// </summary>
+    public class FactorsListFrm : Form
+    {
+        private readonly DataContext dataContext = new DataContext();
+        private readonly GridEX listGrid = new GridEX();
+        private readonly TextBox searchBox = new TextBox();
+        private readonly Button editBtn = new Button();
+        private readonly Button returnBtn = new Button();
+
+        public FactorsListFrm()
+        {
+            Text = "فاکتورهای فروش";
+            RightToLeft = RightToLeft.Yes;
+            Size = new System.Drawing.Size(800, 500);
+            var bar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34 };
+            searchBox.Width = 200;
+            editBtn.Text = "ویرایش";
+            returnBtn.Text = "مرجوعی";
+            bar.Controls.AddRange(new Control[] { new Label { Text = "مشتری", AutoSize = true }, searchBox, editBtn, returnBtn });
+            listGrid.Dock = DockStyle.Fill;
+            Controls.Add(listGrid);
+            Controls.Add(bar);
+            searchBox.TextChanged += (s, e) => LoadList(searchBox.Text);
+            editBtn.Click += editBtn_Click;
+            returnBtn.Click += returnBtn_Click;
+            listGrid.RowDoubleClick += (s, e) => editBtn_Click(s, e);
+            LoadList("");
+        }
+
+        /// <summary>Shows the sales whose customer name holds the text, newest first.</summary>
+        internal List<Sale> LoadList(string customer)
+        {
+            IQueryable<Sale> sales = dataContext.Sales.Include(s => s.Person);
+            if (!string.IsNullOrWhiteSpace(customer))
+                sales = sales.Where(s => s.Customer.Contains(customer) || s.Person.FullName.Contains(customer));
+            var list = sales.OrderByDescending(s => s.IssueDate).ToList();
+            listGrid.DataSource = list;
+            return list;
+        }
+
+        private Sale CurrentSale
+        {
+            get { return listGrid.CurrentRow == null ? null : listGrid.CurrentRow.DataRow as Sale; }
+        }
+
+        private void editBtn_Click(object sender, EventArgs e)
+        {
+            var sale = CurrentSale;
+            if (sale == null)
+                return;
+            using (var frm = new IssueFrm(sale, dataContext))
+                frm.ShowDialog(this);
+            LoadList(searchBox.Text);
+        }
+
+        /// <summary>A return of the chosen sale: a new invoice with its lines, of the return type.</summary>
+        private void returnBtn_Click(object sender, EventArgs e)
+        {
+            var sale = CurrentSale;
+            if (sale == null)
+                return;
+            var returnSale = Mapper.Map<Sale>(sale);
+            returnSale.Id = 0;
+            returnSale.FactorType = FactorType.ReturnSale;
+            returnSale.Articles = new ObservableListSource<Article>();
+            foreach (var article in sale.Articles)
+            {
+                var line = Mapper.Map<Article>(article);
+                line.Id = 0;
+                line.SaleId = 0;
+                returnSale.Articles.Add(line);
+            }
+            using (var frm = new IssueFrm(returnSale, true))
+                frm.ShowDialog(this);
+            LoadList(searchBox.Text);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                dataContext.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
+using Quaberen;
+using Quaberen.Entities;
+using Quaberen.Forms;
+using Quaberen.Util;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// People (customers and suppliers) and the phone book, run through the forms' own handlers.
+    /// The forms' delete prompts are Yes/No message boxes, so the tests stop short of them.
+    /// </summary>
+    [Collection("database")]
+    public class PeopleFormTests
+    {
+        internal static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        private static void AddPerson(PeopleFrm form, string first, string last, string code, string phone, string address)
+        {
+            Field<TextBox>(form, "firstNameBox").Text = first;
+            Field<TextBox>(form, "lastNameBox").Text = last;
+            Field<TextBox>(form, "codeTextBox").Text = code;
+            Field<TextBox>(form, "phoneTextBox").Text = phone;
+            Field<TextBox>(form, "addressTextBox").Text = address;
+            Field<Button>(form, "exportButton").PerformClick();
+        }
+
+        [Fact]
+        public void PeopleAreAddedEditedAndFoundAndOnlyDeletablePeopleCanBeDeleted()
+        {
+            DatabaseStartTests.DropDatabase();
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            using (var form = new PeopleFrm(false))
+            {
+                form.Show();
+                AddPerson(form, "علی", "رضایی", "0012345678", "021-5550001", "تهران، خیابان یک");
+                AddPerson(form, "مینا", "کریمی", "0087654321", "031-5550002", "اصفهان، خیابان دو");
+                // The inputs are cleared after each save, ready for the next person.
+                Assert.Equal("", Field<TextBox>(form, "firstNameBox").Text);
+
+                // Search by name: the name box with the filter ticked leaves only the matching row.
+                Field<TextBox>(form, "descriptionTextBox").Text = "کریمی";
+                Field<CheckBox>(form, "filterCheck").Checked = true;
+                var grid = Field<GridEX>(form, "peopleGrid");
+                var found = grid.GetRows().Select(r => (Person)r.DataRow).ToList();
+                Assert.Equal(new[] { "مینا کریمی" }, found.Select(p => p.FullName));
+
+                // Edit in the grid, then "save and close".
+                grid.Row = found[0] == grid.GetRow(found.Count - 1)?.DataRow ? found.Count - 1 : grid.GetRows()[0].RowIndex;
+                grid.CurrentRow.Cells["Phone"].Value = "031-5559999";
+                Field<Button>(form, "editButton").PerformClick();
+                Assert.True(form.IsDisposed);
+            }
+
+            int ali, mina;
+            using (var db = new DataContext())
+            {
+                var ali0 = db.People.Single(p => p.FullName == "علی رضایی");
+                var mina0 = db.People.Single(p => p.FullName == "مینا کریمی");
+                Assert.Equal("0012345678", ali0.NationalCode);
+                Assert.Equal("تهران، خیابان یک", ali0.Address);
+                Assert.Equal("031-5559999", mina0.Phone);
+                ali = ali0.Id;
+                mina = mina0.Id;
+                db.Sales.Add(new Sale { Code = "P-1", IssueDate = DateTime.Today, PersonId = mina, Customer = mina0.FullName, Config = db.Configs.First(), FactorType = FactorType.Sale, TotalPrice = 120 });
+                db.SaveChanges();
+            }
+
+            // The delete's refusal rule: a person with invoices is kept; one without may go.
+            using (var form = new PeopleFrm(false))
+            {
+                form.Show();
+                Assert.True((bool)Call(form, "HasRelatedRecords", mina));
+                Assert.False((bool)Call(form, "HasRelatedRecords", ali));
+                form.Close();
+            }
+        }
+    }
+}
