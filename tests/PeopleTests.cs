@@ -59,7 +59,7 @@ namespace Tests
                 Assert.Equal(new[] { "مینا کریمی" }, found.Select(p => p.FullName));
 
                 // Edit in the grid, then "save and close".
-                grid.Row = found[0] == grid.GetRow(found.Count - 1)?.DataRow ? found.Count - 1 : grid.GetRows()[0].RowIndex;
+                grid.Row = grid.GetRows()[0].RowIndex;
                 grid.CurrentRow.Cells["Phone"].Value = "031-5559999";
                 Field<Button>(form, "editButton").PerformClick();
                 Assert.True(form.IsDisposed);
@@ -79,13 +79,48 @@ namespace Tests
                 db.SaveChanges();
             }
 
-            // The delete's refusal rule: a person with invoices is kept; one without may go.
+            // The delete's refusal rule (its prompts are message boxes): a person with invoices
+            // is kept; one without may go.
             using (var form = new PeopleFrm(false))
             {
                 form.Show();
                 Assert.True((bool)Call(form, "HasRelatedRecords", mina));
                 Assert.False((bool)Call(form, "HasRelatedRecords", ali));
-                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TotalsAndInvoiceListFollowThePersonsInvoices()
+        {
+            DatabaseStartTests.DropDatabase();
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            Person buyer;
+            using (var db = new DataContext())
+            {
+                buyer = db.People.Add(new Person { FullName = "خریدار یک" });
+                var config = db.Configs.First();
+                db.Sales.Add(new Sale { Code = "S-1", IssueDate = DateTime.Today, Person = buyer, Customer = buyer.FullName, Config = config, FactorType = FactorType.Sale, TotalPrice = 100 });
+                db.Sales.Add(new Sale { Code = "S-2", IssueDate = DateTime.Today, Person = buyer, Customer = buyer.FullName, Config = config, FactorType = FactorType.Sale, TotalPrice = 20 });
+                db.Sales.Add(new Sale { Code = "S-3", IssueDate = DateTime.Today, Person = buyer, Customer = buyer.FullName, Config = config, FactorType = FactorType.PreSale, TotalPrice = 7 });
+                db.SaveChanges();
+            }
+            using (var form = new PeopleFrm(false))
+            {
+                form.Show();
+                // The worker's body, run here on the form's thread: only sales (not pre-invoices) count.
+                Call(form, "LoadPeopleSales");
+                var person = Field<System.ComponentModel.BindingList<Person>>(form, "people").Single(p => p.Id == buyer.Id);
+                Assert.Equal(120d, person.TotalSale);
+                Assert.Equal(2d, person.FactorCount);
+
+                // "Person's invoices" on the selected row lists all three.
+                var grid = Field<GridEX>(form, "peopleGrid");
+                grid.Row = grid.GetRows().First(r => ((Person)r.DataRow).Id == buyer.Id).RowIndex;
+                Field<Button>(form, "browseButton").PerformClick();
+                var list = form.OwnedForms.OfType<PeopleInvocesFrm>().Single();
+                var rows = Field<GridEX>(list, "invoicesGrid").GetRows();
+                Assert.Equal(new[] { "S-1", "S-2", "S-3" }, rows.Select(r => r.Cells["Code"].Value).OrderBy(c => c));
+                list.Close();
             }
         }
     }

@@ -365,13 +365,18 @@ namespace Quaberen
             {
                 // The maximize goes through InvokeEx instead of setting WindowState directly.
                 SynchronizeInvokeExtensions.InvokeEx<MainForm>(this, x => x.WindowState = FormWindowState.Maximized);
-                UpdateFrm nuf = new UpdateFrm(updateChecker.UpdateUrl, updateChecker.Version);
-                // A form that disposed itself while being constructed is skipped, because
-                // ShowDialog on a disposed form throws.
-                if (!nuf.IsDisposed)
+                // The check runs on a background thread, so the form is made and shown on the
+                // window's own thread.
+                SynchronizeInvokeExtensions.InvokeEx<MainForm>(this, x =>
                 {
-                    DialogResult asking = nuf.ShowDialog();
-                }
+                    UpdateFrm nuf = new UpdateFrm(updateChecker.UpdateUrl, updateChecker.Version);
+                    // A form that disposed itself while being constructed is skipped, because
+                    // ShowDialog on a disposed form throws.
+                    if (!nuf.IsDisposed)
+                    {
+                        DialogResult asking = nuf.ShowDialog(x);
+                    }
+                });
             }
             if (me)
             {
@@ -384,11 +389,14 @@ namespace Quaberen
             // Reached only on the automatic check.
             if (updateChecker.ShowTip)
             {
-                TipFrm tf = new TipFrm(updateChecker.Tip, updateChecker.Url);
-                if (!tf.IsDisposed)
+                SynchronizeInvokeExtensions.InvokeEx<MainForm>(this, x =>
                 {
-                    DialogResult asking = tf.ShowDialog();
-                }
+                    TipFrm tf = new TipFrm(updateChecker.Tip, updateChecker.Url);
+                    if (!tf.IsDisposed)
+                    {
+                        DialogResult asking = tf.ShowDialog(x);
+                    }
+                });
             }
         }
 
