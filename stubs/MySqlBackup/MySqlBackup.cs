@@ -17,11 +17,9 @@ namespace MySql.Data.MySqlClient
     {
         public delegate void exportProgressChange(object sender, ExportProgressArgs e);
         public delegate void exportComplete(object sender, ExportCompleteArgs e);
-        public delegate void importProgressChange(object sender, ImportProgressArgs e);
 
         public event exportProgressChange ExportProgressChanged;
         public event exportComplete ExportCompleted;
-        public event importProgressChange ImportProgressChanged;
 
         private volatile bool _stop;
 
@@ -62,16 +60,12 @@ namespace MySql.Data.MySqlClient
             try
             {
                 string sql = File.ReadAllText(filePath, Encoding.UTF8);
-                long total = Encoding.UTF8.GetByteCount(sql);
-                long done = 0;
                 foreach (string statement in SplitStatements(sql))
                 {
                     if (_stop)
                         break;
                     Command.CommandText = statement;
                     Command.ExecuteNonQuery();
-                    done += Encoding.UTF8.GetByteCount(statement) + 1;
-                    ImportProgressChanged?.Invoke(this, new ImportProgressArgs(Math.Min(done, total), total));
                 }
             }
             catch (Exception ex)
@@ -334,17 +328,5 @@ namespace MySql.Data.MySqlClient
 
     public class ExportCompleteArgs : EventArgs
     {
-    }
-
-    public class ImportProgressArgs : EventArgs
-    {
-        public ImportProgressArgs(long currentBytes, long totalBytes)
-        {
-            CurrentBytes = currentBytes;
-            TotalBytes = totalBytes;
-        }
-
-        public long CurrentBytes { get; }
-        public long TotalBytes { get; }
     }
 }

@@ -37,7 +37,23 @@ namespace Telerik.WinControls.UI
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.EditingControlShowing += (s, e) => CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs());
             Grid.MouseDown += OnGridMouseDown;
+            Grid.CellFormatting += ShowBoundValue;
             Controls.Add(Grid);
+        }
+
+        /// <summary>
+        /// A bound cell shows its column's property of the row's item. Mono's DataGridView fills a row added to a
+        /// bound list in the order of the added item's own properties, which differs when the item is of a derived
+        /// type (e.g. a data proxy), so each shown value is read by the column's property name.
+        /// </summary>
+        void ShowBoundValue(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var name = Grid.Columns[e.ColumnIndex].DataPropertyName;
+            var item = Grid.Rows[e.RowIndex].DataBoundItem;
+            if (item == null || string.IsNullOrEmpty(name)) return;
+            var property = TypeDescriptor.GetProperties(item)[name];
+            if (property != null) e.Value = property.GetValue(item);
         }
 
         public MasterGridViewTemplate MasterTemplate { get; }

@@ -33,14 +33,18 @@ namespace Inventory
             }
             return string.Empty;
         }
+        /// <summary>
+        /// The printer's default paper. With no printer (an empty name), or a printer that names no paper, it is A4 (8.27 x 11.69
+        /// inches, in hundredths of an inch as PaperSize keeps it), so the default print settings
+        /// rows that read it can still be made.
+        /// </summary>
         public static PaperSize GetPaperSize(string printerName)
         {
-            PrinterSettings settings = new PrinterSettings { PrinterName = printerName };
-            PaperSize paperSize = null;
-            // An empty name yields null.
+            PaperSize paperSize = new PaperSize(PaperKind.A4.ToString(), 827, 1169) { RawKind = (int)PaperKind.A4 };
             if (printerName != string.Empty)
             {
-                paperSize = settings.DefaultPageSettings.PaperSize;
+                PrinterSettings settings = new PrinterSettings { PrinterName = printerName };
+                paperSize = settings.DefaultPageSettings.PaperSize ?? paperSize;
             }
             return paperSize;
         }

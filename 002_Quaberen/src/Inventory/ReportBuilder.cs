@@ -470,8 +470,10 @@ namespace Inventory
                 PrintSettingDataSet.ColumnPropertiesRow newRow = settings.ColumnProperties.NewColumnPropertiesRow();
                 newRow["Id"] = Guid.NewGuid();
                 newRow["ColName"] = column.ColumnName;
+                // The grid export gives its columns other extended properties (Caption,
+                // GroupCaption), so ExProCaption1 may be absent: then the column caption is used.
                 if (column.ExtendedProperties.Count > 0
-                    && column.ExtendedProperties["ExProCaption1"].ToString() != "")
+                    && Convert.ToString(column.ExtendedProperties["ExProCaption1"]) != "")
                 {
                     newRow["ColCaption"] = column.ExtendedProperties["ExProCaption1"].ToString();
                     newRow["ColCaption2"] = column.ExtendedProperties["ExProCaption2"].ToString();
@@ -811,7 +813,9 @@ namespace Inventory
 
                 StiAdvancedBorder cellBorder = new StiAdvancedBorder(Color.Black, Convert.ToDouble(visibleColumns.Rows[i]["BorderTopSize"]), topStyle, Color.Black, Convert.ToDouble(visibleColumns.Rows[i]["BorderBottomSize"]), bottomStyle, Color.Black, Convert.ToDouble(visibleColumns.Rows[i]["BorderLeftSize"]), leftStyle, Color.Black, Convert.ToDouble(visibleColumns.Rows[i]["BorderRightSize"]), rightStyle, false, 4, new StiSolidBrush(Color.Black), false);
 
-                if (!ExportHelper.ToBooleanSafe(visibleColumns.Rows[i]["IsVisible"]))
+                // Only visible columns are in visibleColumns; a column prints as a text cell
+                // unless it is marked as a barcode.
+                if (!ExportHelper.ToBooleanSafe(visibleColumns.Rows[i]["isBarcode"]))
                 {
                     StiText valueText = new StiText(new RectangleD(offsetX, 0, columnWidth, rowHeight));
                     valueText.Name = visibleColumns.Rows[i]["ColName"] + "_V";

@@ -52,7 +52,7 @@ namespace Quaberen {
 
                     using (var msqlbackup = new ZipExtractor())
                     {
-                        msqlbackup.BackupDataBase(filePath, "quaberen", backupFolder, new string[] { autoBackupFolder, autoBackupFolderBin });
+                        msqlbackup.BackupDataBase(filePath, MigrateAndSeedDbIfSchemaIsOutdated.GetDbName(), backupFolder, new string[] { autoBackupFolder, autoBackupFolderBin });
                         if (string.IsNullOrEmpty(backuppath))
                         {
                             drslt = MessageBox.Show("فایل پشتیبان در مسیر زیر ایجاد گردید" + Environment.NewLine + filePath);
@@ -93,7 +93,7 @@ namespace Quaberen {
                         mysqlBinDir = Application.StartupPath;
                         using (var msqlbackup = new ZipExtractor())
                         {
-                            msqlbackup.RestoreDatabase(filepath, "quaberen", mysqlBinDir);
+                            msqlbackup.RestoreDatabase(filepath, MigrateAndSeedDbIfSchemaIsOutdated.GetDbName(), mysqlBinDir);
 
                         }
                         MessageBox.Show("اطلاعات بازگردانی گردید", "",

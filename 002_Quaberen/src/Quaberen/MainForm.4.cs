@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using Quaberen.Entities;
@@ -7,6 +8,7 @@ using Quaberen.Forms;
 using Quaberen.Forms.Authentication;
 using Quaberen.Forms.BackupRestore;
 using Quaberen.Util;
+using com.cpp.UI;
 
 namespace Quaberen
 {
@@ -80,6 +82,31 @@ namespace Quaberen
                 frm.ShowDialog(this);
         }
 
+        /// <summary>Backstage yearly TTMS settings button (hidden at load): the yearly tax settings form.</summary>
+        private void hideAfterLoadBtn_Click(object sender, EventArgs e)
+        {
+            using (var frm = new ttmsSettingFrm())
+                frm.ShowDialog(this);
+        }
+
+        /// <summary>Ribbon "yearly settings" button (TTMS icon): the yearly tax settings form.</summary>
+        private void secondaryButton_Click(object sender, EventArgs e)
+        {
+            using (var frm = new ttmsSettingFrm())
+                frm.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Backstage "delete data" button: the settings form's two-question wipe, which drops the
+        /// database and migrates and seeds it again; the dashboard figures are then read anew.
+        /// </summary>
+        private void clearDataBtn_Click(object sender, EventArgs e)
+        {
+            using (var frm = new ConfigFrm())
+                frm.ConfirmAndDeleteAllData();
+            RefreshSatistics();
+        }
+
         private void backstageNewItem_Click(object sender, EventArgs e)
         {
             Close();
@@ -123,8 +150,14 @@ namespace Quaberen
             RefreshSatistics();
         }
 
+        /// <summary>
+        /// Opens the docked statistics panel (the designer leaves it closed) and fills it. With
+        /// StaticsOnStartup set, RunStartupSequence closes it again and opens the dashboard form.
+        /// </summary>
         private void panelMessages()
         {
+            dashboardPanel.Closed = false;
+            dashboardPanel.Visible = true;
             RefreshSatistics();
         }
 
@@ -141,41 +174,87 @@ namespace Quaberen
         }
 
         /// <summary>
-        /// Fills the dashboard panel's grid with the count and total of sales for today, the last
-        /// week, the last month and the last three months.
+        /// Fills the docked statistics panel, which is laid out like saleStatisticsFrm (same
+        /// control names, texts and grid layout), with that form's figures: today's sales total
+        /// (labelFooter) and count (labelSupport), the week's total (labelCompany), the month's
+        /// total (labelLicense) and the top-selling items (gridData). The body follows
+        /// saleStatisticsFrm.UpdateSatistics on this window's controls.
         /// </summary>
         private void RefreshSatistics()
         {
+            var Information = Inventory.EncodedStrings.ReadString(60343);
             try
             {
-                var today = DateTime.Today;
-                var periods = new List<KeyValuePair<PeriodKind, DateTime>>
+                refreshBtn.InvokeEx(b => b.Enabled = false);
+                progressBar.InvokeEx(p => { p.Enabled = true; p.Visible = true; });
+                using (var db = new DataContext())
                 {
-                    new KeyValuePair<PeriodKind, DateTime>(PeriodKind.Daily, today),
-                    new KeyValuePair<PeriodKind, DateTime>(PeriodKind.Weekly, today.AddDays(-7)),
-                    new KeyValuePair<PeriodKind, DateTime>(PeriodKind.Monthly, today.AddMonths(-1)),
-                    new KeyValuePair<PeriodKind, DateTime>(PeriodKind.Quarterly, today.AddMonths(-3))
-                };
-                using (var context = new DataContext())
-                {
-                    var rows = new List<object>();
-                    foreach (var period in periods)
+                    try
                     {
-                        var from = period.Value;
-                        var sales = context.Sales.Where(s => s.FactorType == FactorType.Sale && s.IssueDate >= from);
-                        rows.Add(new
-                        {
-                            Period = period.Key.ToString(),
-                            Count = sales.Count(),
-                            Total = sales.Select(s => (decimal?)s.TotalPrice).Sum() ?? 0
-                        });
+                        var dayForSumAndCount = DateTime.Today.AddDays(1);
+                        var today = DateTime.Today;
+                        var sales = db.Sales.Where(s => s.IssueDate >= today && s.IssueDate <= dayForSumAndCount && s.FactorType == FactorType.Sale).ToList();
+                        decimal sumOFDaySale = sales.Sum(s => s.TotalPrice);
+                        decimal countOFDaySale = sales.Count;
+                        labelFooter.InvokeEx(c => c.Text = sumOFDaySale.ToString(Information));
+                        labelSupport.InvokeEx(c => c.Text = countOFDaySale.ToString(Information));
                     }
-                    gridData.DataSource = rows;
+                    catch (Exception ex)
+                    {
+                        Inventory.Bootstrap.Logger.Error("RefreshSatistics (day)", ex);
+                    }
+                    try
+                    {
+                        var day1 = DateTime.Today.AddDays(-7);
+                        var day2 = DateTime.Today.AddDays(1);
+                        decimal sumOFWeekSale = db.Sales.Where(s => s.IssueDate < day2 && s.IssueDate >= day1 && s.FactorType == FactorType.Sale)
+                            .ToList().Sum(s => s.TotalPrice);
+                        labelCompany.InvokeEx(c => c.Text = sumOFWeekSale.ToString(Information));
+                    }
+                    catch (Exception ex)
+                    {
+                        Inventory.Bootstrap.Logger.Error("RefreshSatistics (week)", ex);
+                    }
+                    try
+                    {
+                        var day1 = DateTime.Today.AddDays(-30);
+                        var day2 = DateTime.Today.AddDays(1);
+                        decimal sumOFMonthSale = db.Sales.Where(s => s.IssueDate < day2 && s.IssueDate >= day1 && s.FactorType == FactorType.Sale)
+                            .ToList().Sum(s => s.TotalPrice);
+                        labelLicense.InvokeEx(c => c.Text = sumOFMonthSale.ToString(Information));
+                    }
+                    catch (Exception ex)
+                    {
+                        Inventory.Bootstrap.Logger.Error("RefreshSatistics (month)", ex);
+                    }
+                    try
+                    {
+                        var datasource = db.Articles.Include(a => a.Sale).ToList()
+                            .Where(article => article.Sale.FactorType == FactorType.Sale)
+                            .OrderByDescending(article => article.Quantity)
+                            .GroupBy(article => new { article.StuffName, article.Unit })
+                            .Select(group => new { Name = group.Key.StuffName, Count = group.Sum(item => item.Quantity), Unit = group.Key.Unit })
+                            .Take(15).ToList();
+                        gridData.InvokeEx(g => g.DataSource = datasource);
+                    }
+                    catch (Exception ex)
+                    {
+                        Inventory.Bootstrap.Logger.Error("RefreshSatistics (top items)", ex);
+                        gridData.InvokeEx(g => g.DataSource = null);
+                    }
                 }
             }
             catch (Exception ex)
             {
                 Inventory.Bootstrap.Logger.Error("RefreshSatistics", ex);
+                foreach (var label in new[] { labelFooter, labelSupport, labelCompany, labelLicense })
+                    label.InvokeEx(c => c.Text = "");
+                gridData.InvokeEx(g => g.DataSource = null);
+            }
+            finally
+            {
+                refreshBtn.InvokeEx(b => b.Enabled = true);
+                progressBar.InvokeEx(p => { p.Enabled = false; p.Visible = false; });
             }
         }
     }

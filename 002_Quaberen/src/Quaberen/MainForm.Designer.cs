@@ -732,6 +732,7 @@ namespace Quaberen
             this.clearDataBtn.Text = EncodedStrings.ReadString(69611);
             this.clearDataBtn.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             this.clearDataBtn.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            this.clearDataBtn.Click += new System.EventHandler(this.clearDataBtn_Click);
             // 
             // changePassBtn
             // 
@@ -797,6 +798,7 @@ namespace Quaberen
             this.hideAfterLoadBtn.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             this.hideAfterLoadBtn.Visible = false;
             this.hideAfterLoadBtn.VisualStyle = Janus.Windows.UI.VisualStyle.Office2007;
+            this.hideAfterLoadBtn.Click += new System.EventHandler(this.hideAfterLoadBtn_Click);
             // 
             // backstageOpenBtn
             // 
@@ -940,6 +942,7 @@ namespace Quaberen
             this.secondaryButton.Text = EncodedStrings.ReadString(69856);
             this.secondaryButton.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.secondaryButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.secondaryButton.Click += new System.EventHandler(this.secondaryButton_Click);
             // 
             // recordsGroup
             // 

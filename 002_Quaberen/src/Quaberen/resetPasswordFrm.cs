@@ -57,7 +57,9 @@ namespace Quaberen
                 }
                 using (DataContext ctx = new DataContext())
                 {
-                    UserInfo user = ctx.UserInfos.FirstOrDefault(q => q.Username == username && q.Password == password);
+                    // Compared here, not in SQL: MySQL's collation ignores case and trailing spaces.
+                    UserInfo user = ctx.UserInfos.Where(q => q.Username == username).ToList()
+                        .FirstOrDefault(q => q.Password == password);
                     if (user == null)
                     {
                         MessageBox.Show(ResourceCommon.Username_Or_Password_Incorrect());

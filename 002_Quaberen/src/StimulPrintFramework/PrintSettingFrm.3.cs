@@ -257,19 +257,19 @@ namespace StimulPrintFramework
                     r["ReportDetailLeftMargin"] = 5;
                     r["ReportDetailCenterMargin"] = 5;
                     r["ReportDetailRightMargin"] = 5;
-                    r[EncodedStrings.ReadString(16127)] = 5;
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16127), 5);
                     r["ReportCompanyFooterURL"] = reportTitle;
                     r["ReportCompanyFooterFormat"] = EncodedStrings.ReadString(16218);
                     r["ReportCompanyFooterDescription"] = EncodedStrings.ReadString(16218);
                     r["FooterTitle2Status"] = "ندارد";
                     r["FooterTitle2Status2"] = "ندارد";
-                    r[EncodedStrings.ReadString(16343)] = "ندارد";
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16343), "ندارد");
 
-                    r[EncodedStrings.ReadString(16364)] = 13;
-                    r[EncodedStrings.ReadString(16403)] = 13;
-                    r[EncodedStrings.ReadString(16454)] = 11;
-                    r[EncodedStrings.ReadString(16495)] = 11;
-                    r[EncodedStrings.ReadString(16524)] = 11;
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16364), 13);
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16403), 13);
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16454), 11);
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16495), 11);
+                    PrintSettingDefaults.Set(r, EncodedStrings.ReadString(16524), 11);
 
                     // The signature and note defaults come from factorParameters when it is set.
                     // Otherwise these columns are left unset.

@@ -24,26 +24,28 @@ namespace StimulPrintFramework
             try
             {
                 a_row = settingsDataSet.Factor.NewRow();
-                a_row[EncodedStrings.ReadString(12985)] = Guid.NewGuid();
-                a_row[EncodedStrings.ReadString(16691)] = false;
-                a_row[EncodedStrings.ReadString(16708)] = false;
-                a_row[EncodedStrings.ReadString(16733)] = false;
-                a_row[EncodedStrings.ReadString(16752)] = false;
-                a_row[EncodedStrings.ReadString(16775)] = false;
-                a_row[EncodedStrings.ReadString(16794)] = false;
-                a_row[EncodedStrings.ReadString(16805)] = false;
-                a_row[EncodedStrings.ReadString(16816)] = false;
-                a_row[EncodedStrings.ReadString(16835)] = false;
-                a_row[EncodedStrings.ReadString(16854)] = false;
-                a_row[EncodedStrings.ReadString(16865)] = false;
-                a_row[EncodedStrings.ReadString(16876)] = false;
-                a_row[EncodedStrings.ReadString(16895)] = false;
-                a_row[EncodedStrings.ReadString(16916)] = false;
-                a_row[EncodedStrings.ReadString(16937)] = false;
-                a_row[EncodedStrings.ReadString(16966)] = 30;
-                a_row[EncodedStrings.ReadString(16995)] = 30;
-                a_row[EncodedStrings.ReadString(17030)] = 26;
-                a_row[EncodedStrings.ReadString(17047)] = 19;
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(12985), Guid.NewGuid());
+                // The built data set keys these rows by ID (required in Factor).
+                PrintSettingDefaults.Set(a_row, "ID", Guid.NewGuid());
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16691), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16708), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16733), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16752), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16775), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16794), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16805), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16816), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16835), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16854), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16865), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16876), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16895), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16916), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16937), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16966), 30);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(16995), 30);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17030), 26);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17047), 19);
                 // NewRow only builds a detached row; it becomes part of the table here.
                 settingsDataSet.Factor.Rows.Add(a_row);
             }
@@ -65,29 +67,31 @@ namespace StimulPrintFramework
             try
             {
                 a_row = settingsDataSet.FactorLocalization.NewRow();
-                a_row[EncodedStrings.ReadString(12985)] = Guid.NewGuid();
-                a_row[EncodedStrings.ReadString(17117)] = false;
-                a_row[EncodedStrings.ReadString(17154)] = false;
-                a_row[EncodedStrings.ReadString(17161)] = "";
-                a_row[EncodedStrings.ReadString(17180)] = "";
-                a_row[EncodedStrings.ReadString(17197)] = "";
-                a_row[EncodedStrings.ReadString(17204)] = "";
-                a_row[EncodedStrings.ReadString(17217)] = "";
-                a_row[EncodedStrings.ReadString(17224)] = "";
-                a_row[EncodedStrings.ReadString(17239)] = "";
-                a_row[EncodedStrings.ReadString(17262)] = "";
-                a_row[EncodedStrings.ReadString(17277)] = "";
-                a_row[EncodedStrings.ReadString(17302)] = "";
-                a_row[EncodedStrings.ReadString(17321)] = "";
-                a_row[EncodedStrings.ReadString(17338)] = "";
-                a_row[EncodedStrings.ReadString(17353)] = "";
-                a_row[EncodedStrings.ReadString(17360)] = "";
-                a_row[EncodedStrings.ReadString(17373)] = "";
-                a_row[EncodedStrings.ReadString(17386)] = "";
-                a_row[EncodedStrings.ReadString(17411)] = "";
-                a_row[EncodedStrings.ReadString(17444)] = "";
-                a_row[EncodedStrings.ReadString(17485)] = "";
-                a_row[EncodedStrings.ReadString(17510)] = "";
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(12985), Guid.NewGuid());
+                // The built data set keys these rows by ID (required in Factor).
+                PrintSettingDefaults.Set(a_row, "ID", Guid.NewGuid());
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17117), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17154), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17161), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17180), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17197), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17204), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17217), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17224), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17239), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17262), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17277), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17302), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17321), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17338), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17353), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17360), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17373), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17386), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17411), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17444), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17485), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17510), "");
 
                 settingsDataSet.FactorLocalization.Rows.Add(a_row);
             }
@@ -109,27 +113,29 @@ namespace StimulPrintFramework
             try
             {
                 a_row = settingsDataSet.Watermark.NewRow();
-                a_row[EncodedStrings.ReadString(12985)] = Guid.NewGuid();
-                a_row[EncodedStrings.ReadString(17614)] = false;
-                a_row[EncodedStrings.ReadString(17645)] = "";
-                a_row[EncodedStrings.ReadString(17672)] = 45;
-                a_row[EncodedStrings.ReadString(17691)] = EncodedStrings.ReadString(13373);
-                a_row[EncodedStrings.ReadString(17708)] = 16;
-                a_row[EncodedStrings.ReadString(17733)] = false;
-                a_row[EncodedStrings.ReadString(17762)] = false;
-                a_row[EncodedStrings.ReadString(17797)] = false;
-                a_row[EncodedStrings.ReadString(17822)] = false;
-                a_row[EncodedStrings.ReadString(17853)] = false;
-                a_row[EncodedStrings.ReadString(15754)] = EncodedStrings.ReadString(15454);
-                a_row[EncodedStrings.ReadString(17882)] = 1;
-                a_row[EncodedStrings.ReadString(17921)] = 6;
-                a_row[EncodedStrings.ReadString(17948)] = 0;
-                a_row[EncodedStrings.ReadString(17981)] = false;
-                a_row[EncodedStrings.ReadString(18014)] = false;
-                a_row[EncodedStrings.ReadString(18045)] = false;
-                a_row[EncodedStrings.ReadString(18068)] = false;
-                a_row[EncodedStrings.ReadString(18093)] = EncodedStrings.ReadString(18112);
-                a_row[EncodedStrings.ReadString(18123)] = 50;
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(12985), Guid.NewGuid());
+                // The built data set keys these rows by ID (required in Factor).
+                PrintSettingDefaults.Set(a_row, "ID", Guid.NewGuid());
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17614), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17645), "");
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17672), 45);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17691), EncodedStrings.ReadString(13373));
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17708), 16);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17733), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17762), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17797), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17822), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17853), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(15754), EncodedStrings.ReadString(15454));
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17882), 1);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17921), 6);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17948), 0);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(17981), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(18014), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(18045), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(18068), false);
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(18093), EncodedStrings.ReadString(18112));
+                PrintSettingDefaults.Set(a_row, EncodedStrings.ReadString(18123), 50);
                 settingsDataSet.Watermark.Rows.Add(a_row);
             }
             catch (Exception ex)

@@ -1,5 +1,6 @@
 // Helpers that PrintSettingFrm (002 PrintSettingFrm.4/.5) calls and no copy in the tree holds, written from their use.
 using System.ComponentModel;
+using System.Data;
 using System.Reflection;
 using Inventory;
 
@@ -32,5 +33,21 @@ namespace StimulPrintFramework
     internal static class GlobalCommonMethods
     {
         public const string FarsiLanguage = "fa-IR";
+    }
+
+    /// <summary>
+    /// Default values of a new print settings row. A column name this build cannot read (a hidden
+    /// text) names no column of the table: that value is left at the column's own default instead
+    /// of failing the whole default row.
+    /// </summary>
+    internal static class PrintSettingDefaults
+    {
+        public static void Set(DataRow row, string column, object value)
+        {
+            if (row.Table.Columns.Contains(column))
+            {
+                row[column] = value;
+            }
+        }
     }
 }

@@ -18,12 +18,19 @@ namespace Stimulsoft.Report
     /// of the last page. A data band is repeated once per row of its data source. Other components keep their
     /// rectangle inside their container; components directly on a page appear on every page. Texts get their
     /// {Name} / {Source.Column} and [Name] / [Source.Column] tokens replaced by the variable or the data value
-    /// (the current row inside a data band, else the source's first row); tokens that name nothing stay as written.
+    /// (the current row inside a data band, else the source's first row), and the program's column expressions
+    /// ({IIF(Col)}, {toPersianword({Iif(Col)}, {Format('{...:{Iif(Col}')}) by the column's value in the current row,
+    /// printed with the text's format; tokens that name nothing stay as written.
     /// </summary>
     internal class StiReportRenderer
     {
         private const double Margin = 1;
         private static readonly Regex Token = new Regex(@"\{([^{}]*)\}|\[([^\[\]]*)\]");
+        // The column expressions the program's report code writes into data cells, each naming a column of the
+        // current data row: {IIF(Col)}, {toPersianword({Iif(Col)} and {Format('{pattern:{Iif(Col}')}.
+        private static readonly Regex ColumnCall = new Regex(
+            @"\{Format\('\{[^:{}]*:\{Iif\((\w+)\}'\)\}|\{(?:toPersianword\(\{)?Iif\((\w+)\)\}",
+            RegexOptions.IgnoreCase);
         private static readonly Graphics Measurer = Graphics.FromImage(new Bitmap(1, 1));
 
         private readonly StiReport report;
@@ -245,6 +252,16 @@ namespace Stimulsoft.Report
         {
             if (string.IsNullOrEmpty(expression))
                 return expression ?? "";
+            expression = ColumnCall.Replace(expression, m =>
+            {
+                string column = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
+                object value;
+                if (!TryResolveColumn(column, out value))
+                    return m.Value;
+                if (value == null || value is DBNull)
+                    return "";
+                return format != null ? format.Format(value) : Convert.ToString(value);
+            });
             return Token.Replace(expression, m =>
             {
                 string name = (m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value).Trim();
@@ -278,6 +295,24 @@ namespace Stimulsoft.Report
             if (row >= source.Rows.Count)
                 return source.Rows.Count == 0;
             return source.Rows[row].TryGetValue(column, out value);
+        }
+
+        /// <summary>A bare column name: the column of the data row being laid out, else of the first source that has it.</summary>
+        private bool TryResolveColumn(string column, out object value)
+        {
+            value = null;
+            foreach (var current in currentRows)
+            {
+                StiDataSource source = report.Dictionary.GetDataSource(current.Key);
+                if (source != null && current.Value < source.Rows.Count && source.Rows[current.Value].TryGetValue(column, out value))
+                    return true;
+            }
+            foreach (StiDataSource source in report.Dictionary.DataSources)
+            {
+                if (source.Rows.Count > 0 && source.Rows[0].TryGetValue(column, out value))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>The text's size in centimetres; maxWidth 0 means one line.</summary>

@@ -20,7 +20,7 @@ namespace Quaberen.Forms
         /// Returns true when the caller should stop because the user declined a prompt or the wipe
         /// failed. Returns false when there is nothing to wipe or the wipe succeeded.
         /// </summary>
-        private bool ConfirmAndDeleteAllData()
+        internal bool ConfirmAndDeleteAllData()
         {
             var sales = 0;
             var purchases = 0;

@@ -735,7 +735,8 @@ namespace Quaberen.Forms
             Tabs.Name = "Tabs";
             Tabs.Size = new System.Drawing.Size(684, 458);
             Tabs.TabIndex = 0;
-            Tabs.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] { uiTabPage3, uiTabPage2, TabPage1, uiTabPage4, uiTabPage1, uiTabPage5 });
+            InitializeInvoicePage();
+            Tabs.TabPages.AddRange(new Janus.Windows.UI.Tab.UITabPage[] { uiTabPage3, invoiceTabPage, uiTabPage2, TabPage1, uiTabPage4, uiTabPage1, uiTabPage5 });
             Tabs.VisualStyle = Janus.Windows.UI.Tab.TabVisualStyle.Office2007;
             // 
             // uiTabPage3
@@ -1976,7 +1977,83 @@ namespace Quaberen.Forms
 
         }
 
+        /// <summary>
+        /// The invoice page, moved in from 003's settings form (its title, currency, tax and
+        /// column controls): the Config members the invoice forms read, and the tax and toll
+        /// percents of the current year's TtmsSetting row, which the invoices take their tax from.
+        /// </summary>
+        private void InitializeInvoicePage()
+        {
+            invoiceTabPage = new Janus.Windows.UI.Tab.UITabPage();
+            taxSettingBindingSource = new System.Windows.Forms.BindingSource(components);
+            issueTitleTextBox = new System.Windows.Forms.TextBox();
+            currencyTextBox = new System.Windows.Forms.TextBox();
+            taxPercentTextBox = new System.Windows.Forms.TextBox();
+            tollPercentTextBox = new System.Windows.Forms.TextBox();
+            useTaxCheckBox = new System.Windows.Forms.CheckBox();
+            taxColumnCheckBox = new System.Windows.Forms.CheckBox();
+            offColumnCheckBox = new System.Windows.Forms.CheckBox();
+            commentColumnCheckBox = new System.Windows.Forms.CheckBox();
+            var boxes = new System.Windows.Forms.Control[] { issueTitleTextBox, currencyTextBox, taxPercentTextBox, tollPercentTextBox };
+            var captions = new[] { "عنوان فاکتور", "واحد پول", "درصد مالیات سال جاری", "درصد عوارض سال جاری" };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                var label = new System.Windows.Forms.Label();
+                label.AutoSize = true;
+                label.Location = new System.Drawing.Point(520, 23 + i * 30);
+                label.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+                label.Text = captions[i];
+                boxes[i].Location = new System.Drawing.Point(260, 20 + i * 30);
+                boxes[i].Size = new System.Drawing.Size(250, 22);
+                boxes[i].RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+                invoiceTabPage.Controls.Add(label);
+                invoiceTabPage.Controls.Add(boxes[i]);
+            }
+            issueTitleTextBox.Name = "issueTitleTextBox";
+            issueTitleTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "IssueTitle", true));
+            currencyTextBox.Name = "currencyTextBox";
+            currencyTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "Currency", true));
+            taxPercentTextBox.Name = "taxPercentTextBox";
+            taxPercentTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", taxSettingBindingSource, "TaxP", true));
+            tollPercentTextBox.Name = "tollPercentTextBox";
+            tollPercentTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", taxSettingBindingSource, "TollP", true));
+            var checks = new[] { useTaxCheckBox, taxColumnCheckBox, offColumnCheckBox, commentColumnCheckBox };
+            var checkCaptions = new[] { "محاسبه مالیات در فاکتور", "نمایش ستون مالیات", "نمایش ستون تخفیف", "نمایش ستون توضیحات" };
+            var members = new[] { "UseTax", "ShowTaxColumn", "ShowOffColumn", "ShowCommentColumn" };
+            for (int i = 0; i < checks.Length; i++)
+            {
+                checks[i].Name = members[i] + "CheckBox";
+                checks[i].Location = new System.Drawing.Point(330, 150 + i * 28);
+                checks[i].Size = new System.Drawing.Size(280, 24);
+                checks[i].RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+                checks[i].Text = checkCaptions[i];
+                checks[i].DataBindings.Add(new System.Windows.Forms.Binding("Checked", configBindingSource, members[i], true));
+                invoiceTabPage.Controls.Add(checks[i]);
+            }
+            invoiceTabPage.Key = "فاکتور";
+            invoiceTabPage.Location = new System.Drawing.Point(1, 22);
+            invoiceTabPage.Name = "invoiceTabPage";
+            invoiceTabPage.Size = new System.Drawing.Size(682, 435);
+            invoiceTabPage.TabStop = true;
+            invoiceTabPage.Text = "فاکتور";
+        }
+
         #endregion
+
+        internal Janus.Windows.UI.Tab.UITabPage invoiceTabPage;
+        /// <summary>
+        /// Holds the current Persian year's TtmsSetting row, whose tax and toll percents the
+        /// invoices read.
+        /// </summary>
+        private System.Windows.Forms.BindingSource taxSettingBindingSource;
+        internal System.Windows.Forms.TextBox issueTitleTextBox;
+        internal System.Windows.Forms.TextBox currencyTextBox;
+        internal System.Windows.Forms.TextBox taxPercentTextBox;
+        internal System.Windows.Forms.TextBox tollPercentTextBox;
+        internal System.Windows.Forms.CheckBox useTaxCheckBox;
+        internal System.Windows.Forms.CheckBox taxColumnCheckBox;
+        internal System.Windows.Forms.CheckBox offColumnCheckBox;
+        internal System.Windows.Forms.CheckBox commentColumnCheckBox;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox FaNameTextBox;

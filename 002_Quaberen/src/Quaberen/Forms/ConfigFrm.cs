@@ -23,6 +23,10 @@ namespace Quaberen.Forms
         private DataContext dbContext;
         private Config config;
         /// <summary>
+        /// This Persian year's tax and toll percents, saved with the settings.
+        /// </summary>
+        private TtmsSetting taxSetting;
+        /// <summary>
         /// Set once the form is shown, so combo events raised while the lists bind are ignored.
         /// </summary>
         private bool configLoaded;
@@ -92,6 +96,21 @@ namespace Quaberen.Forms
                 LoadPersonTypes();
                 configBindingSource.DataSource = config;
 
+                // The invoices take their tax from the TtmsSetting row of the sale's Persian year,
+                // so this year's row is the tax rate edited here. A missing row is started with
+                // the percents the invoices use without one (none) and the latest year's ceiling;
+                // it is written only on Save.
+                int year = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
+                dbContext.TtmsSettings.Load();
+                taxSetting = dbContext.TtmsSettings.Local.FirstOrDefault(s => s.SalName == year);
+                if (taxSetting == null)
+                {
+                    var latest = dbContext.TtmsSettings.Local.OrderByDescending(s => s.SalName).FirstOrDefault();
+                    taxSetting = new TtmsSetting { SalName = year, Sagh10P = latest != null ? latest.Sagh10P : 0 };
+                    dbContext.TtmsSettings.Add(taxSetting);
+                }
+                taxSettingBindingSource.DataSource = taxSetting;
+
                 // The licence request button shows only when the MailManager module is unavailable.
                 bool flag = CheckModule.IsAvailable("MailManager");
                 button1.Enabled = !flag;
@@ -124,8 +143,9 @@ namespace Quaberen.Forms
         {
             try
             {
-                // Validate pushes the pending edit of the focused control into the record.
-                Validate();
+                // Validating the controls pushes their pending edits into the bound records
+                // (Mono's ContainerControl.Validate does nothing, so the children are validated).
+                ValidateChildren();
                 configBindingSource.EndEdit();
                 dbContext.SaveChanges();
                 DialogResult = DialogResult.OK;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Quaberen.Entities;
 using Quaberen.LicenseManager;
 using Quaberen.TrialMaker;
-using Quaberen.Util;
 using Janus.Windows.GridEX;
 
 namespace Quaberen.Forms
@@ -428,7 +427,7 @@ namespace Quaberen.Forms
             sale.CustomerMobile = found.Mobile;
             sale.CustomerEconomy = found.EconomyCode;
             sale.CustomerZipCode = found.PostalCode;
-            saleBindingSource.ResetCurrentItem();
+            saleBindingSource.ResetBindings(false);
         }
 
         /// <summary>
@@ -498,10 +497,9 @@ namespace Quaberen.Forms
         }
 
         /// <summary>
-        /// Saves the sale: the customer (found by name, or added as a new person), a unique
-        /// invoice number, the customer's sale totals, the stock of the sold stuffs, then one
-        /// SaveChanges. A new sale is followed by a fresh one; an edited or handed-in sale stays
-        /// and, with close, closes the form.
+        /// Saves the sale behind the licence check, as 001's Save does: StoreSale writes it, and a
+        /// refusal or a failed write is shown with nothing more done. A new sale is followed by a
+        /// fresh one; an edited or handed-in sale stays and, with close, closes the form.
         /// </summary>
         private void SaveSale(bool print, bool close = true)
         {
@@ -517,98 +515,12 @@ namespace Quaberen.Forms
 
             try
             {
-                Validate();
-                articlesGrid.UpdateData();
-                saleBindingSource.EndEdit();
-                RecalculateTotal();
-
-                #region Customer
-                if (person == null || sale.PersonId != person.Id)
+                string refusal = StoreSale();
+                if (refusal != null)
                 {
-                    string name = (sale.Customer ?? "").Trim();
-                    if (string.IsNullOrEmpty(name))
-                    {
-                        MessageBox.Show("نام مشتری را وارد کنید");
-                        customerNameBox.Select();
-                        return;
-                    }
-                    Person found = dataContext.People.FirstOrDefault(p => p.FullName == name);
-                    if (found == null)
-                    {
-                        found = new Person
-                        {
-                            FullName = name,
-                            NationalCode = sale.CustomerRegCode,
-                            EconomyCode = sale.CustomerEconomy,
-                            Mobile = sale.CustomerMobile,
-                            Phone = sale.CustomerPhone,
-                            PostalCode = sale.CustomerZipCode,
-                            Address = sale.CustomerAddress
-                        };
-                        dataContext.People.Add(found);
-                    }
-                    person = found;
-                    sale.Person = found;
-                    sale.PersonId = found.Id;
+                    MessageBox.Show(refusal);
+                    return;
                 }
-                #endregion
-
-                // The chosen day is kept, and the time is stamped at the moment of saving.
-                sale.IssueDate = new DateTime(sale.IssueDate.Year, sale.IssueDate.Month, sale.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-
-                // The number must be unique; an edited sale that keeps its number is not checked.
-                if (!IsSaved || sale.Code != saleCode)
-                {
-                    string code = sale.Code;
-                    if (dataContext.Sales.Any(x => x.Code == code))
-                    {
-                        MessageBox.Show("شماره فاکتور باید یکتا باشد");
-                        codeTextBox.Select();
-                        codeTextBox.SelectAll();
-                        return;
-                    }
-                }
-
-                #region Customer totals
-                if (CheckModule.IsAvailable("5211"))
-                {
-                    try
-                    {
-                        if (person.Id > 0)
-                        {
-                            int personId = person.Id;
-                            Person dbPerson = dataContext.People.Find(personId);
-                            if (dbPerson != null)
-                            {
-                                // Rebuilt from the stored sales; this invoice is then added, or
-                                // its stored amount swapped for the new one when it is edited.
-                                dbPerson.TotalSale = (double)dataContext.Sales.Where(s => s.PersonId == personId && s.FactorType == FactorType.Sale).ToList().Sum(s => s.TotalPrice);
-                                dbPerson.FactorCount = dataContext.Sales.Count(s => s.PersonId == personId && s.FactorType == FactorType.Sale);
-                                if (sale.FactorType == FactorType.Sale)
-                                {
-                                    double value = 0;
-                                    double.TryParse(sale.TotalPrice.ToString(), out value);
-                                    if (IsSaved)
-                                    {
-                                        dbPerson.TotalSale -= previousSaleAmount;
-                                        dbPerson.TotalSale += value;
-                                    }
-                                    else
-                                    {
-                                        dbPerson.TotalSale += value;
-                                        dbPerson.FactorCount += 1;
-                                    }
-                                }
-                            }
-                        }
-                    }
-                    catch (Exception) { }
-                }
-                #endregion
-
-                ApplyStockChanges();
-
-                int saved = dataContext.SaveChanges();
                 MessageBox.Show("فاکتور با موفقیت ثبت گردید");
                 if (print)
                 {
@@ -640,7 +552,6 @@ namespace Quaberen.Forms
             }
             catch (System.Data.Entity.Validation.DbEntityValidationException ex)
             {
-                UndoStockChanges();
                 string entityErrorMessage = "";
                 foreach (var eve in ex.EntityValidationErrors)
                 {
@@ -657,57 +568,85 @@ namespace Quaberen.Forms
             }
             catch (Exception ex)
             {
-                UndoStockChanges();
                 MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Takes the sold quantities out of stock (a return puts them back; a pre-sale changes
-        /// nothing). An edited sale first undoes its stored articles.
+        /// The write of SaveSale (001's Save): commits the grid's edits and recomputes the total,
+        /// keeps the chosen day with the time of saving, checks that the invoice number is unique
+        /// (an edited sale that keeps its number is not checked), and with module "5211" copies
+        /// the customer boxes onto the customer and rebuilds the customer's sale total and count;
+        /// then one SaveChanges. Returns the refusal text when the number is taken, else null.
+        /// A sale without a customer (PersonId) is refused by the database, whose error is thrown.
         /// </summary>
-        private void ApplyStockChanges()
+        private string StoreSale()
         {
-            if (IsSaved && sale.Id > 0)
-            {
-                int saleId = sale.Id;
-                FactorType storedType = dataContext.Sales.AsNoTracking().Where(s => s.Id == saleId).Select(s => s.FactorType).FirstOrDefault();
-                List<Article> storedArticles = dataContext.Articles.AsNoTracking().Where(a => a.SaleId == saleId).ToList();
-                ChangeStock(storedArticles, storedType, -1);
-            }
-            ChangeStock(sale.Articles, sale.FactorType, 1);
-        }
+            Validate();
+            articlesGrid.UpdateData();
+            saleBindingSource.EndEdit();
+            RecalculateTotal();
 
-        private void ChangeStock(IEnumerable<Article> articles, FactorType factorType, int zarib)
-        {
-            int option = InvoiceUtil.GetZarib(factorType) * zarib;
-            if (option == 0)
-                return;
-            foreach (Article article in articles.ToList())
-            {
-                if (article.StuffId == null)
-                    continue;
-                Stuff stuff = dataContext.Stuffs.Find(article.StuffId.Value);
-                if (stuff == null)
-                    continue;
-                stuff.Balance += option * InvoiceUtil.GetQty(stuff, article);
-            }
-        }
+            // The chosen day is kept, and the time is stamped at the moment of saving.
+            sale.IssueDate = new DateTime(sale.IssueDate.Year, sale.IssueDate.Month, sale.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
 
-        /// <summary>
-        /// A failed save leaves no stock change behind, so saving again applies it once.
-        /// </summary>
-        private void UndoStockChanges()
-        {
-            try
+            // The number must be unique; an edited sale that keeps its number is not checked.
+            // Only stored sales are compared.
+            if (!IsSaved || sale.Code != saleCode)
             {
-                foreach (var entry in dataContext.ChangeTracker.Entries<Stuff>().Where(x => x.State == EntityState.Modified).ToList())
-                    entry.Reload();
+                string code = sale.Code;
+                if (dataContext.Sales.Any(x => x.Code == code))
+                {
+                    codeTextBox.Select();
+                    codeTextBox.SelectAll();
+                    return "شماره فاکتور باید یکتا باشد";
+                }
             }
-            catch (Exception ex)
+
+            #region Customer totals
+            if (CheckModule.IsAvailable("5211"))
             {
-                Console.WriteLine(ex);
+                try
+                {
+                    if (person != null)
+                    {
+                        int personId = person.Id;
+                        Person dbPerson = dataContext.People.Find(personId);
+                        if (dbPerson != null)
+                        {
+                            dbPerson.NationalCode = sale.CustomerRegCode;
+                            dbPerson.Phone = sale.CustomerPhone;
+                            dbPerson.Address = sale.CustomerAddress;
+                            dbPerson.EconomyCode = sale.CustomerEconomy;
+                            dbPerson.PostalCode = sale.CustomerZipCode;
+                            // Rebuilt from the stored sales; this invoice is then added, or its
+                            // stored amount swapped for the new one when it is edited.
+                            dbPerson.TotalSale = (double)dataContext.Sales.Where(s => s.PersonId == personId && s.FactorType == FactorType.Sale).ToList().Sum(s => s.TotalPrice);
+                            dbPerson.FactorCount = dataContext.Sales.Count(s => s.PersonId == personId && s.FactorType == FactorType.Sale);
+                            if (sale.FactorType == FactorType.Sale)
+                            {
+                                double value = 0;
+                                double.TryParse(sale.TotalPrice.ToString(), out value);
+                                if (IsSaved)
+                                {
+                                    dbPerson.TotalSale -= previousSaleAmount;
+                                    dbPerson.TotalSale += value;
+                                }
+                                else
+                                {
+                                    dbPerson.TotalSale += value;
+                                    dbPerson.FactorCount += 1;
+                                }
+                            }
+                        }
+                    }
+                }
+                catch (Exception) { }
             }
+            #endregion
+
+            dataContext.SaveChanges();
+            return null;
         }
 
         private void OnCustomerCodeKeyDown(object sender, KeyEventArgs e)

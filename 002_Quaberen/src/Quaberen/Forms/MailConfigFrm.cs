@@ -28,6 +28,19 @@ namespace Quaberen.Forms
                 // This returns before InitializeComponent, so none of the controls are created.
                 return;
             }
+			SetUpForm();
+		}
+
+		/// <summary>
+		/// The form as the public constructor builds it once the licence check has passed.
+		/// </summary>
+		private MailConfigFrm(bool licenceChecked)
+		{
+			SetUpForm();
+		}
+
+		private void SetUpForm()
+		{
 			InitializeComponent();
 
 			// This order fixes the combo box order and the binding positions. The first entry is

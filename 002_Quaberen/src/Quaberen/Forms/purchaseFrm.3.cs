@@ -48,72 +48,19 @@ namespace Quaberen.Forms
         /// <summary>
         /// Saves the invoice. print prints it after saving. close moves on after saving: a new
         /// invoice starts a fresh one, an edited invoice closes the form; without close the saved
-        /// invoice stays open and is edited from then on. Stock is changed before the invoice is
-        /// written, because SaveInvoice() reads the stored copy of an edited invoice to take its
-        /// old quantities back out.
+        /// invoice stays open and is edited from then on. StorePurchase does the checks and the
+        /// write; a refusal is shown and nothing more is done.
         /// </summary>
         private void SaveInvoice(bool print, bool close)
         {
             try
             {
-                articlesGrid.UpdateData();
-                invoiceBindingSource.EndEdit();
-                Validate();
-
-                // An invoice must belong to a person (PersonId is required).
-                if (invoice.PersonId <= 0)
+                string refusal = StorePurchase();
+                if (refusal != null)
                 {
-                    MessageBox.Show("لطفا فروشنده را انتخاب کنید");
-                    personSearchTextBox.Select();
+                    MessageBox.Show(refusal);
                     return;
                 }
-
-                // The number must be unique unless an edited invoice keeps its own number. Only
-                // stored invoices are compared.
-                if (!isEditMode || !invoice.Code.Equals(invoiceCode))
-                {
-                    string code = invoice.Code;
-                    int id = invoice.Id;
-                    if (dataContext.Purchases.Any(p => p.Code == code && p.Id != id))
-                    {
-                        MessageBox.Show("شماره فاکتور باید یکتا باشد");
-                        codeTextBox.Select();
-                        codeTextBox.SelectAll();
-                        return;
-                    }
-                }
-
-                // Lines left empty (no code and no name) are dropped rather than saved.
-                foreach (var empty in invoice.Articles.Where(a => string.IsNullOrWhiteSpace(a.StuffCode) && string.IsNullOrWhiteSpace(a.StuffName)).ToList())
-                {
-                    invoice.Articles.Remove(empty);
-                    var entry = dataContext.Entry(empty);
-                    if (entry.State == EntityState.Added)
-                        entry.State = EntityState.Detached;
-                    else if (entry.State != EntityState.Detached)
-                        entry.State = EntityState.Deleted;
-                }
-
-                if (ValidateArticleStuff())
-                    return;
-
-                AppendInvoiceComments();
-                CalculateTotalPrice();
-
-                // The chosen day is kept, and the time is stamped at the moment of saving.
-                invoice.IssueDate = new DateTime(invoice.IssueDate.Year, invoice.IssueDate.Month, invoice.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-
-                // Entity errors are reported before stock is touched.
-                var errors = dataContext.GetValidationErrors().ToList();
-                if (errors.Any())
-                    throw new System.Data.Entity.Validation.DbEntityValidationException("", errors);
-
-                SaveInvoice();
-
-                if (person != null)
-                    UpdatePersonTotals();
-
-                dataContext.SaveChanges();
                 MessageBox.Show("فاکتور با موفقیت ثبت گردید");
 
                 if (print)
@@ -158,6 +105,78 @@ namespace Quaberen.Forms
                 ErrorReporter.LogMethodError(ex, this, "SaveInvoice", print, close);
                 MessageBox.Show(ex.GetBaseException().Message);
             }
+        }
+
+        /// <summary>
+        /// The write of SaveInvoice: commits the grid's edits, checks the seller, the invoice
+        /// number (unique unless an edited invoice keeps its own) and that every line's stuff is
+        /// in the list, drops lines left empty, stamps the time of saving, changes the stock
+        /// (SaveInvoice()), the seller's totals, then one SaveChanges of the invoice. Returns the
+        /// refusal text, or null once saved. Stock is changed before the invoice is written,
+        /// because SaveInvoice() reads the stored copy of an edited invoice to take its old
+        /// quantities back out.
+        /// </summary>
+        private string StorePurchase()
+        {
+            articlesGrid.UpdateData();
+            invoiceBindingSource.EndEdit();
+            Validate();
+
+            // An invoice must belong to a person (PersonId is required). A new invoice starts
+            // with none (-1), so an empty one is refused here.
+            if (invoice.PersonId <= 0)
+            {
+                personSearchTextBox.Select();
+                return "لطفا فروشنده را انتخاب کنید";
+            }
+
+            // The number must be unique unless an edited invoice keeps its own number. Only
+            // stored invoices are compared.
+            if (!isEditMode || !invoice.Code.Equals(invoiceCode))
+            {
+                string code = invoice.Code;
+                int id = invoice.Id;
+                if (dataContext.Purchases.Any(p => p.Code == code && p.Id != id))
+                {
+                    codeTextBox.Select();
+                    codeTextBox.SelectAll();
+                    return "شماره فاکتور باید یکتا باشد";
+                }
+            }
+
+            // Lines left empty (no code and no name) are dropped rather than saved.
+            foreach (var empty in invoice.Articles.Where(a => string.IsNullOrWhiteSpace(a.StuffCode) && string.IsNullOrWhiteSpace(a.StuffName)).ToList())
+            {
+                invoice.Articles.Remove(empty);
+                var entry = dataContext.Entry(empty);
+                if (entry.State == EntityState.Added)
+                    entry.State = EntityState.Detached;
+                else if (entry.State != EntityState.Detached)
+                    entry.State = EntityState.Deleted;
+            }
+
+            string notListed = ValidateArticleStuff();
+            if (notListed != null)
+                return notListed;
+
+            AppendInvoiceComments();
+            CalculateTotalPrice();
+
+            // The chosen day is kept, and the time is stamped at the moment of saving.
+            invoice.IssueDate = new DateTime(invoice.IssueDate.Year, invoice.IssueDate.Month, invoice.IssueDate.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
+
+            // Entity errors are reported before stock is touched.
+            var errors = dataContext.GetValidationErrors().ToList();
+            if (errors.Any())
+                throw new System.Data.Entity.Validation.DbEntityValidationException("", errors);
+
+            SaveInvoice();
+
+            if (person != null)
+                UpdatePersonTotals();
+
+            dataContext.SaveChanges();
+            return null;
         }
 
         /// <summary>
@@ -248,10 +267,12 @@ namespace Quaberen.Forms
         }
 
 
-        private bool ValidateArticleStuff()
+        /// <summary>
+        /// Returns the refusal for the first line whose stuff name is not in the list of stuffs,
+        /// or null when every line's stuff is listed. A line without a name is not checked.
+        /// </summary>
+        private string ValidateArticleStuff()
         {
-            bool changed=false;
-
             int rows = 1;
             var invoiceArticles = stuffs;
             foreach (var article in invoice.Articles)
@@ -259,20 +280,15 @@ namespace Quaberen.Forms
                 try
                 {
                     if (invoiceArticles.All(a => a.Name.Trim() != article.StuffName.Trim()))
-                    {
-                        DialogResult res = MessageBox.Show(
-                            "کالای سطر " + rows + "در لیست نیست! برای اضافه کردن باید موجودی بالای صفر باشد!");
-                        changed = true;
-                        break;
-                    }
+                        return "کالای سطر " + rows + "در لیست نیست! برای اضافه کردن باید موجودی بالای صفر باشد!";
                 }
                 catch (Exception err)
                 {
                     Console.WriteLine(err);
-               }
+                }
                 rows++;
             }
-            return changed;
+            return null;
         }
         private void HandleSaveClick(object sender, EventArgs e)
         {
@@ -328,7 +344,8 @@ namespace Quaberen.Forms
                     }
                     else
                     {
-                        OpenStuffSearch();
+                        // The search dialog opens once the grid has finished taking the typed code.
+                        BeginInvoke(new Action(OpenStuffSearch));
                     }
                 }
                 else if ((e.Column.DataMember == ("Quantity")) || (e.Column.DataMember == ("Fi")) || (e.Column.DataMember == ("StuffUnitId")))

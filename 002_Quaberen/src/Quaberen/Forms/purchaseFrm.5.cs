@@ -132,27 +132,37 @@ namespace Quaberen.Forms
             {
                 if (MessageBox.Show("آیا تغییرات ذخیره شوند؟", "تغییرات ", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading) == System.Windows.Forms.DialogResult.No)
                 {
-                    // A new invoice is not stored yet, so it is dropped instead of reloaded.
-                    if (dataContext.Entry<PurchaseInvoice>(invoice).State == System.Data.Entity.EntityState.Added)
-                    {
-                        foreach (var a in invoice.Articles.ToList())
-                            dataContext.Entry<PurchaseArticle>(a).State = System.Data.Entity.EntityState.Detached;
-                        if (invoice.Config != null && dataContext.Entry<Config>(invoice.Config).State == System.Data.Entity.EntityState.Added)
-                            dataContext.Entry<Config>(invoice.Config).State = System.Data.Entity.EntityState.Detached;
-                        dataContext.Entry<PurchaseInvoice>(invoice).State = System.Data.Entity.EntityState.Detached;
-                    }
-                    else
+                    // A new invoice is not stored yet, so it is dropped (below) instead of reloaded.
+                    if (dataContext.Entry<PurchaseInvoice>(invoice).State != System.Data.Entity.EntityState.Added)
                     {
                         dataContext.Entry<PurchaseInvoice>(invoice).Reload();
-                        foreach (var a in invoice.Articles)
-                            if (dataContext.Entry<PurchaseArticle>(a).State != System.Data.Entity.EntityState.Added)
+                        foreach (var a in invoice.Articles.ToList())
+                        {
+                            // Lines added since the last save are not stored, so they are dropped.
+                            if (dataContext.Entry<PurchaseArticle>(a).State == System.Data.Entity.EntityState.Added)
+                            {
+                                dataContext.Entry<PurchaseArticle>(a).State = System.Data.Entity.EntityState.Detached;
+                                invoice.Articles.Remove(a);
+                            }
+                            else
                                 dataContext.Entry<PurchaseArticle>(a).Reload();
+                        }
                     }
                 }
                 else
                 {
                     SaveInvoice(false, false);
                 }
+            }
+            // The invoice is left now: one that is still new (not saved) is dropped from the context,
+            // with its lines and its own copy of the settings, so it is not stored later.
+            if (dataContext.Entry<PurchaseInvoice>(invoice).State == System.Data.Entity.EntityState.Added)
+            {
+                foreach (var a in invoice.Articles.ToList())
+                    dataContext.Entry<PurchaseArticle>(a).State = System.Data.Entity.EntityState.Detached;
+                if (invoice.Config != null && dataContext.Entry<Config>(invoice.Config).State == System.Data.Entity.EntityState.Added)
+                    dataContext.Entry<Config>(invoice.Config).State = System.Data.Entity.EntityState.Detached;
+                dataContext.Entry<PurchaseInvoice>(invoice).State = System.Data.Entity.EntityState.Detached;
             }
         }
         private void LoadConfiguration(object sender, EventArgs e)

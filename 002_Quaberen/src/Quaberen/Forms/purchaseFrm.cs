@@ -401,7 +401,7 @@ namespace Quaberen.Forms
                         {
                             DirectoryInfo di = Directory.CreateDirectory(folderPrint);
                         }
-                        var pathSavFile = Application.StartupPath + @"\print\1.jpg";
+                        var pathSavFile = Application.StartupPath + @"\print\1.png";
                         // The print folder is emptied each time, so it only ever holds the latest
                         // export.
                         Array.ForEach(Directory.GetFiles(folderPrint), File.Delete);

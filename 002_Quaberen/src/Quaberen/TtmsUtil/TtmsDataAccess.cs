@@ -67,6 +67,14 @@ public class TtmsDataAccess:IDisposable
 
             if (!string.IsNullOrEmpty(sConnectionString))
             {
+                // The Jet OLE DB provider exists only on Windows. Elsewhere (Mono) the
+                // OleDbConnection constructor throws, and the finalizer of that half-made
+                // connection throws again and ends the process, so the missing provider is
+                // reported before any connection is made.
+                if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                {
+                    throw new PlatformNotSupportedException("ارائه دهنده Microsoft.Jet.OLEDB.4.0 برای ساخت فایل سامانه مالیاتی (mdb) روی این سیستم وجود ندارد؛ این فایل فقط در ویندوز ساخته می شود");
+                }
 
                 _oleDbConnection = new OleDbConnection(sConnectionString);
             }

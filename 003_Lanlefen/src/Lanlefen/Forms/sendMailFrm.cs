@@ -101,9 +101,8 @@ namespace Quaberen.Forms
                 SmtpServer.Host = mailConfig.Host;
                 SmtpServer.Port = mailConfig.Port;
                 SmtpServer.Credentials = new NetworkCredential(mailConfig.UserName, mailpassword);
-                // SSL is always on, so the configured host and port must accept an encrypted
-                // connection.
-                SmtpServer.EnableSsl = true;
+                // SSL as the mail settings form saved it for this host and port.
+                SmtpServer.EnableSsl = mailConfig.EnableSSL;
 
                 MailMessage mail = new MailMessage();
                 mail.IsBodyHtml = true;
@@ -127,8 +126,9 @@ namespace Quaberen.Forms
                     mail.Bcc.Add(emadd);
                 }
 
+                // The folder the invoice forms export the invoice image to before opening this form.
                 string MyFolder = Application.StartupPath + @"\print";
-                // A missing Send folder throws. An empty folder sends the mail with no
+                // A missing print folder throws. An empty folder sends the mail with no
                 // attachments.
                 string[] fileNames = Directory.GetFiles(MyFolder);
 
@@ -144,9 +144,10 @@ namespace Quaberen.Forms
                     ContentType ContentType = new ContentType("application/octetstream");
                     Attachment attachment = new Attachment(fileStreams[attachmentCount - 1], ContentType);
                     ContentDisposition disposition = attachment.ContentDisposition;
-                    // The third file becomes "Letter-03 -" plus today's Persian date and ".doc",
-                    // whatever its own extension.
-                    disposition.FileName = "Letter-" + attachmentCount.ToString("00") + " -" + DateTime.Now.ToPersianDate() + ".doc";
+                    // The third file becomes "Letter-03 -" plus today's Persian date (with dashes, as a
+                    // file name cannot hold its slashes) and the file's own extension, so the
+                    // exported invoice image opens as an image.
+                    disposition.FileName = "Letter-" + attachmentCount.ToString("00") + " -" + DateTime.Now.ToPersianDate().ToString().Replace('/', '-') + Path.GetExtension(filename);
                     mail.Attachments.Add(attachment);
                 }
                 SmtpServer.Send(mail);

@@ -131,11 +131,11 @@ namespace StimulPrintFramework.Print
                                 // centimetre), rounding to one decimal and multiplying by 10. For
                                 // example, a width of 827 gives 827 / 39.3 = 21.04, which rounds
                                 // to 21.0 and is stored as 210.
-                                printerRow[string.Format("PaperWidth₍ᩨ₎at{0}₍ᩨ₎₍ᩤ₎", columnIndex)] = (int)(Math.Round(pkInfo.Width / 39.3, 1) * 10);
+                                printerRow[string.Format("PaperWidth{0}", columnIndex)] = (int)(Math.Round(pkInfo.Width / 39.3, 1) * 10);
                                 // Same conversion for the height. For example, 1169 / 39.3 =
                                 // 29.75, which rounds to 29.7 or 29.8 depending on Math.Round's
                                 // midpoint handling, and is stored as 297 or 298.
-                                printerRow[string.Format("PaperHeight₍ᩨ₎at{0}₍ᩨ₎₍ᩤ₎", columnIndex)] = (int)(Math.Round(pkInfo.Height / 39.3, 1) * 10);
+                                printerRow[string.Format("PaperHeight{0}", columnIndex)] = (int)(Math.Round(pkInfo.Height / 39.3, 1) * 10);
 
                                 printerRow[string.Format("PaperOrientation{0}", columnIndex)] = "Vertical";
                                 printerRow[string.Format("Source{0}", columnIndex)] = pkInfo.Kind.ToString();
@@ -179,27 +179,29 @@ namespace StimulPrintFramework.Print
                         FactorRow = printSettingData2.CommonSetting.NewRow();
 
                         FactorRow["Key"] = Guid.NewGuid();
-                        FactorRow[EncodedStrings.ReadString(57402)] = EncodedStrings.ReadString(98987);
-                        FactorRow[EncodedStrings.ReadString(57427)] = EncodedStrings.ReadString(98987);
-                        FactorRow[EncodedStrings.ReadString(56651)] = 10;
-                        FactorRow[EncodedStrings.ReadString(56678)] = 10;
-                        FactorRow[EncodedStrings.ReadString(56711)] = 10;
-                        FactorRow[EncodedStrings.ReadString(56742)] = 10;
-                        FactorRow[EncodedStrings.ReadString(56771)] = 5;
-                        FactorRow[EncodedStrings.ReadString(56790)] = 5;
-                        FactorRow[EncodedStrings.ReadString(56823)] = 5;
-                        FactorRow[EncodedStrings.ReadString(56856)] = 5;
-                        FactorRow[EncodedStrings.ReadString(56928)] = ReportTitle;
-                        FactorRow[EncodedStrings.ReadString(55932)] = EncodedStrings.ReadString(282);
-                        FactorRow[EncodedStrings.ReadString(56050)] = EncodedStrings.ReadString(282);
-                        FactorRow[EncodedStrings.ReadString(56180)] = EncodedStrings.ReadString(4573);
-                        FactorRow[EncodedStrings.ReadString(56306)] = EncodedStrings.ReadString(4573);
-                        FactorRow[EncodedStrings.ReadString(56384)] = EncodedStrings.ReadString(4573);
-                        FactorRow[EncodedStrings.ReadString(56462)] = 13;
-                        FactorRow[EncodedStrings.ReadString(56501)] = 13;
-                        FactorRow[EncodedStrings.ReadString(56552)] = 11;
-                        FactorRow[EncodedStrings.ReadString(56593)] = 11;
-                        FactorRow[EncodedStrings.ReadString(56622)] = 11;
+                        // The built data set keys its rows by ID (required in Factor): the same new key.
+                        SetDefault(FactorRow, "ID", FactorRow["Key"]);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(57402), EncodedStrings.ReadString(98987));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(57427), EncodedStrings.ReadString(98987));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56651), 10);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56678), 10);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56711), 10);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56742), 10);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56771), 5);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56790), 5);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56823), 5);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56856), 5);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56928), ReportTitle);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(55932), EncodedStrings.ReadString(282));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56050), EncodedStrings.ReadString(282));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56180), EncodedStrings.ReadString(4573));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56306), EncodedStrings.ReadString(4573));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56384), EncodedStrings.ReadString(4573));
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56462), 13);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56501), 13);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56552), 11);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56593), 11);
+                        SetDefault(FactorRow, EncodedStrings.ReadString(56622), 11);
 
                         printSettingData2.CommonSetting.Rows.Add(FactorRow);
 
@@ -250,25 +252,27 @@ namespace StimulPrintFramework.Print
                     ParameterRow = printSettingData2.Factor.NewRow();
 
                     ParameterRow["Key"] = Guid.NewGuid();
-                    ParameterRow[EncodedStrings.ReadString(59116)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59133)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59158)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59177)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59200)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59219)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59230)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59241)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59351)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59370)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59398)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59409)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59468)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59489)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59510)] = false;
-                    ParameterRow[EncodedStrings.ReadString(59539)] = 30;
-                    ParameterRow[EncodedStrings.ReadString(59568)] = 30;
-                    ParameterRow[EncodedStrings.ReadString(59603)] = 26;
-                    ParameterRow[EncodedStrings.ReadString(59620)] = 19;
+                    // The built data set keys its rows by ID (required in Factor): the same new key.
+                    SetDefault(ParameterRow, "ID", ParameterRow["Key"]);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59116), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59133), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59158), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59177), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59200), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59219), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59230), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59241), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59351), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59370), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59398), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59409), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59468), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59489), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59510), false);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59539), 30);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59568), 30);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59603), 26);
+                    SetDefault(ParameterRow, EncodedStrings.ReadString(59620), 19);
 
                     printSettingData2.Factor.Rows.Add(ParameterRow);
                 }
@@ -301,28 +305,30 @@ namespace StimulPrintFramework.Print
                     FactorLocalizationRow = printSettingData2.FactorLocalization.NewRow();
 
                     FactorLocalizationRow["Key"] = Guid.NewGuid();
-                    FactorLocalizationRow[EncodedStrings.ReadString(61892)] = false;
-                    FactorLocalizationRow[EncodedStrings.ReadString(61929)] = false;
-                    FactorLocalizationRow[EncodedStrings.ReadString(50256)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50290)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50320)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(8929)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50371)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(8953)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50389)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50412)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50442)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50494)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50534)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50588)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50634)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50648)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50698)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50874)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50899)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(50963)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(51045)] = "";
-                    FactorLocalizationRow[EncodedStrings.ReadString(51070)] = "";
+                    // The built data set keys its rows by ID (required in Factor): the same new key.
+                    SetDefault(FactorLocalizationRow, "ID", FactorLocalizationRow["Key"]);
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(61892), false);
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(61929), false);
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50256), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50290), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50320), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(8929), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50371), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(8953), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50389), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50412), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50442), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50494), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50534), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50588), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50634), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50648), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50698), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50874), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50899), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(50963), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(51045), "");
+                    SetDefault(FactorLocalizationRow, EncodedStrings.ReadString(51070), "");
 
                     printSettingData2.FactorLocalization.Rows.Add(FactorLocalizationRow);
                 }
@@ -472,6 +478,19 @@ namespace StimulPrintFramework.Print
             {
                 ErrorReporter.Add(e, this, ret, fileName);
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Sets a default value in a new settings row. A column name this build cannot read (a
+        /// hidden text) names no column of the table; that value is left at the column's own
+        /// default instead of failing the whole default row.
+        /// </summary>
+        private static void SetDefault(DataRow row, string column, object value)
+        {
+            if (row.Table.Columns.Contains(column))
+            {
+                row[column] = value;
             }
         }
 

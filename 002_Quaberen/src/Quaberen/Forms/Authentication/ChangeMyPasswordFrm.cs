@@ -43,33 +43,41 @@ namespace Quaberen.Forms.Authentication
         {
             try
             {
-                string OldPassword = OldPasswordTextBox.Text;
-                string newPass = NewPasswordTextBox.Text;
-                string newPassConf = NewPasswordConfirmTextBox.Text;
-                if (newPass != newPassConf)
+                string refusal = SavePassword(OldPasswordTextBox.Text, NewPasswordTextBox.Text, NewPasswordConfirmTextBox.Text);
+                if (refusal == null)
                 {
-                    MessageBox.Show(ResourceCommon.Password_not_confirmed_Message());
-                    return;
+                    MessageBox.Show(ResourceCommon.Member_Save_Successful());
+                    Close();
                 }
-                using (DataContext ctx = new DataContext())
-                {
-                    UserInfo user = ctx.UserInfos.FirstOrDefault(q => q.Username == Bootstrap.CurrentUserName && q.Password == OldPassword);
-                    if (user != null)
-                    {
-                        user.Password = newPass;
-                        int result = ctx.SaveChanges();
-                        MessageBox.Show(ResourceCommon.Member_Save_Successful());
-                        Close();
-                    }
-                    else
-                        MessageBox.Show(ResourceCommon.Username_Or_Password_Incorrect());
-                }
-
+                else
+                    MessageBox.Show(refusal);
             }
             catch (Exception ex)
             {
                 DialogResult dr = MessageBox.Show(ResourceCommon.An_Error_has_occured_in_running_program() + Environment.NewLine + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Stores newPass as the current user's (Bootstrap.CurrentUserName) password when
+        /// oldPassword is his present one and the confirmation matches. Returns null when saved,
+        /// otherwise the text that tells the user why not.
+        /// </summary>
+        internal string SavePassword(string OldPassword, string newPass, string newPassConf)
+        {
+            if (newPass != newPassConf)
+                return ResourceCommon.Password_not_confirmed_Message();
+            using (DataContext ctx = new DataContext())
+            {
+                // Compared here, not in SQL: MySQL's collation ignores case and trailing spaces.
+                UserInfo user = ctx.UserInfos.Where(q => q.Username == Bootstrap.CurrentUserName).ToList()
+                    .FirstOrDefault(q => q.Password == OldPassword);
+                if (user == null)
+                    return ResourceCommon.Username_Or_Password_Incorrect();
+                user.Password = newPass;
+                int result = ctx.SaveChanges();
+            }
+            return null;
         }
 
         protected override void Dispose(bool disposing)

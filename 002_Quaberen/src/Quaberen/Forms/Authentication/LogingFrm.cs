@@ -46,22 +46,12 @@ namespace Quaberen.Forms.Authentication
         {
             try
             {
-                string username = UsernameTextBox.Text.Trim();
-                string password = PasswordTextBox.Text;
-                using (DataContext ctx = new DataContext())
+                if (!SignIn(UsernameTextBox.Text.Trim(), PasswordTextBox.Text))
                 {
-                    UserInfo user = ctx.UserInfos.FirstOrDefault(q => q.Username == username && q.Password == password);
-                    if (user == null)
-                    {
-                        MessageBox.Show(ResourceCommon.Username_Or_Password_Incorrect());
-                        PasswordTextBox.Text = "";
-                        PasswordTextBox.Focus();
-                        return;
-                    }
-                    Bootstrap.CurrentUserName = user.Username;
-                    if (Bootstrap.CurrentInfo == null)
-                        Bootstrap.CurrentInfo = new BaseInfo();
-                    Bootstrap.CurrentInfo.UserInfo = user;
+                    MessageBox.Show(ResourceCommon.Username_Or_Password_Incorrect());
+                    PasswordTextBox.Text = "";
+                    PasswordTextBox.Focus();
+                    return;
                 }
                 loggedIn = true;
                 DialogResult = DialogResult.OK;
@@ -71,6 +61,31 @@ namespace Quaberen.Forms.Authentication
             {
                 MessageBox.Show(ResourceCommon.An_Error_has_occured_in_running_program() + Environment.NewLine + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Looks the user up in UserInfos by username and password. On a match he becomes the
+        /// current user (Bootstrap.CurrentUserName, and the user and settings row of
+        /// Bootstrap.CurrentInfo, which the backup info file reads) and true is returned;
+        /// otherwise nothing changes and false is returned.
+        /// </summary>
+        internal bool SignIn(string username, string password)
+        {
+            using (DataContext ctx = new DataContext())
+            {
+                // The password is compared here, not in SQL: MySQL's collation ignores case and
+                // trailing spaces, which a password must not.
+                UserInfo user = ctx.UserInfos.Where(q => q.Username == username).ToList()
+                    .FirstOrDefault(q => q.Password == password);
+                if (user == null)
+                    return false;
+                Bootstrap.CurrentUserName = user.Username;
+                if (Bootstrap.CurrentInfo == null)
+                    Bootstrap.CurrentInfo = new BaseInfo();
+                Bootstrap.CurrentInfo.UserInfo = user;
+                Bootstrap.CurrentInfo.Config = ctx.Configs.FirstOrDefault();
+            }
+            return true;
         }
 
         /// <summary>
