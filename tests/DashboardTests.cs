@@ -29,7 +29,7 @@ namespace Tests
         {
             using (var context = new DataContext())
             {
-                var sale = new Sale { Code = stuff + day.Ticks, IssueDate = day, Person = context.People.First(), Config = context.Configs.First(), FactorType = FactorType.Sale, TotalPrice = total };
+                var sale = new Sale { Code = stuff + day.Day, IssueDate = day, Person = context.People.First(), Config = context.Configs.First(), FactorType = FactorType.Sale, TotalPrice = total };
                 sale.Articles.Add(new Article { StuffCode = stuff, StuffName = stuff, Unit = "عدد", Quantity = quantity, UnitPrice = total / quantity });
                 context.Sales.Add(sale);
                 context.SaveChanges();
@@ -63,7 +63,7 @@ namespace Tests
                 Assert.Equal(150m.ToString(format), Field<Label>(form, "labelCompany").Text);
                 Assert.Equal(400m.ToString(format), Field<Label>(form, "labelLicense").Text);
                 var top = ((IEnumerable)Field<Janus.Windows.GridEX.GridEX>(form, "gridData").DataSource).Cast<object>()
-                    .Select(r => r.GetType().GetProperty("Name").GetValue(r) + ":" + r.GetType().GetProperty("Count").GetValue(r)).ToArray();
+                    .Select(r => r.GetType().GetProperty("Name").GetValue(r) + ":" + ((decimal)r.GetType().GetProperty("Count").GetValue(r)).ToString("0")).ToArray();
                 Assert.Equal(new[] { "قند:7", "چای:1" }, top);
             }
         }
@@ -85,6 +85,23 @@ namespace Tests
                 Assert.Equal(new[] { 150.0 }, daily.Select(p => p.YValue).ToArray());
                 Assert.Equal(new[] { "قند:350", "چای:50" }, top.Select(p => p.AxisLabel + ":" + p.YValue).ToArray());
             }
+        }
+
+        /// <summary>
+        /// The dashboard loads on a worker thread; closing it before that ends (as opening the
+        /// dashboard again or another child form does) must not end the program. Before the mend
+        /// the worker's call into the closed form threw unhandled and the process died.
+        /// </summary>
+        [Fact]
+        public void ClosingTheDashboardWhileItLoadsLeavesTheProgramRunning()
+        {
+            var form = new DashboardFrm();
+            form.Show();
+            form.Close();
+            var until = DateTime.Now.AddSeconds(5);
+            while (DateTime.Now < until)
+                Application.DoEvents();
+            Assert.True(form.IsDisposed);
         }
     }
 }

@@ -5,12 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Inventory;
-using Janus.Windows.GridEX;
-using Quaberen;
-using Quaberen.Entities;
-using Quaberen.Forms;
-using Quaberen.Util;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Render;
 using StimulPrintFramework;
@@ -23,7 +17,6 @@ namespace Tests
     /// Printing an invoice: the table the invoice form exports from its grid, printed by the quick print
     /// window, and a change made in the print settings window showing in its preview.
     /// </summary>
-    [Collection("database")]
     public class PrintTests
     {
         private static T Field<T>(object owner, string name)
@@ -31,34 +24,38 @@ namespace Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        /// <summary>The invoice form's grid holding two lines, exported as PrintFactor exports it.</summary>
+        /// <summary>
+        /// Two invoice lines as the invoice form's grid export gives them (ExportHelper.ExportGridToDataTable): a
+        /// LeadColumn, then one column per shown grid column, named by its key, with its caption.
+        /// </summary>
         private static DataTable InvoiceTable()
         {
-            var sale = new Quaberen.Entities.Sale
+            var table = new DataTable();
+            foreach (var c in new[] { Tuple.Create("LeadColumn", "LeadColumn", typeof(string)), Tuple.Create("StuffName", "نام کالا", typeof(string)),
+                Tuple.Create("Quantity", "تعداد", typeof(decimal)), Tuple.Create("UnitPrice", "قیمت واحد", typeof(decimal)), Tuple.Create("Price", "مبلغ کل", typeof(decimal)) })
             {
-                Code = "17",
-                Customer = "Ali Customer",
-                Articles = new ObservableListSource<Article>
-                {
-                    new Article { StuffName = "Pencil", Quantity = 2, UnitPrice = 1500 },
-                    new Article { StuffName = "Notebook", Quantity = 3, UnitPrice = 4000 }
-                }
-            };
-            using (var context = new DataContext())
-            using (var form = new IssueFrm(sale, context))
-            {
-                var grid = Field<GridEX>(form, "articlesGrid");
-                grid.DataSource = sale.Articles;
-                return ExportHelper.ExportGridToDataTable(grid);
+                var column = new DataColumn(c.Item1, c.Item3) { Caption = c.Item2 };
+                column.ExtendedProperties.Add("Caption", "");
+                table.Columns.Add(column);
             }
+            table.Rows.Add("", "Pencil", 2m, 1500m, 3000m);
+            table.Rows.Add("", "Notebook", 3m, 4000m, 12000m);
+            return table;
+        }
+
+        /// <summary>An invoice's discount or expense table, as the invoice form hands them over.</summary>
+        private static DataTable Extras()
+        {
+            var table = new DataTable();
+            table.Columns.Add("ExtraType", typeof(string));
+            table.Columns.Add("ExtraPrice", typeof(decimal));
+            return table;
         }
 
         [Fact]
         public void InvoiceReportHoldsTheInvoiceValues()
         {
-            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
             DataTable table = InvoiceTable();
-            foreach (DataColumn c in table.Columns) Console.WriteLine(c.ColumnName + " | " + c.Caption + " | " + c.DataType);
             var frm = new FastPrintFrm("IssueFrm", "فاکتور فروش", table, null, null, false)
             {
                 PrintType = PrintType.Factor,
@@ -69,21 +66,22 @@ namespace Tests
                 FactorParameters = new FactorParameters { FooterNote = "Thanks note" }
             };
             StiReport report = frm.GetReport();
-            foreach (var p in report.RenderedPages) foreach (var i in p.Items) Console.WriteLine(i);
             List<string> texts = report.RenderedPages.SelectMany(p => p.Texts).ToList();
             foreach (string value in new[] { "Test Company", "Pencil", "Notebook", "2", "3", "1500", "4000", "3000", "12000", "15000" })
                 Assert.Contains(texts, t => t.Contains(value));
             Assert.Contains(texts, t => t.Contains("Ali Customer"));
+            // The line values print as text cells, not as barcodes.
+            Assert.Contains(report.RenderedPages.SelectMany(p => p.Items), i => i.Text == "Pencil" && i.Component.GetType() == typeof(Stimulsoft.Report.Components.StiText));
         }
 
         [Fact]
         public void ColumnHiddenInPrintSettingsIsLeftOutOfThePreview()
         {
-            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "\\PrintFileService"));
+            // The folder whose absence LoadSettings reports once in a message (an installed program has it).
+            Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
             DataTable table = InvoiceTable();
             using (var settings = new PrintSettingFrm("IssueFrm", "فاکتور فروش", table, new StimulPrintFramework.Sale { Id = "17" }, null, new SaleConfig(),
-                null, null, new CustomerPerson(), new CurrentCompany { com_Name = "Test Company" }, new FactorParameters(), "", 0, null, null))
+                Extras(), Extras(), new CustomerPerson(), new CurrentCompany { com_Name = "Test Company" }, new FactorParameters(), "", 0, null, null))
             {
                 DataTable columns = Field<DataSet>(settings, "settingsDataSet").Tables["ColumnProperties"];
                 columns.Select("ColName = 'StuffName'")[0]["IsVisible"] = false;
@@ -103,7 +101,6 @@ namespace Tests
                 timer.Dispose();
 
                 List<string> texts = shown.RenderedPages.SelectMany(p => p.Texts).ToList();
-                foreach (var t in texts) Console.WriteLine(t);
                 Assert.Contains(texts, t => t.Contains("1500"));
                 Assert.DoesNotContain(texts, t => t.Contains("Pencil"));
             }

@@ -132,11 +132,22 @@ namespace Tests
     /// (aiosmtpd from Debian's packages) on 127.0.0.1.
     /// </summary>
     [Collection("database")]
-    public class MailTests
+    public class MailTests : IDisposable
     {
+        // Under the test runner the program folder is the runner's own, so what a test puts
+        // there is taken away again.
         private static string FilesFolder { get { return Path.Combine(Application.StartupPath, "Files"); } }
 
         private static string PrintFolder { get { return Path.Combine(Application.StartupPath, "print"); } }
+
+        public void Dispose()
+        {
+            File.Delete(Path.Combine(FilesFolder, "mailConfigData.xml"));
+            File.Delete(Path.Combine(PrintFolder, "1.png"));
+            foreach (var folder in new[] { FilesFolder, PrintFolder })
+                if (Directory.Exists(folder) && !Directory.EnumerateFileSystemEntries(folder).Any())
+                    Directory.Delete(folder);
+        }
 
         /// <summary>Starts aiosmtpd on a free port, keeping what it receives in a Maildir.</summary>
         private static Process StartSmtpServer(string mailDir, out int port)
@@ -164,6 +175,59 @@ namespace Tests
             throw new Exception("The SMTP server did not start.");
         }
 
+        /// <summary>
+        /// The mail settings as the settings form writes them, and the invoice image where the
+        /// invoice form exports it before it opens the send form; returns the image.
+        /// </summary>
+        private static byte[] PrepareSend(int port)
+        {
+            Directory.CreateDirectory(FilesFolder);
+            using (var writer = new StreamWriter(Path.Combine(FilesFolder, "mailConfigData.xml")))
+                new XmlSerializer(typeof(MailConfig)).Serialize(writer, new MailConfig { ProviderName = "سایر", Host = "127.0.0.1", Port = port, UserName = "shop@example.test" });
+            Directory.CreateDirectory(PrintFolder);
+            Array.ForEach(Directory.GetFiles(PrintFolder), File.Delete);
+            using (var image = new Bitmap(40, 30))
+            using (var stream = new MemoryStream())
+            {
+                image.Save(stream, ImageFormat.Png);
+                File.WriteAllBytes(Path.Combine(PrintFolder, "1.png"), stream.ToArray());
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Clicks Send: the password dialog it opens is answered as a user would; any other dialog
+        /// (an error the form shows) is noted and closed. Returns the noted dialogs.
+        /// </summary>
+        private static List<string> ClickSend(sendMailFrm form)
+        {
+            form.Show();
+            var dialogs = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        var ask = open as Quaberen.PrintFramework.getStringFrm;
+                        if (ask != null)
+                        {
+                            ask.textFromTbx.Text = "secret";
+                            ask.DialogResult = DialogResult.OK;
+                        }
+                        else if (open != form && open.Modal)
+                        {
+                            dialogs.Add(open.Text + string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)));
+                            open.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                ProgramSettingsTests.Call(form, "sendBtn_Click", null, EventArgs.Empty);
+            }
+            return dialogs;
+        }
+
         [Fact]
         public void SendFormMailsSubjectBodyAndTheExportedInvoiceImage()
         {
@@ -172,53 +236,12 @@ namespace Tests
             var server = StartSmtpServer(mailDir, out port);
             try
             {
-                // The mail settings as the settings form writes them, and the invoice image as the
-                // invoice form exports it before it opens the send form.
-                Directory.CreateDirectory(FilesFolder);
-                using (var writer = new StreamWriter(Path.Combine(FilesFolder, "mailConfigData.xml")))
-                    new XmlSerializer(typeof(MailConfig)).Serialize(writer, new MailConfig { ProviderName = "سایر", Host = "127.0.0.1", Port = port + 1, UserName = "shop@example.test" });
-                Directory.CreateDirectory(PrintFolder);
-                Array.ForEach(Directory.GetFiles(PrintFolder), File.Delete);
-                byte[] png;
-                using (var image = new Bitmap(40, 30))
-                using (var stream = new MemoryStream())
-                {
-                    image.Save(stream, ImageFormat.Png);
-                    png = stream.ToArray();
-                }
-                File.WriteAllBytes(Path.Combine(PrintFolder, "1.png"), png);
-
+                byte[] png = PrepareSend(port);
                 var form = new sendMailFrm();
                 form.emailAddressTbx.Text = "customer@example.test";
                 form.subjectTbx.Text = "فاکتور 12";
                 ProgramSettingsTests.Get<TextBox>(form, "descriptionTbx").Text = "با سلام، فاکتور پیوست است.";
-                form.Show();
-                var dialogs = new List<string>();
-                using (var timer = new Timer { Interval = 100 })
-                {
-                    // The password dialog the send asks is answered as a user would; any other
-                    // dialog (an error) is noted and closed.
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                        {
-                            var ask = open as Quaberen.PrintFramework.getStringFrm;
-                            if (ask != null)
-                            {
-                                ask.textFromTbx.Text = "secret";
-                                ask.DialogResult = DialogResult.OK;
-                            }
-                            else if (open != form && open.Modal)
-                            {
-                                dialogs.Add(open.Text + " " + string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)));
-                                open.Close();
-                            }
-                        }
-                    };
-                    timer.Start();
-                    ProgramSettingsTests.Call(form, "sendBtn_Click", null, EventArgs.Empty);
-                }
-                Assert.Empty(dialogs);
+                Assert.Empty(ClickSend(form));
 
                 string[] received = Directory.GetFiles(Path.Combine(mailDir, "new"));
                 Assert.Single(received);
@@ -234,6 +257,32 @@ namespace Tests
             {
                 server.Kill();
                 server.WaitForExit();
+                Directory.Delete(mailDir, true);
+            }
+        }
+
+        [Fact]
+        public void SendWithoutARecipientIsRefusedAndTheFormStaysOpenForAnotherTry()
+        {
+            string mailDir = Path.Combine(Path.GetTempPath(), "mailtest_" + Guid.NewGuid().ToString("N"));
+            int port;
+            var server = StartSmtpServer(mailDir, out port);
+            try
+            {
+                PrepareSend(port);
+                var form = new sendMailFrm();
+                form.subjectTbx.Text = "فاکتور 13";
+                Assert.Single(ClickSend(form));
+                Assert.Empty(Directory.GetFiles(Path.Combine(mailDir, "new")));
+                Assert.False(form.IsDisposed);
+                Assert.True(ProgramSettingsTests.Get<Button>(form, "sendBtn").Enabled);
+                form.Close();
+            }
+            finally
+            {
+                server.Kill();
+                server.WaitForExit();
+                Directory.Delete(mailDir, true);
             }
         }
 

@@ -15,13 +15,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Column, Pie, Pyramid }
     public enum ChartColorPalette { None }
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum LightStyle { None, Simplistic, Realistic }
-    [Flags] public enum AntiAliasingStyles { None = 0, Text = 1, Graphics = 2, All = 3 }
-    public enum TextAntiAliasingQuality { Normal, High, SystemDefault }
-    [Flags] public enum AreaAlignmentOrientations { None = 0, Vertical = 1, Horizontal = 2, All = 3 }
-    public enum LegendTableStyle { Auto, Wide, Tall }
-    public enum LabelOutsidePlotAreaStyle { Partial, Yes, No }
+    public enum ChartDashStyle { NotSet, Dot }
+    public enum LightStyle { None, Realistic }
+    public enum AntiAliasingStyles { None, All }
+    public enum TextAntiAliasingQuality { Normal, High }
+    public enum AreaAlignmentOrientations { None, All }
+    public enum LegendTableStyle { Auto, Wide }
+    public enum LabelOutsidePlotAreaStyle { Partial, Yes }
 
     /// <summary>A collection of named chart elements, found by index or by name.</summary>
     public class NamedCollection<T> : Collection<T> where T : class
@@ -96,7 +96,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Axis
     {
-        public ChartDashStyle LineDashStyle { get; set; } = ChartDashStyle.Solid;
+        public ChartDashStyle LineDashStyle { get; set; }
         public Grid MajorGrid { get; } = new Grid();
     }
 

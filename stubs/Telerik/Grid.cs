@@ -42,13 +42,14 @@ namespace Telerik.WinControls.UI
         }
 
         /// <summary>
-        /// A bound cell shows its column's property of the row's item. Mono's DataGridView fills a row added to a
-        /// bound list in the order of the added item's own properties, which differs when the item is of a derived
-        /// type (e.g. a data proxy), so each shown value is read by the column's property name.
+        /// A bound text cell shows its column's property of the row's item. Mono's DataGridView fills a row added to
+        /// a bound list in the order of the added item's own properties, which differs when the item is of a derived
+        /// type (e.g. a data proxy), so each shown value is read by the column's property name. (Combo cells are left
+        /// alone: their shown text is looked up from the value before this event.)
         /// </summary>
         void ShowBoundValue(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)) return;
             var name = Grid.Columns[e.ColumnIndex].DataPropertyName;
             var item = Grid.Rows[e.RowIndex].DataBoundItem;
             if (item == null || string.IsNullOrEmpty(name)) return;

@@ -27,6 +27,10 @@ namespace Quaberen
             // Every touch of a control from this thread goes through InvokeEx.
             new System.Threading.Thread(()=>
                                   {
+                                  // Closing the form while this runs makes InvokeEx throw here (no window
+                                  // handle any more); that ends the loading instead of the program.
+                                  try
+                                  {
                                       this.InvokeEx(frm=>frm.progressBar1.Enabled = true);
                                       this.InvokeEx(frm=>frm.progressBar1.Visible = true);
                                       //1
@@ -127,6 +131,10 @@ namespace Quaberen
                                       // hidden even when a chart fails.
                                       this.progressBar1.InvokeEx(frm =>frm.Visible=false);
                                       this.progressBar1.InvokeEx(frm=>frm.Enabled =false);
+                                  }
+                                  catch (InvalidOperationException) when (IsDisposed || Disposing)
+                                  {
+                                  }
                                   }).Start();
             
         }

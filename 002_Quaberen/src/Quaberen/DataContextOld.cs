@@ -1,4 +1,5 @@
 using System.Data.Entity;
+using MySql.Data.Entity;
 using Quaberen.OldEntities;
 using Inventory;
 
@@ -7,8 +8,11 @@ namespace Quaberen
 {
     /// <summary>
     /// Reads tables from the older version through the connection named by
-    /// Bootstrap.ConnectionType.
+    /// Bootstrap.ConnectionType. The older version kept its records in tables named as the sets
+    /// below (Sales, Stuffs, Articles, Configs, People, PurchaseInvoices, PurchaseArticles), the
+    /// same names the current schema uses, with the older columns.
     /// </summary>
+    [DbConfigurationType(typeof(MySqlEFConfiguration))]
     public class DataContextOld : DbContext
     {
         #region Constructor
@@ -29,8 +33,21 @@ namespace Quaberen
 
         public DbSet<OldPerson> People { get; set; }
 
-
+        // The upgrade copies purchases too, so their tables belong to the older layout.
+        public DbSet<OldPurchaseInvoice> Purchases { get; set; }
+        public DbSet<OldPurchaseArticle> PurchaseArticles { get; set; }
 
         #endregion
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            modelBuilder.Entity<OldSale>().ToTable("Sales");
+            modelBuilder.Entity<OldStuff>().ToTable("Stuffs");
+            modelBuilder.Entity<OldArticle>().ToTable("Articles");
+            modelBuilder.Entity<OldConfig>().ToTable("Configs");
+            modelBuilder.Entity<OldPerson>().ToTable("People");
+            modelBuilder.Entity<OldPurchaseInvoice>().ToTable("PurchaseInvoices");
+            modelBuilder.Entity<OldPurchaseArticle>().ToTable("PurchaseArticles");
+        }
     }
 }

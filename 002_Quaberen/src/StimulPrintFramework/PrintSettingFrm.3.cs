@@ -287,8 +287,11 @@ namespace StimulPrintFramework
                     // stays added.
                     try
                     {
+                        // The column rows are built by ReportBuilder.FillColumnProperties, the
+                        // same rows this form's FillColumnProperties makes, under column names
+                        // this build can read (the form's copy names them by hidden texts).
                         if (ReportTable != null)
-                            FillColumnProperties();
+                            ReportBuilder.FillColumnProperties(ReportTable, ref settingsDataSet);
                         else
                             FillPropertyOptions();
                     }

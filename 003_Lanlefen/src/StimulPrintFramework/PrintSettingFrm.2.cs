@@ -55,7 +55,9 @@ namespace StimulPrintFramework
             // them never reaches the bound data on this form.
             gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)settingsDataSet.Copy();
             gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)printersDataSet.Copy();
-            gp.TableData = CustomerTable.Copy();
+            // The report's rows are the printed table (ReportTable); CustomerTable holds the
+            // header parameters, handed over above as ParametersHeader.
+            gp.TableData = ReportTable.Copy();
 
             // The sale, purchase, customer and company data are handed over only for invoice
             // printing; other print types leave these members unset.
@@ -113,7 +115,9 @@ namespace StimulPrintFramework
             gp.ParametersFooter = PurchasePrintParameters;
             gp.PrintSetting = (Quaberen.PrintFramework.PrintSettingDataSet)settingsDataSet.Copy();
             gp.PrintersData = (Quaberen.PrintFramework.PrintersDataSet)printersDataSet.Copy();
-            gp.TableData = CustomerTable.Copy();
+            // The report's rows are the printed table (ReportTable); CustomerTable holds the
+            // header parameters, handed over above as ParametersHeader.
+            gp.TableData = ReportTable.Copy();
 
             if (printType == PrintType.Factor)
             {

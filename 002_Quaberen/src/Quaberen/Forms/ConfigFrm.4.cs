@@ -781,7 +781,8 @@ namespace Quaberen.Forms
             DefaultPrinterBtn.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             DefaultPrinterBtn.Size = new System.Drawing.Size(152, 25);
             DefaultPrinterBtn.TabIndex = 11;
-            DefaultPrinterBtn.Text = "Print Page Settings";
+            // Named by what its handler does (SelectLogo), not by the printer text it came with.
+            DefaultPrinterBtn.Text = "انتخاب لوگو";
             DefaultPrinterBtn.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             DefaultPrinterBtn.Click += new System.EventHandler(SelectLogo);
             // 
@@ -793,7 +794,8 @@ namespace Quaberen.Forms
             btnSelectDefaultPrinter.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             btnSelectDefaultPrinter.Size = new System.Drawing.Size(152, 25);
             btnSelectDefaultPrinter.TabIndex = 12;
-            btnSelectDefaultPrinter.Text = "Select Default Printer";
+            // Named by what its handler does (ResetLogo).
+            btnSelectDefaultPrinter.Text = "لوگوی پیش فرض";
             btnSelectDefaultPrinter.TextHorizontalAlignment = Janus.Windows.EditControls.TextAlignment.Near;
             btnSelectDefaultPrinter.Click += new System.EventHandler(ResetLogo);
             // 

@@ -33,8 +33,46 @@ namespace Quaberen.Util
 
             if (CheckExistanceOldDatabase(originalDbConnectionStr))
             {
+                // The older version's tables stand where the new schema goes: they are moved into
+                // a database of their own (as the older version's data file was copied aside), the
+                // database is built anew, and the records are copied over from the moved tables.
+                var oldDbConnectionStr = MoveOldTablesAside(originalDbConnectionStr);
                 MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(false);
+                CopyDatabaseFromOldTables(oldDbConnectionStr);
             }
+        }
+
+        /// <summary>
+        /// Moves every table of the database into a new database named after it with "_old_" and
+        /// the time, drops the emptied database, and returns a connection string to the new one.
+        /// </summary>
+        private static string MoveOldTablesAside(string connectionString)
+        {
+            var builder = new MySqlConnectionStringBuilder(connectionString);
+            var dbName = builder.Database;
+            var oldDbName = dbName + "_old_" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            builder.Database = "";
+            using (var conn = new MySqlConnection(builder.ConnectionString))
+            {
+                conn.Open();
+                var tables = new List<string>();
+                using (var cmd = new MySqlCommand("SELECT table_name FROM information_schema.tables WHERE table_schema = @db AND table_type = 'BASE TABLE'", conn))
+                {
+                    cmd.Parameters.AddWithValue("@db", dbName);
+                    using (var reader = cmd.ExecuteReader())
+                        while (reader.Read())
+                            tables.Add(reader.GetString(0));
+                }
+                var statements = new List<string> { "CREATE DATABASE `" + oldDbName + "` CHARACTER SET utf8mb4" };
+                if (tables.Count > 0)
+                    statements.Add("RENAME TABLE " + string.Join(", ", tables.Select(t => "`" + dbName + "`.`" + t + "` TO `" + oldDbName + "`.`" + t + "`")));
+                statements.Add("DROP DATABASE `" + dbName + "`");
+                foreach (var statement in statements)
+                    using (var cmd = new MySqlCommand(statement, conn))
+                        cmd.ExecuteNonQuery();
+            }
+            builder.Database = oldDbName;
+            return builder.ConnectionString;
         }
 
         private bool CheckExistanceOldDatabase(string connectionString)
@@ -42,7 +80,7 @@ namespace Quaberen.Util
             try
             {
                 bool result = true;
-                string query = @"SELECT 1 FROM configs";
+                string query = @"SELECT 1 FROM Configs";
                 string connectionStringMySql = @connectionString;
                 MySqlConnection conn = new MySqlConnection(connectionStringMySql);
                 MySqlCommand cmd = new MySqlCommand(query, conn);
@@ -63,11 +101,8 @@ namespace Quaberen.Util
             }
         }
 
-        private void CopyDatabaseFromOldTables()
+        private void CopyDatabaseFromOldTables(string oldDbConnectionString)
         {
-            string oldDbFilePath = Application.StartupPath + @"Backup\Db\3.0.3.510\";
-            string oldDbFilePath2 = Application.StartupPath + @"tmp\3.0.3.510\";
-
             bool IsConnected = true;
             bool IsItemsExist = true;
 
@@ -79,33 +114,34 @@ namespace Quaberen.Util
             List<OldPurchaseInvoice> oldPurchases = new List<OldPurchaseInvoice>();
             List<OldPurchaseArticle> oldPurchasesArticle = new List<OldPurchaseArticle>();
 
+            // The moved tables are only read: no initializer creates or checks them.
+            Database.SetInitializer<DataContextOld>(null);
             using (DataContextOld doc = new DataContextOld())
             {
                 doc.Configuration.AutoDetectChangesEnabled = false;
-                doc.Database.Connection.ConnectionString = "Data Source=" + oldDbFilePath2 +
-                                                           "AsanaData.sdf" + ";";
+                doc.Database.Connection.ConnectionString = oldDbConnectionString;
                 //reading old tables
                 try
                 {
                     oldPeople =
-                        doc.Database.SqlQuery<OldPerson>("select * from Customers").ToList();
+                        doc.Database.SqlQuery<OldPerson>("select * from People").ToList();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    listOldConfig = doc.Database.SqlQuery<OldConfig>("select * from ConfigTable ").ToList();
-                    oldStuf = doc.Database.SqlQuery<OldStuff>("select * from Stuff").ToList();
+                    listOldConfig = doc.Database.SqlQuery<OldConfig>("select * from Configs").ToList();
+                    oldStuf = doc.Database.SqlQuery<OldStuff>("select * from Stuffs").ToList();
                     oldSales =
                         doc.Database.SqlQuery<OldSale>("select * from Sales")
                             .ToList();
                     oldArticles =
-                        doc.Database.SqlQuery<OldArticle>("select * from Article").ToList();
+                        doc.Database.SqlQuery<OldArticle>("select * from Articles").ToList();
                     oldPurchases =
-                        doc.Database.SqlQuery<OldPurchaseInvoice>("select * from PurchaseInvoice").ToList();
+                        doc.Database.SqlQuery<OldPurchaseInvoice>("select * from PurchaseInvoices").ToList();
                     oldPurchasesArticle =
-                        doc.Database.SqlQuery<OldPurchaseArticle>("select * from PurchaseArticle").ToList();
+                        doc.Database.SqlQuery<OldPurchaseArticle>("select * from PurchaseArticles").ToList();
                 }
                 catch
                 {

@@ -141,6 +141,16 @@ namespace StimulPrintFramework.Print
             DataRow commonRow = printSettingData2.CommonSetting.Rows[0];
             DataRow printerRow = printerSettings.Printers.Rows[0];
 
+            // Row and column-header heights (ten times centimetres) that the settings leave empty:
+            // the default settings name them by hidden texts, so a fresh install has none.
+            foreach (string height in new[] { "RowHight", "GroupCaptionHight" })
+            {
+                if (commonRow[height] == DBNull.Value)
+                {
+                    commonRow[height] = 5;
+                }
+            }
+
             // Paper size of the printer slot in millimetres (A4 when not stored). BuildReportComponents
             // reads the page width from Landscape_PageW, which is filled from it when empty.
             double paperWidth = ExportHelper.ToDoubleSafe(printerRow[string.Format("PaperWidth{0}", columnIndex)]);

@@ -154,8 +154,11 @@ namespace Quaberen.Forms.ImportData
             try
             {
                 var file = new FileInfo(fileName);
-                // The package is kept on the form so it can be disposed when the form closes.
+                // The package is kept on the form so it can be disposed when the form closes; the
+                // one of a file picked before is let go first.
+                if (Package != null) Package.Dispose();
                 Package = new ExcelPackage(file);
+                FileNameLabel.Text = file.Name;
 
 
                 ExcelWorkbook wBook = Package.Workbook;
@@ -187,6 +190,7 @@ namespace Quaberen.Forms.ImportData
         {
             // Reads the sheet name from the first cell of the selected row in MappingGrid, so a
             // row must be selected before this runs.
+            if (workbook == null || MappingGrid.CurrentRow == null) return;
             string sheetName = MappingGrid.CurrentRow.Cells[0].Value.ToString();
             ExcelWorksheet excelWorksheet = workbook.Worksheets[sheetName];
             if (excelWorksheet == null) return;
@@ -233,7 +237,8 @@ namespace Quaberen.Forms.ImportData
                     q => new SheetInfo()
                     {
                         Name = q.Name,
-                        Rows = q.Dimension.End.Row
+                        // An empty sheet has no used range.
+                        Rows = q.Dimension == null ? 0 : q.Dimension.End.Row
                     }).ToList();
             MappingGrid.DataSource = ImportedItems;
         }
@@ -249,12 +254,19 @@ namespace Quaberen.Forms.ImportData
                 DataTable ws = ConvertSheetToTable(Workbook.Worksheets[SheetName]);
                 ExcelData = ws;
                 PreviewGrid.DataSource = ExcelData;
+                SheetNameLabel.Text = SheetName;
+                RowCountLabel.Text = "ردیف ها: " + ExcelData.Rows.Count;
+                ColumnCountLabel.Text = "ستون ها: " + ExcelData.Columns.Count;
+                // A new sheet drops the rows read from the one before.
+                PreparedRows = null;
+                SaveButton.Enabled = false;
             }
             catch (Exception exc)
             {
                 // Clearing the preview on any failure keeps the previous sheet's data from staying
-                // on screen.
+                // on screen, and nothing is imported from it.
                 PreviewGrid.DataSource = null;
+                ExcelData = null;
             }
         }
 
