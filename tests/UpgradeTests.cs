@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Entity;
 using System.Data.Entity.Migrations;
@@ -82,6 +83,12 @@ namespace Tests
                 dump = reader.ReadToEnd();
             Assert.Contains("مریم احمدی", dump);
             Assert.DoesNotContain("StuffUnits", dump);
+
+            // The next start finds the upgraded database current and moves nothing aside again.
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            Assert.Single(OldCopies());
+            using (var context = new DataContext())
+                Assert.Equal(1, context.Sales.Count());
             DropOldCopies();
         }
 
@@ -95,25 +102,33 @@ namespace Tests
             }
         }
 
-        /// <summary>Drops the databases the upgrade moved old tables into.</summary>
-        private static void DropOldCopies()
+        /// <summary>The databases the upgrade moved old tables into.</summary>
+        private static List<string> OldCopies()
         {
             var builder = new MySqlConnectionStringBuilder(DatabaseTools.GetConnectionStringWithPass());
-            var name = builder.Database;
+            var pattern = builder.Database + "\\_old\\_%";
             builder.Database = "";
+            var names = new List<string>();
+            using (var connection = new MySqlConnection(builder.ConnectionString))
+            using (var command = new MySqlCommand("SELECT schema_name FROM information_schema.schemata WHERE schema_name LIKE @p", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("@p", pattern);
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        names.Add(reader.GetString(0));
+            }
+            return names;
+        }
+
+        private static void DropOldCopies()
+        {
+            var builder = new MySqlConnectionStringBuilder(DatabaseTools.GetConnectionStringWithPass()) { Database = "" };
             using (var connection = new MySqlConnection(builder.ConnectionString))
             {
                 connection.Open();
-                var names = new System.Collections.Generic.List<string>();
-                using (var command = new MySqlCommand("SELECT schema_name FROM information_schema.schemata WHERE schema_name LIKE @p", connection))
-                {
-                    command.Parameters.AddWithValue("@p", name + "\\_old\\_%");
-                    using (var reader = command.ExecuteReader())
-                        while (reader.Read())
-                            names.Add(reader.GetString(0));
-                }
-                foreach (var n in names)
-                    using (var command = new MySqlCommand("DROP DATABASE `" + n + "`", connection))
+                foreach (var name in OldCopies())
+                    using (var command = new MySqlCommand("DROP DATABASE `" + name + "`", connection))
                         command.ExecuteNonQuery();
             }
         }
