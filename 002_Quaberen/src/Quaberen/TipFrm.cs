@@ -83,6 +83,8 @@ namespace Quaberen
             // 
             urlLinkLabel.Dock = DockStyle.Bottom;
             urlLinkLabel.Name = "urlLinkLabel";
+            // An address reads left to right, also on this right-to-left form.
+            urlLinkLabel.RightToLeft = RightToLeft.No;
             urlLinkLabel.Size = new Size(434, 24);
             urlLinkLabel.TextAlign = ContentAlignment.MiddleCenter;
             urlLinkLabel.LinkClicked += urlLinkLabel_LinkClicked;

@@ -393,10 +393,13 @@ namespace Quaberen.Forms
             // 
             // backPanel: the list of people and the progress bar of the totals
             // 
-            this.backPanel.Controls.Add(this.peopleGrid);
+            // The progress bar lies over the bottom of the list rather than beside it, so showing
+            // it leaves the list its rows.
             this.backPanel.Controls.Add(this.progressPanel);
+            this.backPanel.Controls.Add(this.peopleGrid);
             this.backPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.backPanel.Name = "backPanel";
+            this.backPanel.Size = new System.Drawing.Size(1000, 300);
             this.backPanel.TabIndex = 3;
             // 
             // peopleGrid
@@ -432,7 +435,8 @@ namespace Quaberen.Forms
             // 
             this.progressPanel.Controls.Add(this.progressBar);
             this.progressPanel.Controls.Add(this.birthDateValueLabel);
-            this.progressPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.progressPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.progressPanel.Location = new System.Drawing.Point(0, 274);
             this.progressPanel.Name = "progressPanel";
             this.progressPanel.Size = new System.Drawing.Size(1000, 26);
             this.progressPanel.TabIndex = 1;
@@ -547,6 +551,8 @@ namespace Quaberen.Forms
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "اشخاص";
+            // Opened maximized so the list keeps room for its rows under the inputs.
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.HandleFormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.bindingNavigator)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peopleBindingSource)).EndInit();

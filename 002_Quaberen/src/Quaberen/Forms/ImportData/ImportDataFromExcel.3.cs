@@ -89,7 +89,9 @@ namespace Quaberen.Forms.ImportData {
             column.Caption = "منبع";
             mapUnitsDataSource.Columns.Add(column);
 
-            column = new DataColumn("Target", System.Type.GetType("System.String"));
+            // The Target cell holds what the combo of the map type stores: a unit's id or true/false,
+            // so the combo can show the caption of the value.
+            column = new DataColumn("Target", mapType == MapType.Unit ? typeof(int) : typeof(bool));
             column.Caption = "مقصد";
             mapUnitsDataSource.Columns.Add(column);
 
@@ -142,7 +144,7 @@ namespace Quaberen.Forms.ImportData {
                     dgv.DataSource = sanitaryUnits;
                     // The unit's ID, not its name, goes into the Target cell and so into the
                     // returned mapping.
-                    dgv.ValueMember = "ID";
+                    dgv.ValueMember = "Id"; // the property of StuffUnit, as it is spelled (the lookup may match case)
                     dgv.DisplayMember = "UnitName";
                     dgv.FieldName = "Target";
                     dgv.Width = 175;

@@ -217,16 +217,25 @@ namespace Quaberen.Forms.ImportData
 
         /// <summary>
         /// Builds the map of the distinct texts of a mapped column. Texts the match leaves as DBNull
-        /// are mapped by the user in MapUnitFrm; false when the user cancels it.
+        /// (and the user did not map before) are mapped by the user in MapUnitFrm; false when the
+        /// user cancels it.
         /// </summary>
         private bool MapValues(string field, Func<List<string>, Dictionary<string, object>> match,
             MapUnitFrm.MapType mapType, ref Dictionary<string, object> map)
         {
+            var earlier = map ?? new Dictionary<string, object>();
             map = new Dictionary<string, object>();
             if (!MappedColumns.ContainsKey(field)) return true;
             var texts = ValidRows.Select(r => CellText(r, field)).Where(t => t != null).Distinct().ToList();
             if (texts.Count == 0) return true;
             map = match(texts);
+            // A text the user mapped before (in the check before "شروع") is not asked again.
+            foreach (string text in texts)
+            {
+                object value;
+                if ((map[text] == null || map[text] == DBNull.Value) && earlier.TryGetValue(text, out value))
+                    map[text] = value;
+            }
             if (map.Values.All(v => v != null && v != DBNull.Value)) return true;
             using (var mapForm = new MapUnitFrm(texts, map, mapType))
             {
