@@ -14,6 +14,7 @@ namespace Tests
     /// <summary>
     /// People (customers and suppliers) and the phone book, run through the forms' own handlers.
     /// The forms' delete prompts are Yes/No message boxes, so the tests stop short of them.
+    /// The phone book's add/edit dialog is modal and is answered from a timer.
     /// </summary>
     [Collection("database")]
     public class PeopleFormTests
@@ -121,6 +122,58 @@ namespace Tests
                 var rows = Field<GridEX>(list, "invoicesGrid").GetRows();
                 Assert.Equal(new[] { "S-1", "S-2", "S-3" }, rows.Select(r => r.Cells["Code"].Value).OrderBy(c => c));
                 list.Close();
+            }
+        }
+
+        /// <summary>Clicks the phone book's button and, when its add/edit dialog opens, types into
+        /// it and presses OK, as a user would.</summary>
+        private static void AnswerEntryDialog(phoneBookFrm book, string button, Action<phoneBookNewFrm> type)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<phoneBookNewFrm>().FirstOrDefault();
+                    if (dialog == null || !dialog.Visible)
+                        return;
+                    timer.Stop();
+                    type(dialog);
+                    Field<Button>(dialog, "okButton").PerformClick();
+                };
+                timer.Start();
+                Field<Button>(book, button).PerformClick();
+            }
+        }
+
+        [Fact]
+        public void PhoneBookEntriesAreAddedEditedAndFound()
+        {
+            DatabaseStartTests.DropDatabase();
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            using (var book = new phoneBookFrm())
+            {
+                book.Show();
+                AnswerEntryDialog(book, "addButton", d => { Field<TextBox>(d, "firstNameTextBox").Text = "رضا"; Field<TextBox>(d, "lastNameTextBox").Text = "احمدی"; Field<TextBox>(d, "mobileTextBox").Text = "09121234567"; });
+                AnswerEntryDialog(book, "addButton", d => { Field<TextBox>(d, "firstNameTextBox").Text = "سارا"; Field<TextBox>(d, "lastNameTextBox").Text = "نوری"; });
+                var grid = Field<GridEX>(book, "cppPersonGridEx");
+                grid.Row = grid.GetRows().First(r => ((PhoneBook)r.DataRow).FirstName == "رضا").RowIndex;
+                string shownLastName = null;
+                AnswerEntryDialog(book, "editButton", d =>
+                {
+                    shownLastName = Field<TextBox>(d, "lastNameTextBox").Text;
+                    Field<TextBox>(d, "mobileTextBox").Text = "09120000000";
+                });
+                // The edit dialog opened with the entry's values.
+                Assert.Equal("احمدی", shownLastName);
+
+                // Search: the first-name box filters the list as it is typed.
+                Field<TextBox>(book, "Fname").Text = "سار";
+                Assert.Equal(new[] { "نوری" }, grid.GetRows().Select(r => ((PhoneBook)r.DataRow).LastName));
+            }
+            using (var db = new DataContext())
+            {
+                Assert.Equal(2, db.PhoneBooks.Count());
+                Assert.Equal("09120000000", db.PhoneBooks.Single(p => p.FirstName == "رضا").MobileNumber);
             }
         }
     }

@@ -86,7 +86,7 @@ namespace Quaberen
             // An address reads left to right, also on this right-to-left form.
             urlLinkLabel.RightToLeft = RightToLeft.No;
             urlLinkLabel.Size = new Size(434, 24);
-            urlLinkLabel.TextAlign = ContentAlignment.MiddleCenter;
+            urlLinkLabel.TextAlign = ContentAlignment.MiddleLeft;
             urlLinkLabel.LinkClicked += urlLinkLabel_LinkClicked;
             // 
             // buttonPanel

@@ -36,6 +36,9 @@ namespace Quaberen.Forms
             try
             {
                 settingsGrid.EndEdit();
+                // A row typed into the grid's new-row line stays a pending addition of the list
+                // until the grid's current row moves; this commits it, so Save keeps it too.
+                BindingContext[settingsGrid.DataSource].EndCurrentEdit();
                 context.SaveChanges();
                 this.Close();
             }
