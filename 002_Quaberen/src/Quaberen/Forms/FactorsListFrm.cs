@@ -66,12 +66,24 @@ namespace Quaberen.Forms
             LoadList(searchBox.Text);
         }
 
-        /// <summary>A return of the chosen sale: a new invoice with its lines, of the return type.</summary>
+        /// <summary>A return of the chosen sale, opened as a new invoice for the user to store.</summary>
         private void returnBtn_Click(object sender, EventArgs e)
         {
             var sale = CurrentSale;
             if (sale == null)
                 return;
+            using (var frm = new IssueFrm(MakeReturn(sale), true))
+                frm.ShowDialog(this);
+            LoadList(searchBox.Text);
+        }
+
+        /// <summary>
+        /// A new invoice of the return type with the sale's details and a copy of each line. The
+        /// copies keep the customer, goods and units by their ids only: the sale's own entities
+        /// belong to this list's data context, and the invoice form stores the return in its own.
+        /// </summary>
+        internal static Sale MakeReturn(Sale sale)
+        {
             var returnSale = Mapper.Map<Sale>(sale);
             returnSale.Id = 0;
             returnSale.FactorType = FactorType.ReturnSale;
@@ -83,9 +95,7 @@ namespace Quaberen.Forms
                 line.SaleId = 0;
                 returnSale.Articles.Add(line);
             }
-            using (var frm = new IssueFrm(returnSale, true))
-                frm.ShowDialog(this);
-            LoadList(searchBox.Text);
+            return returnSale;
         }
 
         protected override void Dispose(bool disposing)
