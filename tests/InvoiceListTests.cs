@@ -2,6 +2,9 @@ using System;
 using System.Data.Entity;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Janus.Windows.GridEX;
 using Quaberen;
 using Quaberen.Entities;
 using Quaberen.Forms;
@@ -11,9 +14,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The invoice lists (job J6). The invoice form's load stops at the licence manager (no
-    /// licence here), so a test opens it with the constructor the list uses and then runs what
-    /// InitializeSaleForm does after that line; the save is the form's own StoreSale.
+    /// The invoice lists (job J6). The invoice form's constructors stop at the licence manager
+    /// (no licence here) and show that refusal, so a test builds the form as the constructor the
+    /// list uses does, leaving out that line; the save is the form's own StoreSale.
     /// </summary>
     [Collection("database")]
     public class InvoiceListTests
@@ -31,9 +34,50 @@ namespace Tests
             return typeof(IssueFrm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
         }
 
-        private static object Field(object owner, string name)
+        private static object Get(object owner, string name)
         {
             return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Set(IssueFrm form, string name, object value)
+        {
+            typeof(IssueFrm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
+        }
+
+        /// <summary>
+        /// The form as IssueFrm(sale, context) or IssueFrm(sale, true) builds it, with the part of
+        /// InitializeSaleForm (run by loadCombo) that follows the licence line.
+        /// </summary>
+        private static IssueFrm OpenSale(Sale sale, DataContext context)
+        {
+            var form = (IssueFrm)FormatterServices.GetUninitializedObject(typeof(IssueFrm));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(form, null);
+            Set(form, "SuppressCaption", true);
+            Set(form, "lastGridRow", -2);
+            Call(form, "InitializeComponent");
+            Set(form, "sale", sale);
+            bool stored = context != null;
+            Set(form, "IsSaved", stored);
+            Set(form, "SkipCloseConfirm", !stored);
+            if (stored)
+            {
+                Set(form, "previousSaleAmount", (double)sale.TotalPrice);
+                Set(form, "dataContext", context);
+                Set(form, "saleCode", sale.Code);
+                Call(form, "LoadTaxRates");
+            }
+            else
+                sale.IssueDate = DateTime.Now;
+            Call(form, "LoadCustomerById", sale.Person.Id);
+            if (stored)
+            {
+                ((BindingSource)Get(form, "saleBindingSource")).DataSource = sale;
+                ((GridEX)Get(form, "articlesGrid")).DataSource = sale.Articles;
+            }
+            else
+                Call(form, "LoadNewSale");
+            Call(form, "ConfigureColumns");
+            return form;
         }
 
         private static void StoreSales(params string[] customers)
@@ -72,14 +116,8 @@ namespace Tests
             using (var list = new FactorsListFrm())
             {
                 var sale = list.LoadList("").Single();
-                using (var form = new IssueFrm(sale, (DataContext)Field(list, "dataContext")))
+                using (var form = OpenSale(sale, (DataContext)Get(list, "dataContext")))
                 {
-                    // InitializeSaleForm after the licence line, for a stored sale.
-                    Call(form, "LoadCustomerById", sale.Person.Id);
-                    ((System.Windows.Forms.BindingSource)Field(form, "saleBindingSource")).DataSource = sale;
-                    ((Janus.Windows.GridEX.GridEX)Field(form, "articlesGrid")).DataSource = sale.Articles;
-                    Call(form, "ConfigureColumns");
-
                     sale.Articles.Single().Quantity = 5;
                     Assert.Null(Call(form, "StoreSale"));
                 }
@@ -99,12 +137,8 @@ namespace Tests
             using (var list = new FactorsListFrm())
             {
                 var returnSale = FactorsListFrm.MakeReturn(list.LoadList("").Single());
-                using (var form = new IssueFrm(returnSale, true))
+                using (var form = OpenSale(returnSale, null))
                 {
-                    // InitializeSaleForm after the licence line, for a handed-in sale.
-                    Call(form, "LoadCustomerById", returnSale.PersonId);
-                    Call(form, "LoadNewSale");
-                    Call(form, "ConfigureColumns");
                     Assert.Null(Call(form, "StoreSale"));
                 }
             }

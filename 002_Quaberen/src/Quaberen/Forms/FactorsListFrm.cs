@@ -48,7 +48,23 @@ namespace Quaberen.Forms
                 sales = sales.Where(s => s.Customer.Contains(customer) || s.Person.FullName.Contains(customer));
             var list = sales.OrderByDescending(s => s.IssueDate).ToList();
             listGrid.DataSource = list;
+            ShowColumns();
             return list;
+        }
+
+        /// <summary>Only the invoice's number, date, customer, type and total are shown, with their captions.</summary>
+        private void ShowColumns()
+        {
+            var captions = new Dictionary<string, string>
+            {
+                { "Code", "شماره" }, { "IssueDate", "تاریخ" }, { "Customer", "مشتری" }, { "FactorType", "نوع" }, { "TotalPrice", "مبلغ کل" }
+            };
+            foreach (GridEXColumn column in listGrid.RootTable.Columns)
+            {
+                column.Visible = captions.ContainsKey(column.Key);
+                if (column.Visible)
+                    column.Caption = captions[column.Key];
+            }
         }
 
         private Sale CurrentSale
@@ -93,6 +109,11 @@ namespace Quaberen.Forms
                 var line = Mapper.Map<Article>(article);
                 line.Id = 0;
                 line.SaleId = 0;
+                // The copy would still point at the sale's own entities, so the return's lines
+                // would belong to the original sale and to this list's context.
+                line.Sale = null;
+                line.Stuff = null;
+                line.StuffUnit = null;
                 returnSale.Articles.Add(line);
             }
             return returnSale;

@@ -41,10 +41,26 @@ namespace Quaberen.Forms
         {
             IQueryable<PurchaseInvoice> purchases = dataContext.Purchases.Include(p => p.Person);
             if (!string.IsNullOrWhiteSpace(supplier))
-                purchases = purchases.Where(p => p.Person.FullName.Contains(supplier));
+                purchases = purchases.Where(p => p.Saler.Contains(supplier) || p.Person.FullName.Contains(supplier));
             var list = purchases.OrderByDescending(p => p.IssueDate).ToList();
             listGrid.DataSource = list;
+            ShowColumns();
             return list;
+        }
+
+        /// <summary>Only the invoice's number, date, supplier, type and total are shown, with their captions.</summary>
+        private void ShowColumns()
+        {
+            var captions = new Dictionary<string, string>
+            {
+                { "Code", "شماره" }, { "IssueDate", "تاریخ" }, { "Saler", "فروشنده" }, { "FactorType", "نوع" }, { "TotalPrice", "مبلغ کل" }
+            };
+            foreach (GridEXColumn column in listGrid.RootTable.Columns)
+            {
+                column.Visible = captions.ContainsKey(column.Key);
+                if (column.Visible)
+                    column.Caption = captions[column.Key];
+            }
         }
 
         private void editBtn_Click(object sender, EventArgs e)
