@@ -110,6 +110,25 @@ namespace Tests
         }
 
         [Fact]
+        public void PurchasesListShowsEveryPurchaseAndSearchBySupplierNarrowsIt()
+        {
+            DatabaseStartTests.DropDatabase();
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            using (var context = new DataContext())
+            {
+                var config = context.Configs.First();
+                foreach (var name in new[] { "شرکت آلفا", "بازرگانی بتا" })
+                    context.Purchases.Add(new PurchaseInvoice { Title = "خرید", Code = name, Saler = name, Person = new Person { FullName = name }, Config = config, FactorType = FactorType.Purchase });
+                context.SaveChanges();
+            }
+            using (var list = new FactorsPurchaseListFrm())
+            {
+                Assert.Equal(2, list.LoadList("").Count);
+                Assert.Equal("بازرگانی بتا", list.LoadList("بتا").Single().Saler);
+            }
+        }
+
+        [Fact]
         public void ASaleOpenedFromTheListAndSavedKeepsItsChangedQuantity()
         {
             StoreSales("علی رضایی");
