@@ -78,8 +78,7 @@ namespace Quaberen
 
         private void backstageCloseBtn_Click(object sender, EventArgs e)
         {
-            using (var frm = new backupNewFrm())
-                frm.ShowDialog(this);
+            CreateAutoBackup();
         }
 
         /// <summary>Backstage yearly TTMS settings button (hidden at load): the yearly tax settings form.</summary>
@@ -92,8 +91,7 @@ namespace Quaberen
         /// <summary>Ribbon "yearly settings" button (TTMS icon): the yearly tax settings form.</summary>
         private void secondaryButton_Click(object sender, EventArgs e)
         {
-            using (var frm = new ttmsSettingFrm())
-                frm.ShowDialog(this);
+            hideAfterLoadBtn_Click(sender, e);
         }
 
         /// <summary>
