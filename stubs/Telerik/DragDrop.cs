@@ -1,6 +1,7 @@
 // Stand-in for the Telerik WinForms control suite (outside control library, not served): only the members this program calls.
-// Dragging rows between grids, done with WinForms drag and drop: the source grid's service starts DoDragDrop, every
-// grid accepts drops and asks the source service's Preview* handlers whether and how to drop.
+// Dragging rows between grids, done with the mouse as the grid's own drag service does it: a left press on a row arms
+// the drag, moving on with the button held starts it, and releasing the button over a grid asks the source service's
+// Preview* handlers whether and how to drop there. No system drag and drop is involved.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,21 +11,17 @@ namespace Telerik.WinControls
 {
     public class RadDragDropService
     {
-        const string Format = "Telerik.WinControls.RadDragDropService";
         readonly RadGridView owner;
         object armed;
         Point armedAt;
+        object dragged;
 
         internal RadDragDropService(RadGridView owner)
         {
             this.owner = owner;
             var grid = owner.Grid;
-            grid.MouseMove += (s, e) => StartIfMoved();
-            grid.MouseUp += (s, e) => armed = null;
-            grid.AllowDrop = true;
-            grid.DragEnter += OnDragOver;
-            grid.DragOver += OnDragOver;
-            grid.DragDrop += OnDragDrop;
+            grid.MouseMove += (s, e) => OnMouseMove();
+            grid.MouseUp += (s, e) => OnMouseUp();
         }
 
         public event EventHandler<PreviewDragStartEventArgs> PreviewDragStart;
@@ -38,8 +35,13 @@ namespace Telerik.WinControls
             armedAt = Control.MousePosition;
         }
 
-        void StartIfMoved()
+        void OnMouseMove()
         {
+            if (dragged != null)
+            {
+                owner.Grid.Cursor = Over(out var hit) ? Cursors.Hand : Cursors.No;
+                return;
+            }
             if (armed == null) return;
             if ((Control.MouseButtons & MouseButtons.Left) == 0) { armed = null; return; }
             var at = Control.MousePosition;
@@ -49,40 +51,33 @@ namespace Telerik.WinControls
             armed = null;
             var start = new PreviewDragStartEventArgs();
             PreviewDragStart?.Invoke(this, start);
-            if (!start.CanStart) return;
-            // The drag data carries the service and the instance: the drop may arrive after DoDragDrop has returned.
-            owner.Grid.DoDragDrop(new DataObject(Format, new Drag { Service = this, Instance = instance }), DragDropEffects.Move);
+            if (start.CanStart) dragged = instance;
         }
 
-        /// <summary>A drag over this grid: the source service's handlers decide whether it may drop here.</summary>
-        void OnDragOver(object sender, DragEventArgs e)
+        void OnMouseUp()
         {
-            e.Effect = DragDropEffects.None;
-            var drag = Dragged(e);
-            if (drag == null) return;
-            var args = new RadDragOverEventArgs(drag.Instance, HitTarget(e));
-            drag.Service.PreviewDragOver?.Invoke(drag.Service, args);
-            if (args.CanDrop) e.Effect = DragDropEffects.Move;
+            armed = null;
+            if (dragged == null) return;
+            owner.Grid.Cursor = Cursors.Default;
+            if (Over(out var hit)) PreviewDragDrop?.Invoke(this, new RadDropEventArgs(dragged, hit));
+            dragged = null;
         }
 
-        void OnDragDrop(object sender, DragEventArgs e)
+        /// <summary>Whether the dragged instance may drop on the grid element under the mouse, which is given back.</summary>
+        bool Over(out RadItem hit)
         {
-            var drag = Dragged(e);
-            if (drag == null) return;
-            drag.Service.PreviewDragDrop?.Invoke(drag.Service, new RadDropEventArgs(drag.Instance, HitTarget(e)));
-        }
-
-        RadItem HitTarget(DragEventArgs e) { return owner.HitElement(owner.Grid.PointToClient(new Point(e.X, e.Y))); }
-
-        static Drag Dragged(DragEventArgs e)
-        {
-            return e.Data != null && e.Data.GetDataPresent(Format) ? e.Data.GetData(Format) as Drag : null;
-        }
-
-        sealed class Drag
-        {
-            internal RadDragDropService Service;
-            internal object Instance;
+            hit = null;
+            var at = Control.MousePosition;
+            Control control = owner.Grid.FindForm();
+            for (var child = control; child != null; child = control.GetChildAtPoint(control.PointToClient(at)))
+                control = child;
+            while (control != null && !(control is RadGridView)) control = control.Parent;
+            var target = control as RadGridView;
+            if (target == null) return false;
+            hit = target.HitElement(target.Grid.PointToClient(at));
+            var args = new RadDragOverEventArgs(dragged, hit);
+            PreviewDragOver?.Invoke(this, args);
+            return args.CanDrop;
         }
     }
 
