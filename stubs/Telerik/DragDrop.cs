@@ -39,7 +39,7 @@ namespace Telerik.WinControls
         {
             if (dragged != null)
             {
-                owner.Grid.Cursor = Over(out var hit) ? Cursors.Hand : Cursors.No;
+                owner.Grid.Cursor = Over(out _) ? Cursors.Hand : Cursors.No;
                 return;
             }
             if (armed == null) return;
