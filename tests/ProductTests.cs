@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using com.cpp.UI;
+using Inventory;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Quaberen;
@@ -105,6 +106,15 @@ namespace Tests
                     db.Sales.Add(sale);
                 }
                 db.SaveChanges();
+            }
+
+            foreach (var step in new[] { "LoadStiReport", "LoadNeededObject" })
+                typeof(Bootstrap).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            using (var main = new MainForm())
+            {
+                // The products group's manage button opens the list in the main window.
+                Field<RadButtonElement>(main, "backstageOptionOne").PerformClick();
+                Assert.Single(main.MdiChildren.OfType<StuffQuantityFrm>());
             }
 
             using (var form = new StuffQuantityFrm())

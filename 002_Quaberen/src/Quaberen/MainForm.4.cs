@@ -70,6 +70,18 @@ namespace Quaberen
                 frm.ShowDialog(this);
         }
 
+        /// <summary>Ribbon "manage" button (manage24x24) of the products group: the stock-quantity list.</summary>
+        private void backstageOptionOne_Click(object sender, EventArgs e)
+        {
+            List<Form> list = this.MdiChildren.OfType<Form>().ToList<Form>();
+            list.ForEach(delegate(Form c)
+            {
+                c.Close();
+            });
+            var newForm = new StuffQuantityFrm { MdiParent = this };
+            newForm.Show();
+        }
+
         private void backstageExitItem_Click(object sender, EventArgs e)
         {
             using (var frm = new moduleListFrm())

@@ -1049,6 +1049,7 @@ namespace Quaberen
             this.backstageOptionOne.Name = EncodedStrings.ReadString(70879);
             this.backstageOptionOne.Text = EncodedStrings.ReadString(70918);
             this.backstageOptionOne.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.backstageOptionOne.Click += new System.EventHandler(this.backstageOptionOne_Click);
             // 
             // settingsTab
             // 
