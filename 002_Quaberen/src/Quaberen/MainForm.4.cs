@@ -73,11 +73,7 @@ namespace Quaberen
         /// <summary>Ribbon "manage" button (manage24x24) of the products group: the stock-quantity list.</summary>
         private void backstageOptionOne_Click(object sender, EventArgs e)
         {
-            List<Form> list = this.MdiChildren.OfType<Form>().ToList<Form>();
-            list.ForEach(delegate(Form c)
-            {
-                c.Close();
-            });
+            CloseAllOpenedChildTabs();
             var newForm = new StuffQuantityFrm { MdiParent = this };
             newForm.Show();
         }
