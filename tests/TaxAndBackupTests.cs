@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Quaberen;
 using Quaberen.Entities;
@@ -54,7 +55,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SettingsFormSavesANewYearsRateTypedIntoItsNewRow()
+        public void SettingsFormSavesANewYearTypedIntoTheGrid()
         {
             MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
             using (var context = new DataContext())
@@ -66,21 +67,24 @@ namespace Tests
             {
                 form.Show();
                 var grid = (DataGridView)form.Controls.Find("settingsGrid", true).Single();
-                // What the grid does when the user types into its new-row line.
-                var rows = (CurrencyManager)form.BindingContext[grid.DataSource];
-                rows.AddNew();
-                var added = (TtmsSetting)rows.Current;
-                added.SalName = 1405;
-                added.TaxP = 9;
-                added.TollP = 1;
-                added.Sagh10P = 1500000m;
+                ((Button)form.Controls.Find("newYearBtn", true).Single()).PerformClick();
+                // What the grid does when the user types each value and presses Tab.
+                var processKey = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (var text in new[] { "1405", "1500000", "9", "1" })
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                    grid.NotifyCurrentCellDirty(true);
+                    processKey.Invoke(grid, new object[] { Keys.Tab });
+                }
                 ((Button)form.Controls.Find("saveBtn", true).Single()).PerformClick();
             }
             using (var context = new DataContext())
             {
                 var saved = context.TtmsSettings.Single(t => t.SalName == 1405);
-                Assert.Equal(9d, saved.TaxP);
                 Assert.Equal(1500000m, saved.Sagh10P);
+                Assert.Equal(9d, saved.TaxP);
+                Assert.Equal(1d, saved.TollP);
             }
         }
 

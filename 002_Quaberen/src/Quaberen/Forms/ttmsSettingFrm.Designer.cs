@@ -20,6 +20,7 @@ namespace Quaberen.Forms
             this.settingsGrid = new System.Windows.Forms.DataGridView();
             this.buttonsPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.saveBtn = new System.Windows.Forms.Button();
+            this.newYearBtn = new System.Windows.Forms.Button();
             this.cancelBtn = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.settingsGrid)).BeginInit();
             this.buttonsPanel.SuspendLayout();
@@ -27,7 +28,7 @@ namespace Quaberen.Forms
             // 
             // settingsGrid
             // 
-            this.settingsGrid.AllowUserToAddRows = true;
+            this.settingsGrid.AllowUserToAddRows = false;
             this.settingsGrid.AllowUserToDeleteRows = true;
             this.settingsGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.settingsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -37,6 +38,7 @@ namespace Quaberen.Forms
             // 
             this.buttonsPanel.AutoSize = true;
             this.buttonsPanel.Controls.Add(this.saveBtn);
+            this.buttonsPanel.Controls.Add(this.newYearBtn);
             this.buttonsPanel.Controls.Add(this.cancelBtn);
             this.buttonsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.buttonsPanel.Name = "buttonsPanel";
@@ -46,6 +48,12 @@ namespace Quaberen.Forms
             this.saveBtn.Name = "saveBtn";
             this.saveBtn.Text = "ذخیره";
             this.saveBtn.Click += new System.EventHandler(this.saveBtn_Click);
+            // 
+            // newYearBtn
+            // 
+            this.newYearBtn.Name = "newYearBtn";
+            this.newYearBtn.Text = "سال جدید";
+            this.newYearBtn.Click += new System.EventHandler(this.newYearBtn_Click);
             // 
             // cancelBtn
             // 
@@ -74,6 +82,7 @@ namespace Quaberen.Forms
         private System.Windows.Forms.DataGridView settingsGrid;
         private System.Windows.Forms.FlowLayoutPanel buttonsPanel;
         private System.Windows.Forms.Button saveBtn;
+        private System.Windows.Forms.Button newYearBtn;
         private System.Windows.Forms.Button cancelBtn;
     }
 }

@@ -6,7 +6,8 @@ namespace Quaberen.Forms
 {
     /// <summary>
     /// Edits the per-year TTMS settings (SalName, Sagh10P, TaxP, TollP) in a grid; Save writes
-    /// added, changed and deleted rows.
+    /// added, changed and deleted rows. A new year is added with the new-year button: Mono's grid
+    /// loses a row typed into its own new-row line of a bound list, so the grid has none.
     /// </summary>
     public partial class ttmsSettingFrm : Form
     {
@@ -31,14 +32,19 @@ namespace Quaberen.Forms
             }
         }
 
+        private void newYearBtn_Click(object sender, EventArgs e)
+        {
+            context.TtmsSettings.Local.Add(new Entities.TtmsSetting());
+            settingsGrid.Focus();
+            settingsGrid.CurrentCell = settingsGrid.Rows[settingsGrid.Rows.Count - 1].Cells["SalName"];
+            settingsGrid.BeginEdit(true);
+        }
+
         private void saveBtn_Click(object sender, EventArgs e)
         {
             try
             {
                 settingsGrid.EndEdit();
-                // A row typed into the grid's new-row line stays a pending addition of the list
-                // until the grid's current row moves; this commits it, so Save keeps it too.
-                BindingContext[settingsGrid.DataSource].EndCurrentEdit();
                 context.SaveChanges();
                 this.Close();
             }
