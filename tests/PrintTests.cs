@@ -105,5 +105,66 @@ namespace Tests
                 Assert.DoesNotContain(texts, t => t.Contains("Pencil"));
             }
         }
+
+        /// <summary>
+        /// A header theme saved from the settings form (SaveAllData) is listed by its open command and
+        /// loaded back into a new settings form with its columns and texts.
+        /// </summary>
+        [Fact]
+        public void HeaderThemeSavedInTheSettingsFormOpensAgain()
+        {
+            Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
+            string themes = Path.Combine(Application.StartupPath, "HeaderThemes");
+            Directory.CreateDirectory(themes);
+            Func<PrintSettingFrm> newSettings = () => new PrintSettingFrm("IssueFrm", "فاکتور فروش", InvoiceTable(), new StimulPrintFramework.Sale { Id = "17" }, null,
+                new SaleConfig(), Extras(), Extras(), new CustomerPerson(), new CurrentCompany(), new FactorParameters(), "", 0, null, null);
+            var listed = new List<string>();
+            try
+            {
+                using (var settings = newSettings())
+                {
+                    Field<Control>(settings, "DriverTextBox").Text = "Blue";
+                    DataSet data = Field<DataSet>(settings, "settingsDataSet");
+                    data.Tables["ColumnProperties"].Select("ColName = 'StuffName'")[0]["IsVisible"] = false;
+                    data.Tables["CommonSetting"].Rows[0]["FooterNote"] = "Blue note";
+                    settings.GetType().GetMethod("SaveAllData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, null);
+                }
+                using (var settings = newSettings())
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    // The list is answered as a user would; any other dialog (an error shown) is closed.
+                    bool picked = false;
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            var list = open as ListFilesFrm;
+                            if (list == null || picked)
+                            {
+                                open.Close();
+                                continue;
+                            }
+                            picked = true;
+                            var files = Field<ListBox>(list, "_listFiles");
+                            listed.AddRange(files.Items.Cast<string>());
+                            files.SelectedItem = "Blue";
+                            list.BeginInvoke((Action)Field<Button>(list, "_okBtn").PerformClick);
+                        }
+                    };
+                    timer.Start();
+                    settings.GetType().GetMethod("BrowseAndOpenFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { null, EventArgs.Empty });
+
+                    Assert.Equal(new[] { "Blue" }, listed);
+                    Assert.Equal("Blue", Field<Control>(settings, "DriverTextBox").Text);
+                    DataSet data = Field<DataSet>(settings, "settingsDataSet");
+                    Assert.Equal(false, data.Tables["ColumnProperties"].Select("ColName = 'StuffName'")[0]["IsVisible"]);
+                    Assert.Equal("Blue note", data.Tables["CommonSetting"].Rows[0]["FooterNote"]);
+                }
+            }
+            finally
+            {
+                Directory.Delete(themes, true);
+            }
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace StimulPrintFramework
         private Janus.Windows.EditControls.UIButton _okBtn;
         private List<string> _normalFilesL = new List<string>();
         /// <summary>
-        /// _realFilesL keeps full paths and _normalFilesL keeps display names; both stay
+        /// _realFilesL keeps file names and _normalFilesL keeps display names; both stay
         /// index-aligned with the list box items.
         /// </summary>
         private List<string> _realFilesL = new List<string>();
@@ -40,9 +40,8 @@ namespace StimulPrintFramework
 
         private void LoadFiles(string path, string filePattern)
         {
-            // Directory.GetFiles returns full paths prefixed by the folder, so trimming below
-            // assumes the pattern prefix matches that whole leading text.
-            _normalFilesL = Directory.GetFiles(path, filePattern).ToList();
+            // File names only, so the pattern's text before '*' is the leading text trimmed below.
+            _normalFilesL = Directory.GetFiles(path, filePattern).Select(Path.GetFileName).ToList();
             foreach (string s in _normalFilesL)
                 _realFilesL.Add(s);
             var realFileNames = new List<string>();
@@ -143,8 +142,7 @@ namespace StimulPrintFramework
             {
                 int index1 = _listFiles.SelectedIndex;
                 string itemNamr = _realFilesL[index1];
-                // _realFilesL already holds full paths from GetFiles, so this join depends on how
-                // _path was given.
+                // _realFilesL holds file names, so the folder is put in front of them.
                 string filePath = _path + itemNamr;
                 File.Delete(filePath);
                 // Removal runs only after File.Delete returns, keeping the three lists aligned

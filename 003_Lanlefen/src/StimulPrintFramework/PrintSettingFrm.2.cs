@@ -306,7 +306,7 @@ namespace StimulPrintFramework
             string theme, rgmPromit;
 
             theme = Application.StartupPath + @"\HeaderThemes\";
-            rgmPromit = PrinterName + ".sthm";
+            rgmPromit = "PrintSettingConfig" + PrinterName + "*.xml";
 
             ListFilesFrm pfrm = new ListFilesFrm(theme, rgmPromit, DriverTextBox.Text); 
 
@@ -340,7 +340,7 @@ namespace StimulPrintFramework
             string theme, rgmPromit;
 
             theme = Application.StartupPath + @"\HeaderThemes\";
-            rgmPromit = PrinterName + ".sthm";
+            rgmPromit = "PrintSettingConfig" + PrinterName + "*.xml";
 
             ListFilesFrm pfrm = new ListFilesFrm(theme, rgmPromit, ((myJanusEditBox)sender).Text);
 
@@ -391,7 +391,7 @@ namespace StimulPrintFramework
 
                 // Saving over an existing theme file needs confirmation, and the default answer is
                 // No.
-                if (File.Exists(Application.StartupPath + @"\HeaderThemes\"+pathName+".sthm"))
+                if (File.Exists(Application.StartupPath + @"\HeaderThemes\PrintSettingConfig"+pathName+".xml"))
                 {
                     var ms = MessageBox.Show("قالب   مورد نظر موجود می باشد " + Environment.NewLine + "آیا اطمینان دارید", "پیغام", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (ms == DialogResult.No)
