@@ -430,14 +430,14 @@ namespace Quaberen.Forms
                     frmm.Show(this);
                     Application.DoEvents();
                     // The folder is created when missing, so the export target always exists.
-                    string tempFolder = Application.StartupPath+"/TempFiles";
+                    string tempFolder = Application.StartupPath+"/print";
                     if (!System.IO.Directory.Exists(tempFolder))
                     {
                         System.IO.Directory.CreateDirectory(tempFolder);
                     }
-                    string tempFile = Application.StartupPath + @"/TempFiles/tempFactor.png";
-                    // Every file in TempFiles is deleted first, so only the newly exported invoice
-                    // image is left there.
+                    string tempFile = Application.StartupPath + @"/print/tempFactor.png";
+                    // Every file in print is deleted first, so only the newly exported invoice
+                    // image is left there for sendMailFrm to attach.
                     Array.ForEach(System.IO.Directory.GetFiles(tempFolder), System.IO.File.Delete);
                     var report = fastPrint.GetReport();
                     if (report != null)
