@@ -2,6 +2,8 @@ namespace Quaberen.Forms
 {
     partial class IssueFrm
     {
+        private Janus.Windows.EditControls.UIButton sendMailButton;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -67,6 +69,7 @@ namespace Quaberen.Forms
             this.signLabel = new System.Windows.Forms.Label();
             this.optionsGroup = new Janus.Windows.EditControls.UIGroupBox();
             this.ExtraButton = new Janus.Windows.EditControls.UIButton();
+            this.sendMailButton = new Janus.Windows.EditControls.UIButton();
             this.addButton = new Janus.Windows.EditControls.UIButton();
             this.closeButton = new Janus.Windows.EditControls.UIButton();
             this.footerPicture = new System.Windows.Forms.PictureBox();
@@ -432,6 +435,7 @@ namespace Quaberen.Forms
             buttonFlow.Controls.Add(this.printButton);
             buttonFlow.Controls.Add(this.previewButton);
             buttonFlow.Controls.Add(this.ExtraButton);
+            buttonFlow.Controls.Add(this.sendMailButton);
             buttonFlow.Controls.Add(this.refreshButton);
             buttonFlow.Controls.Add(this.addButton);
             buttonFlow.Controls.Add(this.closeButton);
@@ -452,6 +456,10 @@ namespace Quaberen.Forms
             this.ExtraButton.TabIndex = 16;
             this.ExtraButton.Text = "چاپ (Ctrl+P)";
             this.ExtraButton.Click += new System.EventHandler(this.OnSaveRequested);
+            this.sendMailButton.Name = "sendMailButton";
+            this.sendMailButton.Size = new System.Drawing.Size(120, 30);
+            this.sendMailButton.Text = "ارسال ایمیل";
+            this.sendMailButton.Click += new System.EventHandler(this.OnSendMailClick);
             this.refreshButton.Name = "refreshButton";
             this.refreshButton.Size = new System.Drawing.Size(120, 30);
             this.refreshButton.TabIndex = 17;

@@ -192,7 +192,12 @@ namespace Quaberen.Forms
         private bool PrintFactor(bool eStimul = false)
         {
             if (CheckModule.IsAvailable("93141")==false) return false;
+            return ShowFactor(eStimul);
+        }
 
+        /// <summary>PrintFactor behind its licence check.</summary>
+        private bool ShowFactor(bool eStimul)
+        {
             // Validate commits any cell still being edited, so the exported table and the total
             // row include it.
             Validate();
@@ -467,6 +472,30 @@ namespace Quaberen.Forms
             // The preview path returns true whatever the dialog result is.
             DialogResult dialogResult2 = fastPrint.ShowDialog();
             return true;
+        }
+
+        private void OnSendMailClick(object sender, EventArgs e)
+        {
+            if (!CheckModule.IsAvailable("SB7"))
+            {
+                MessageBox.Show(EncodedStrings.ReadString(128413) + Environment.NewLine + EncodedStrings.ReadString(19948), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                return;
+            }
+
+            // The mail form opens only if PrintFactor reports the invoice image exported.
+            if (PrintFactor(true))
+                MailFactor();
+        }
+
+        /// <summary>OnSendMailClick behind its licence checks: the mail form, to the customer.</summary>
+        private void MailFactor()
+        {
+            sendMailFrm t = new sendMailFrm();
+            // The recipient address is filled in only when a customer has been loaded.
+            if (person != null)
+                t.emailAddressTbx.Text = person.Email;
+            t.subjectTbx.Text = codeTextBox.Text + @" " + titleBox.Text;
+            t.ShowDialog();
         }
     }
 }
