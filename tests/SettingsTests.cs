@@ -144,6 +144,7 @@ namespace Tests
         {
             File.Delete(Path.Combine(FilesFolder, "mailConfigData.xml"));
             File.Delete(Path.Combine(PrintFolder, "1.png"));
+            File.Delete(Path.Combine(PrintFolder, "tempFactor.png"));
             foreach (var folder in new[] { FilesFolder, PrintFolder })
                 if (Directory.Exists(folder) && !Directory.EnumerateFileSystemEntries(folder).Any())
                     Directory.Delete(folder);
@@ -277,6 +278,55 @@ namespace Tests
                 Assert.False(form.IsDisposed);
                 Assert.True(ProgramSettingsTests.Get<Button>(form, "sendBtn").Enabled);
                 form.Close();
+            }
+            finally
+            {
+                server.Kill();
+                server.WaitForExit();
+                Directory.Delete(mailDir, true);
+            }
+        }
+
+        [Fact]
+        public void SalesFormMailsItsExportedInvoiceImageToTheCustomer()
+        {
+            string mailDir = Path.Combine(Path.GetTempPath(), "mailtest_" + Guid.NewGuid().ToString("N"));
+            int port;
+            var server = StartSmtpServer(mailDir, out port);
+            try
+            {
+                PrepareSend(port);
+                SalesInvoiceTests.FreshDatabase();
+                var dialogs = new List<string>();
+                using (var form = SalesInvoiceTests.NewSaleForm())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    ProgramSettingsTests.Call(form, "LoadCustomerById", 1);
+                    ProgramSettingsTests.Get<Person>(form, "person").Email = "customer@example.test";
+                    ProgramSettingsTests.Get<Sale>(form, "sale").Articles.Add(new Article { StuffCode = "A1", StuffName = "Pencil", Quantity = 2, UnitPrice = 1500 });
+                    // The quick print window in its mail mode is answered with its send button, the
+                    // mail form is sent, any other dialog is noted and closed.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (open is StimulPrintFramework.FastPrintFrm) ((StimulPrintFramework.FastPrintFrm)open).sendMailBtn.PerformClick();
+                            else if (open is sendMailFrm) { timer.Stop(); dialogs.AddRange(ClickSend((sendMailFrm)open)); }
+                            else if (open.Modal) { dialogs.Add(open.Text); open.Close(); }
+                        }
+                    };
+                    timer.Start();
+                    // The send-mail button's licence check refuses here with its message; behind it
+                    // and PrintFactor's check, the invoice is exported and the mail form opened.
+                    ProgramSettingsTests.Call(ProgramSettingsTests.Get<Button>(form, "sendMailButton"), "OnClick", EventArgs.Empty);
+                    Assert.Single(dialogs);
+                    Assert.True((bool)ProgramSettingsTests.Call(form, "ShowFactor", true));
+                    ProgramSettingsTests.Call(form, "MailFactor");
+                }
+                Assert.Single(dialogs);
+                string raw = File.ReadAllText(Directory.GetFiles(Path.Combine(mailDir, "new")).Single());
+                Assert.Contains("X-RcptTo: customer@example.test", raw);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(PrintFolder, "tempFactor.png")), Parts(raw).Single(p => p.Key.Contains("attachment")).Value);
             }
             finally
             {
