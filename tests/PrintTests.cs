@@ -52,6 +52,13 @@ namespace Tests
             return table;
         }
 
+        /// <summary>The print settings window for a sales invoice of the two lines above.</summary>
+        private static PrintSettingFrm NewSettingsForm()
+        {
+            return new PrintSettingFrm("IssueFrm", "فاکتور فروش", InvoiceTable(), new StimulPrintFramework.Sale { Id = "17" }, null, new SaleConfig(),
+                Extras(), Extras(), new CustomerPerson(), new CurrentCompany { com_Name = "Test Company" }, new FactorParameters(), "", 0, null, null);
+        }
+
         [Fact]
         public void InvoiceReportHoldsTheInvoiceValues()
         {
@@ -79,9 +86,7 @@ namespace Tests
         {
             // The folder whose absence LoadSettings reports once in a message (an installed program has it).
             Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
-            DataTable table = InvoiceTable();
-            using (var settings = new PrintSettingFrm("IssueFrm", "فاکتور فروش", table, new StimulPrintFramework.Sale { Id = "17" }, null, new SaleConfig(),
-                Extras(), Extras(), new CustomerPerson(), new CurrentCompany { com_Name = "Test Company" }, new FactorParameters(), "", 0, null, null))
+            using (var settings = NewSettingsForm())
             {
                 DataTable columns = Field<DataSet>(settings, "settingsDataSet").Tables["ColumnProperties"];
                 columns.Select("ColName = 'StuffName'")[0]["IsVisible"] = false;
@@ -116,12 +121,10 @@ namespace Tests
             Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
             string themes = Path.Combine(Application.StartupPath, "HeaderThemes");
             Directory.CreateDirectory(themes);
-            Func<PrintSettingFrm> newSettings = () => new PrintSettingFrm("IssueFrm", "فاکتور فروش", InvoiceTable(), new StimulPrintFramework.Sale { Id = "17" }, null,
-                new SaleConfig(), Extras(), Extras(), new CustomerPerson(), new CurrentCompany(), new FactorParameters(), "", 0, null, null);
             var listed = new List<string>();
             try
             {
-                using (var settings = newSettings())
+                using (var settings = NewSettingsForm())
                 {
                     Field<Control>(settings, "DriverTextBox").Text = "Blue";
                     DataSet data = Field<DataSet>(settings, "settingsDataSet");
@@ -129,7 +132,7 @@ namespace Tests
                     data.Tables["CommonSetting"].Rows[0]["FooterNote"] = "Blue note";
                     settings.GetType().GetMethod("SaveAllData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, null);
                 }
-                using (var settings = newSettings())
+                using (var settings = NewSettingsForm())
                 using (var timer = new Timer { Interval = 200 })
                 {
                     // The list is answered as a user would; any other dialog (an error shown) is closed.
