@@ -229,11 +229,11 @@ namespace Quaberen.Forms
 
             object SumTPrice = totalRow.Cells["totalPrice"].Value;
             // An empty total-row cell is treated as zero.
-            if (SumTPrice == null) SumTPrice = 0;
+            if (SumTPrice == null) SumTPrice = 0m;
             object Tax = totalRow.Cells["tax"].Value;
-            if (Tax == null) Tax = 0;
+            if (Tax == null) Tax = 0m;
             object Off = totalRow.Cells["off"].Value;
-            if (Off == null) Off = 0;
+            if (Off == null) Off = 0m;
             // This local sale hides the field. Amounts and customer data come from the binding
             // source's current item, while Config is always read through this.sale.
             Quaberen.Entities.Sale sale = (Quaberen.Entities.Sale)saleBindingSource.Current;
