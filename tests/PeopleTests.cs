@@ -129,19 +129,28 @@ namespace Tests
         /// it and presses OK, as a user would.</summary>
         private static void AnswerEntryDialog(phoneBookFrm book, string button, Action<phoneBookNewFrm> type)
         {
+            AnswerWhenShown<phoneBookNewFrm>(() => Field<Button>(book, button).PerformClick(), dialog =>
+            {
+                type(dialog);
+                Field<Button>(dialog, "okButton").PerformClick();
+            });
+        }
+
+        /// <summary>Runs the action; when a window of type T shows while it runs, answers it once.</summary>
+        internal static void AnswerWhenShown<T>(Action run, Action<T> answer) where T : Form
+        {
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var dialog = Application.OpenForms.OfType<phoneBookNewFrm>().FirstOrDefault();
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
                     if (dialog == null || !dialog.Visible)
                         return;
                     timer.Stop();
-                    type(dialog);
-                    Field<Button>(dialog, "okButton").PerformClick();
+                    answer(dialog);
                 };
                 timer.Start();
-                Field<Button>(book, button).PerformClick();
+                run();
             }
         }
 

@@ -92,18 +92,13 @@ namespace Tests
                 columns.Select("ColName = 'StuffName'")[0]["IsVisible"] = false;
 
                 StiReport shown = null;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    var preview = Application.OpenForms.OfType<StiPreviewForm>().FirstOrDefault();
-                    if (preview == null) return;
-                    timer.Stop();
-                    shown = preview.Report;
-                    preview.Close();
-                };
-                timer.Start();
-                settings.GetType().GetMethod("PrintPreview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { 1 });
-                timer.Dispose();
+                PeopleFormTests.AnswerWhenShown<StiPreviewForm>(
+                    () => settings.GetType().GetMethod("PrintPreview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { 1 }),
+                    preview =>
+                    {
+                        shown = preview.Report;
+                        preview.Close();
+                    });
 
                 List<string> texts = shown.RenderedPages.SelectMany(p => p.Texts).ToList();
                 Assert.Contains(texts, t => t.Contains("1500"));
