@@ -724,26 +724,27 @@ namespace Bootstrap
                         }
                         ApplyFactorFont(priceAsWord, factor);
 
-                        // The left-to-right moves of the contact labels and markers run only in
-                        // this branch. When no price in words is printed, they keep their
-                        // right-to-left places.
                         if (leftToRight)
-                        {
-                            emailStart.Left = 0;
-                            emailEnd.Left = 0.2;
-                            addressStart.Left = 1.4;
-                            addressEnd.Left = 1.6;
-                            addressHeader.Left = 0.3;
-                            addressHeader.TextOptions.RightToLeft = false;
-                            emailHeader.Left = 1.7;
-                            emailHeader.TextOptions.RightToLeft = false;
-                            lastPageNote.Left = 3;
-                            lastPageNote.TextOptions.RightToLeft = false;
                             priceAsWord.TextOptions.RightToLeft = false;
-                        }
 
                         totalsFooter.Components.Add(priceAsWord);
                     }
+                }
+
+                // The left-to-right moves of the contact labels and markers run whether or not a
+                // price in words is printed.
+                if (leftToRight)
+                {
+                    emailStart.Left = 0;
+                    emailEnd.Left = 0.2;
+                    addressStart.Left = 1.4;
+                    addressEnd.Left = 1.6;
+                    addressHeader.Left = 0.3;
+                    addressHeader.TextOptions.RightToLeft = false;
+                    emailHeader.Left = 1.7;
+                    emailHeader.TextOptions.RightToLeft = false;
+                    lastPageNote.Left = 3;
+                    lastPageNote.TextOptions.RightToLeft = false;
                 }
 
                 totalsFooter.Components.Add(totalsPanel);
