@@ -38,13 +38,12 @@ namespace Quaberen
                                       try
                                       {
                                           var articles = dataContext.Articles.ToList();
-                                          // GroupBy keeps groups in the order their first element
-                                          // appears. After sorting by price, the five groups taken
-                                          // are the ones holding the highest single article
-                                          // prices, not necessarily the highest summed totals.
-                                          var ss1 = articles.Where(a => a.Sale.FactorType == FactorType.Sale).OrderByDescending(a => a.Price).GroupBy(a => new {a.StuffName})
+                                          // The groups are sorted by their summed price, so the
+                                          // five groups taken are the ones with the highest
+                                          // summed totals.
+                                          var ss1 = articles.Where(a => a.Sale.FactorType == FactorType.Sale).GroupBy(a => new {a.StuffName})
                                              .Select(a => new {stuffName = a.Key.StuffName, price = a.Sum(b => b.Price)})
-                                             .Take(5).ToList();
+                                             .OrderByDescending(a => a.price).Take(5).ToList();
                                           // Names and values come from the same list in the same
                                           // order, so each X label lines up with its Y value in
                                           // DataBindXY.
