@@ -40,7 +40,7 @@ namespace Lanlefen.Forms
                 this.InvokeEx(form => label1.Visible = true);
                 this.InvokeEx(form => lblResult.Visible = true);
                 using (var dbContext = new DataContext())
-                    config = dbContext.Configs.First();
+                    config = dbContext.Configs.FirstOrDefault();
 
                 if (config == null)
                 {
