@@ -17,21 +17,20 @@ namespace Lanlefen
             // Settings are applied before base.OnCreateControl so the grid is created with them
             // already in place.
             DefaultFilterRowComparison = FilterConditionOperator.Contains;
-            // The Persian captions do not line up one-to-one with the condition names they are
-            // assigned to.
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionEqual] = "بر مبنای برابر مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotEqual] = "بر مبنای شامل مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionGreaterThan] = "بر مبنای غیر شامل مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionGreaterThanOrEqualTo] = "بر مبنای شروع با مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionLessThan] = "بر مبنای پایان با مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionLessThanOrEqualTo] = "بر مبنای عدم شروع با مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionContains] = "بر مبنای عدم پایان با مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionBeginsWith] = "بر مبنای برابر موافق";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionBetween] = "بر مبنای عدم تساوی مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionEndsWith] = "عین موافق";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotBetween] = "عین مخالف";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionIsEmpty] = "بر مبنای کمتر از";
-            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotIsEmpty] = "بر مبنای کمتر مساوی";
+            // Each Persian caption describes the condition it is assigned to.
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionEqual] = "بر مبنای برابر";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotEqual] = "بر مبنای نابرابر";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionGreaterThan] = "بر مبنای بزرگتر از";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionGreaterThanOrEqualTo] = "بر مبنای بزرگتر مساوی";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionLessThan] = "بر مبنای کمتر از";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionLessThanOrEqualTo] = "بر مبنای کمتر مساوی";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionContains] = "بر مبنای شامل";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionBeginsWith] = "بر مبنای شروع با";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionBetween] = "بر مبنای بین";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionEndsWith] = "بر مبنای پایان با";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotBetween] = "بر مبنای خارج از بین";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionIsEmpty] = "بر مبنای خالی";
+            BuiltInTexts[GridEXBuiltInText.FilterRowConditionNotIsEmpty] = "بر مبنای غیر خالی";
             // GroupByBoxInfo is given the empty-result text rather than group-box guidance.
             BuiltInTexts[GridEXBuiltInText.GroupByBoxInfo] = "رکوردی یافت نشد";
             
