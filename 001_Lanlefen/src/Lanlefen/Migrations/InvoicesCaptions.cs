@@ -11,11 +11,11 @@ namespace Lanlefen.Migrations
         
         public override void Up()
         {
-            AddColumn("dbo.Invoices", "Caption", c => c.String(maxLength: 200, defaultValue: "nvarchar"));
-            AddColumn("dbo.Invoices", "Caption2", c => c.String(maxLength: 200, defaultValue: "nvarchar"));
-            AddColumn("dbo.Invoices", "Caption3", c => c.String(maxLength: 200, defaultValue: "nvarchar"));
-            AddColumn("dbo.Invoices", "Caption4", c => c.String(maxLength: 200, defaultValue: "nvarchar"));
-            AddColumn("dbo.Invoices", "Caption5", c => c.String(maxLength: 200, defaultValue: "nvarchar"));
+            AddColumn("dbo.Invoices", "Caption", c => c.String(maxLength: 200));
+            AddColumn("dbo.Invoices", "Caption2", c => c.String(maxLength: 200));
+            AddColumn("dbo.Invoices", "Caption3", c => c.String(maxLength: 200));
+            AddColumn("dbo.Invoices", "Caption4", c => c.String(maxLength: 200));
+            AddColumn("dbo.Invoices", "Caption5", c => c.String(maxLength: 200));
             DropColumn("dbo.Surrenders", "t");
         }
         
