@@ -32,6 +32,8 @@ namespace Lanlefen
                     {
                         rr = dataContext.Articles.ToList();
                         var vr = rr.GroupBy(row => new { row.Sale.FactorType, row.StuffName}).Select(row => new { row.Key.StuffName, Quantity = row.Sum(x => x.Quantity), Count = row.Count()});
+                        arBindingSource.DataSource = vr.ToList();
+                        grd.DataSource = arBindingSource;
                     }
                 }
                 catch (Exception ex)
