@@ -42,7 +42,7 @@ namespace Inventory
             {
                 // The checks match the exact English exception text, so a localized message falls
                 // through to the plain fallback below.
-                if (up.Message.Contains("Parameter is not valid."))
+                if (bold && up.Message.Contains("Parameter is not valid."))
                     objFont = CreateFont(sFont, fSize, false, italic,
                                          underline);
                 if (up.Message.Contains("Style 'Bold' is not supported by font"))
