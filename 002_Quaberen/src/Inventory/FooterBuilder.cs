@@ -471,23 +471,27 @@ namespace Inventory
 					{
 					}
 					ApplyFactorTextFont(priceInWords, factorRow);
-					// Left-to-right layout moves the points and labels to the left page edge and
-					// turns off right-to-left text.
+					// Left-to-right layout turns off right-to-left text.
 					if (leftToRight)
 					{
-						secondStart.Left = 0d;
-						secondEnd.Left = 0.2;
-						firstStart.Left = 1.4;
-						firstEnd.Left = 1.6;
-						firstLabel.Left = 0.3;
-						firstLabel.TextOptions.RightToLeft = false;
-						secondLabel.Left = 1.7;
-						secondLabel.TextOptions.RightToLeft = false;
-						pageNumberLabel.Left = 3d;
-						pageNumberLabel.TextOptions.RightToLeft = false;
 						priceInWords.TextOptions.RightToLeft = false;
 					}
 					invoiceFooter.Components.Add(priceInWords);
+				}
+				// Left-to-right layout moves the points and labels to the left page edge and
+				// turns off right-to-left text.
+				if (leftToRight)
+				{
+					secondStart.Left = 0d;
+					secondEnd.Left = 0.2;
+					firstStart.Left = 1.4;
+					firstEnd.Left = 1.6;
+					firstLabel.Left = 0.3;
+					firstLabel.TextOptions.RightToLeft = false;
+					secondLabel.Left = 1.7;
+					secondLabel.TextOptions.RightToLeft = false;
+					pageNumberLabel.Left = 3d;
+					pageNumberLabel.TextOptions.RightToLeft = false;
 				}
 				invoiceFooter.Components.Add(totalsPanel);
 				if (ExportHelper.ToBooleanSafe(factorRow[EncodedStrings.ReadString(38321)]))

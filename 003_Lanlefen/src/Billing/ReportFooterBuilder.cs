@@ -840,23 +840,24 @@ namespace Billing
                     catch
                     {
                     }
-                    // In left-to-right mode the check-box parts and captions move to the left
-                    // edge. This repositioning happens only inside the amount-in-words branch.
                     if (isLeftToRight)
-                    {
-                        secondStart.Left = 0;
-                        secondEnd.Left = 0.2d;
-                        firstStart.Left = 1.4d;
-                        firstEnd.Left = 1.6d;
-                        firstBoxLabel.Left = 0.3d;
-                        firstBoxLabel.TextOptions.RightToLeft = false;
-                        secondBoxLabel.Left = 1.7d;
-                        secondBoxLabel.TextOptions.RightToLeft = false;
-                        extraNoteLabel.Left = 3d;
-                        extraNoteLabel.TextOptions.RightToLeft = false;
                         priceInWordsLabel.TextOptions.RightToLeft = false;
-                    }
                     invoiceFooter.Components.Add(priceInWordsLabel);
+                }
+                // In left-to-right mode the check-box parts and captions move to the left edge,
+                // whether or not the amount in words is printed.
+                if (isLeftToRight)
+                {
+                    secondStart.Left = 0;
+                    secondEnd.Left = 0.2d;
+                    firstStart.Left = 1.4d;
+                    firstEnd.Left = 1.6d;
+                    firstBoxLabel.Left = 0.3d;
+                    firstBoxLabel.TextOptions.RightToLeft = false;
+                    secondBoxLabel.Left = 1.7d;
+                    secondBoxLabel.TextOptions.RightToLeft = false;
+                    extraNoteLabel.Left = 3d;
+                    extraNoteLabel.TextOptions.RightToLeft = false;
                 }
                 invoiceFooter.Components.Add(totalsPanel);
                 // The account block is added only when its settings flag is true. Otherwise
