@@ -127,9 +127,11 @@ namespace Inventory
             // The splash runs its own message loop on a separate STA thread so it stays responsive
             // while this thread does the slow startup work. Splash is assigned on that thread, not
             // here.
+            var splashReady = new ManualResetEvent(false);
             var splashThread = new Thread(new ThreadStart(() =>
                 {
                     Splash = new SplashForm();
+                    Splash.HandleCreated += (s, a) => splashReady.Set();
                     Application.Run(Splash);
                 }));
             splashThread.SetApartmentState(ApartmentState.STA);
@@ -176,9 +178,9 @@ namespace Inventory
                 .ForMember(c => c.Stuff, a => a.Ignore())
                 .ForMember(c => c.StuffUnit, a => a.Ignore());
             Mapper.CreateMap<Person, Person>();
-            // This pause gives the splash thread time to assign Splash before the first InvokeEx
-            // call uses it.
-            Thread.Sleep(500);
+            // This wait lets the splash thread assign Splash and create its handle before the first
+            // InvokeEx call uses it.
+            splashReady.WaitOne();
             Splash.InvokeEx(f => f.stepLb1.Visible = true);
 
 
