@@ -170,7 +170,8 @@ namespace Quaberen.Forms.BackupRestore
                         SaveExstraInformationInFile();
                         progressBarMain.Value = progressBarMain.Maximum;
                         this.Refresh();
-                        MessageBox.Show("بازگیری پایگاه داده با موفقیت انجام شد");
+                        if (_backupDone)
+                            MessageBox.Show("بازگیری پایگاه داده با موفقیت انجام شد");
 
                     }
                     else
@@ -269,12 +270,14 @@ namespace Quaberen.Forms.BackupRestore
                 txtFileName.Enabled = false;
                 _backupTitle = txtFileName.Text;
                 // On OK the buttons stay disabled and the form closes when the worker completes.
-                // They are re-enabled only if the folder dialog is dismissed.
+                // They are re-enabled if the folder dialog is dismissed or the backup cannot start.
                 if (fbdBackupLoc.ShowDialog() == DialogResult.OK)
                 {
                     _destinationFolder = fbdBackupLoc.SelectedPath;
                     _backupDone = createBackup();
-                    return;
+                    if (_backupDone)
+                        return;
+                    MessageBox.Show("بازگیری پایگاه داده با خطا مواجه شد" + Environment.NewLine + Environment.NewLine + _Password);
                 }
 
                 btnBeginBackup.Enabled = true;
