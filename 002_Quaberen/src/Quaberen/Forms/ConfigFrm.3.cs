@@ -60,8 +60,9 @@ namespace Quaberen.Forms {
             bool isService = string.IsNullOrEmpty(article.Unit);
             try {
                 // Generated codes continue from the number of existing codes starting with
-                // "Asana-", so 12 such items give "Asana-00013". The count comes from the
-                // database, not from items added but unsaved in this context.
+                // "Asana-", so 12 such items give "Asana-00013", or the next number not yet in
+                // use. The count comes from the database, not from items added but unsaved in
+                // this context.
                 var codeNumber = 
                 context
                     .Stuffs.Count(
@@ -70,6 +71,11 @@ namespace Quaberen.Forms {
                                 "Asana-"
                                 ))
 + 1;
+                var generatedCode = "Asana-" + codeNumber.ToString("00000");
+                while (context.Stuffs.Any(s => s.Code == generatedCode)) {
+                    codeNumber++;
+                    generatedCode = "Asana-" + codeNumber.ToString("00000");
+                }
                         // A sale removes stock, so a new goods item starts with the sold quantity
                         // as a negative balance, for example -5 for five sold. Service items
                         // always start at 0.
@@ -79,7 +85,7 @@ namespace Quaberen.Forms {
                             Code = (
                                      string.IsNullOrEmpty(
                                         article.StuffCode)?
-                                        ("Asana-" + codeNumber.ToString("00000")):
+                                        generatedCode:
                                         (article.StuffCode)
                                     ),
                             IsVisible = true,
