@@ -653,7 +653,7 @@ namespace Quaberen.Forms
             EmailTextBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             EmailTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", configBindingSource, "CompanyEmail", true));
             EmailTextBox.Location = new System.Drawing.Point(99, 238);
-            EmailTextBox.MaxLength = 20;
+            EmailTextBox.MaxLength = 50;
             EmailTextBox.Name = "EmailTextBox";
             EmailTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
             EmailTextBox.Size = new System.Drawing.Size(144, 22);
