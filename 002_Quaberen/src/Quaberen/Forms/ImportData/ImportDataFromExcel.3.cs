@@ -102,10 +102,11 @@ namespace Quaberen.Forms.ImportData {
                     newRow["Source"] = col;
                     if (d != null) {
                         if (d.Count > 0) {
-                            // A source value missing from a non-empty dictionary throws here, and
-                            // the catch below ends the loop, so that row and every later one are
-                            // left out of the grid.
-                            newRow["Target"] = d[col];
+                            // A source value missing from the dictionary leaves its Target cell
+                            // empty, and the row is still added to the grid.
+                            object target;
+                            if (d.TryGetValue(col, out target))
+                                newRow["Target"] = target;
                         }
                     }
 
