@@ -43,7 +43,8 @@ namespace Quaberen.Forms
                     }
                     else if (sale.Person != null)
                         person = sale.Person;
-                    LoadCustomerById(person.Id);
+                    if (person != null)
+                        LoadCustomerById(person.Id);
                 }
                 if (!IsSaved)
                 {
