@@ -417,6 +417,7 @@ namespace Quaberen.Forms
                     {
                         // Tax is calculated only after the cells above are set, so it uses the new
                         // stuff, price and quantity.
+                        this.articlesGrid.UpdateData();
                         article = (Article)row2.DataRow;
                         row2.Cells[EncodedStrings.ReadString(126226)].Value = this.CalculateTax(article, false);
                     }
