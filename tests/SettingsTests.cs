@@ -388,5 +388,53 @@ namespace Tests
             Assert.Equal("shop@example.test", ProgramSettingsTests.Get<Control>(form, "_emailTextBox").Text);
             form.Close();
         }
+
+        [Fact]
+        public void MailSettingsTestMessageGoesOutWithoutSslWhenTheBoxIsUnticked()
+        {
+            string mailDir = Path.Combine(Path.GetTempPath(), "mailtest_" + Guid.NewGuid().ToString("N"));
+            int port;
+            var server = StartSmtpServer(mailDir, out port);
+            try
+            {
+                var create = typeof(MailConfigFrm).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
+                var form = (MailConfigFrm)create.Invoke(new object[] { true });
+                form.Show();
+                ProgramSettingsTests.Pump();
+                ProgramSettingsTests.Get<ComboBox>(form, "_providerComboBox").SelectedIndex = 3;
+                ProgramSettingsTests.Get<Control>(form, "_hostTextBox").Text = "127.0.0.1";
+                ProgramSettingsTests.Get<Control>(form, "_portTextBox").Text = port.ToString();
+                ProgramSettingsTests.Get<Control>(form, "_emailTextBox").Text = "shop@example.test";
+                ProgramSettingsTests.Get<CheckBox>(form, "_enableSSLCheckBox").Checked = false;
+                // The test message is sent in the background, and its result shows in a message box.
+                bool answered = false;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                        {
+                            answered = true;
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    ProgramSettingsTests.Call(form, "_sendButton_Click", null, EventArgs.Empty);
+                    for (int i = 0; i < 100 && !answered; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(100);
+                    }
+                }
+                Assert.Single(Directory.GetFiles(Path.Combine(mailDir, "new")));
+                form.Close();
+            }
+            finally
+            {
+                server.Kill();
+                server.WaitForExit();
+                Directory.Delete(mailDir, true);
+            }
+        }
     }
 }

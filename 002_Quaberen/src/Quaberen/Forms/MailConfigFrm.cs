@@ -66,7 +66,7 @@ namespace Quaberen.Forms
                 _mailSender.Credentials = new System.
                     Net.NetworkCredential(_emailTextBox.Text,
                     _passwordTextBox.Text);
-                _mailSender.EnableSsl = true;
+                _mailSender.EnableSsl = _enableSSLCheckBox.Checked;
 
                 MailMessage mailMessage = new MailMessage();
                 mailMessage.IsBodyHtml = true;
