@@ -100,7 +100,22 @@ namespace Quaberen.Forms
                 this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableFirstButton);
                 this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableSecondButton);
             }
-            catch (Exception ex) { ErrorReporter.LogError(ex, this, enumerator_q, current_q, d, num); throw; }
+            catch (Exception ex)
+            {
+                ErrorReporter.LogError(ex, this, enumerator_q, current_q, d, num);
+                // This runs on a worker thread, so the error is not rethrown. The controls are
+                // restored so the form stays usable.
+                try
+                {
+                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableGrid);
+                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.HidePanel);
+                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableFirstButton);
+                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableSecondButton);
+                }
+                catch
+                {
+                }
+            }
         }
         private void OnSearchClick(object sender, EventArgs e)
         {
