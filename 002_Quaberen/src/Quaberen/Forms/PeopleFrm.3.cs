@@ -99,8 +99,8 @@ namespace Quaberen.Forms
         }
         private void HandleFilterCheckedChanged(object sender, EventArgs e)
         {
-            // The filter is applied only when the box becomes checked; failures go to the console
-            // only.
+            // The filter is applied when the box becomes checked and removed when it is unchecked;
+            // failures go to the console only.
             if (filterCheck.Checked)
             {
                 try
@@ -111,6 +111,10 @@ namespace Quaberen.Forms
                 {
                     Console.WriteLine(ex);
                 }
+            }
+            else
+            {
+                peopleGrid.RootTable.ApplyFilter(null);
             }
         }
         private void ApplyNameFilter(string filterValue)
