@@ -84,6 +84,43 @@ namespace Tests
         }
 
         [Fact]
+        public void TheItemSearchReturnsOnlyItemsTheFilterShowsAlsoByKeyboard()
+        {
+            DatabaseStartTests.DropDatabase();
+            MigrateAndSeedDbIfSchemaIsOutdated.MigrateAndSeedDb(true);
+            string unit;
+            using (var db = new DataContext())
+                unit = db.StuffUnits.OrderBy(u => u.Id).First().UnitName;
+            // In name order the filter "1" shows the first and the third item and hides the second.
+            AddProduct("11", "A milk", unit, 1000, 900);
+            AddProduct("22", "B cheese", unit, 1000, 900);
+            AddProduct("13", "C milk", unit, 1000, 900);
+
+            using (var db = new DataContext())
+            using (var search = new StuffSearchFrm("1", db))
+            {
+                search.Show();
+                // Down in the filter box moves to the next item the filter shows.
+                typeof(StuffSearchFrm).GetMethod("KeyDownTxtFilter", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(search, new object[] { null, new KeyEventArgs(Keys.Down) });
+                Field<UIButton>(search, "btnOk").PerformClick();
+                Assert.Equal("13", search.SelectedStuff.Code);
+            }
+
+            using (var db = new DataContext())
+            using (var search = new StuffSearchFrm("1", db, true))
+            {
+                search.Show();
+                Field<GridEX>(search, "grStuffsSearchResult").GetRows().Single(r => ((Stuff)r.DataRow).Code == "13").Cells["IsChecked"].Value = true;
+                // Enter confirms the ticked items, as the OK button does in multiselect mode.
+                typeof(StuffSearchFrm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(search, new object[] { new Message(), Keys.Return });
+                Assert.Equal(DialogResult.OK, search.DialogResult);
+                Assert.Equal(new[] { "13" }, search.SelectedStuffs.Select(s => s.Code).ToArray());
+            }
+        }
+
+        [Fact]
         public void QuantityListSumsInvoiceLinesPerInvoiceTypeAndItemAndLeavesPurchasesOut()
         {
             DatabaseStartTests.DropDatabase();

@@ -129,9 +129,9 @@ namespace Quaberen.Forms
             // If the down or up arrow keys are pressed, handle the navigation
 
             if (e.KeyCode == Keys.Down)
-                bdsStuffs.MoveNext();
+                grStuffsSearchResult.MoveNext();
             else if (e.KeyCode == Keys.Up)
-                bdsStuffs.MovePrevious();
+                grStuffsSearchResult.MovePrevious();
 
         }
         void OkSelect(Stuff currentstuff = null, bool justReturnSelectedResult = true, bool newStuff = false)
@@ -182,7 +182,7 @@ namespace Quaberen.Forms
 
 
 
-            // Only the List<Stuff> bound in CreateSearchView can be indexed here; with any other
+            // Only the List<Stuff> bound in CreateSearchView is read here; with any other
             // source the result stays empty.
             var stuffsList = this.bdsStuffs.List as List<Stuff>;
 
@@ -192,7 +192,7 @@ namespace Quaberen.Forms
             if (stuffsList != null)
                 foreach (var row in rows)
                 {
-                    selectedStuffs.Add(stuffsList[row.RowIndex]);
+                    selectedStuffs.Add((Stuff)row.DataRow);
                 }
 
             // Close our window with OK flag
@@ -216,7 +216,7 @@ namespace Quaberen.Forms
             {
                 // Raise the validate just in case the val OK button has not been clicked in order to check any validation 
                 this.Validate();
-                OkSelect();
+                Ok(this, EventArgs.Empty);
             }
 
             if (keyData == Keys.F9)
