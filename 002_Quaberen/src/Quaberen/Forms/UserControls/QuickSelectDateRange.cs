@@ -349,7 +349,7 @@ namespace Quaberen.Forms.UserControls
 
         private void btnCurrentWeek_Click(object sender, EventArgs e)
         {
-            DateTime dt = System.DateTime.Now;
+            DateTime dt = System.DateTime.Today;
 
             DayOfWeek day = Thread.CurrentThread.CurrentCulture.Calendar.GetDayOfWeek(dt);
             // DayOfWeek counts Sunday as 0, so adding 1 mod 7 puts Saturday at 0 and Friday at 6.
