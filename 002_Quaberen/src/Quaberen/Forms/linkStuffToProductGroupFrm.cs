@@ -204,6 +204,11 @@ namespace Quaberen.Forms
             try
             {
                 var pgId = Convert.ToInt32(this.cbxProductGroup.SelectedValue);
+                if (pgId <= 0)
+                {
+                    return;
+                }
+
                 var cure = this.radDataGridLeft.CurrentRow.DataBoundItem as Stuff;
                 // Add comes before Remove because the ItemAdded event on the group list saves the
                 // new group id. Removing from the other list raises ItemDeleted, which its handler
