@@ -157,7 +157,16 @@ namespace Quaberen.Forms
 
                 // Adding through the bound list also adds the entity to the context.
                 _persons.Add(newPerson);
-                _dataContext.SaveChanges();
+                try
+                {
+                    _dataContext.SaveChanges();
+                }
+                catch
+                {
+                    // Removing an Added entity from the bound list detaches it from the context.
+                    _persons.Remove(newPerson);
+                    throw;
+                }
             }
             catch
             {
