@@ -426,10 +426,11 @@ namespace Quaberen.Forms
                     }
                     finally
                     {
-                        // The wait form is disposed even if the dialog or the export throws.
+                        // The wait form is disposed and the window enabled again even if the
+                        // dialog or the export throws.
                         if (waitFrm != null) ((IDisposable)waitFrm).Dispose();
+                        Enabled = true;
                     }
-                    Enabled = true;
                     Application.DoEvents();
                    return true;
                 }
