@@ -237,10 +237,9 @@ namespace Quaberen
                     {
                         var datasource = db.Articles.Include(a => a.Sale).ToList()
                             .Where(article => article.Sale.FactorType == FactorType.Sale)
-                            .OrderByDescending(article => article.Quantity)
                             .GroupBy(article => new { article.StuffName, article.Unit })
                             .Select(group => new { Name = group.Key.StuffName, Count = group.Sum(item => item.Quantity), Unit = group.Key.Unit })
-                            .Take(15).ToList();
+                            .OrderByDescending(item => item.Count).Take(15).ToList();
                         gridData.InvokeEx(g => g.DataSource = datasource);
                     }
                     catch (Exception ex)

@@ -113,13 +113,12 @@ namespace Quaberen.Forms
                         // All articles are loaded here, so the filter, grouping and Take run in
                         // memory over the whole table.
                         var articles = db.Articles.ToList();
-                        // Groups come out in order of their first row, so they are ranked by each
-                        // group's largest single quantity, and the summed Count does not affect
-                        // which 15 Take keeps. The same StuffName with two units gives two rows.
+                        // Groups are ranked by their summed Count before Take keeps the top 15.
+                        // The same StuffName with two units gives two rows.
                         var datasource = articles.Where(article => article.Sale.FactorType == FactorType.Sale)
-                                      .OrderByDescending(article => article.Quantity)
                                       .GroupBy(article => new { article.StuffName, article.Unit })
-                                      .Select(group => new { Name = group.Key.StuffName, Count = group.Sum(item => item.Quantity), Unit = group.Key.Unit }).Take(15).ToList();
+                                      .Select(group => new { Name = group.Key.StuffName, Count = group.Sum(item => item.Quantity), Unit = group.Key.Unit })
+                                      .OrderByDescending(item => item.Count).Take(15).ToList();
 
 
                         SynchronizeInvokeExtensions.InvokeEx(this.dgvTopSellState, new Action<GridEX>(dgvTopSellState => dgvTopSellState.DataSource = datasource));
