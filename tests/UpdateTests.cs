@@ -73,7 +73,8 @@ namespace Tests
         /// </summary>
         private static void WithTipService(System.Action<TipService> body)
         {
-            const string tipFile = @"\tip";
+            string tipFile = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "tip");
+            Directory.CreateDirectory(Path.GetDirectoryName(tipFile));
             string kept = File.Exists(tipFile) ? File.ReadAllText(tipFile) : null;
             File.Delete(tipFile);
             var listener = new TcpListener(IPAddress.Loopback, 0);

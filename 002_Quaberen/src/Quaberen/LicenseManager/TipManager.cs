@@ -15,10 +15,9 @@ namespace Quaberen.LicenseManager
         private string _Tip;
         private string _Url;
         /// <summary>
-        /// Starts with a backslash, so it resolves to the root of the current drive, not the
-        /// program folder.
+        /// Lives in the user's local application data folder, which is writable without admin rights.
         /// </summary>
-        private string tipFileName = @"\tip";
+        private string tipFileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "tip");
         /// <summary>
         /// The tip service address is a setting; it points at this machine.
         /// </summary>
