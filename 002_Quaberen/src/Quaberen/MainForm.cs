@@ -301,6 +301,7 @@ namespace Quaberen
                             // that Exit starts reaches this form.
                             ForceClose = true;
                             Application.Exit();
+                            return;
                         }
                         String pass = getStr.textFromTbx.Text;
                         // A missing stored password is treated as empty, so an empty entry is
@@ -330,6 +331,7 @@ namespace Quaberen
                         }
                         ForceClose = true;
                         Application.Exit();
+                        return;
                     }
                 }
                 if (appConfig.StaticsOnStartup)
