@@ -236,9 +236,9 @@ public class TtmsDataAccess:IDisposable
             }
 
             this.Open();
-            // With no rows ExecuteScalar returns null and ToString throws. A DBNull value gives an
-            // empty string.
-            var strRetVal = _oleDbCommand.ExecuteScalar().ToString();
+            // With no rows ExecuteScalar returns null, which gives an empty string. A DBNull value
+            // also gives an empty string.
+            var strRetVal = Convert.ToString(_oleDbCommand.ExecuteScalar());
 
             this.Close();
 
