@@ -27,7 +27,7 @@ namespace Quaberen.TtmsUtil
 
 
                 // An empty code is stored as 0. A non-numeric code makes int.Parse throw, and the
-                // catch below drops the line.
+                // catch below logs it and passes it on to the caller.
                 if (string.IsNullOrEmpty(SelectedThreeFactor.KalaCode.Trim()))
                     dataAccess.AddParametr("@PardakhtID", 0);
                 else
@@ -84,9 +84,10 @@ namespace Quaberen.TtmsUtil
             }
             catch (Exception ex)
             {
-                // Every failure ends here. It is only written to the console and the caller is not
-                // told.
+                // Every failure ends here. It is written to the console and then passed on to the
+                // caller.
                 Console.Write(ex.Message);
+                throw;
             }
         }
 
