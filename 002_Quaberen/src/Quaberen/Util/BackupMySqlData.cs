@@ -106,13 +106,13 @@ namespace Quaberen.Util
                 _mb.ExportToFile(FullFileAddress);
                 _conn.Close();
                 _conn.Dispose();
-                // Zipping runs only when the export recorded no error, but the method still
-                // returns true once no exception is thrown.
+                // Zipping runs only when the export recorded no error, and the method returns
+                // true only when the archive was produced.
                 if (_mb.LastError == null)
                 {
                     ZipAndDel();
                 }
-                isDone = true;
+                isDone = _mb.LastError == null && OperationResult;
             }
             catch (Exception ex)
             {
