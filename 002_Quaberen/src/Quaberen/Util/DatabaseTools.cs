@@ -89,7 +89,7 @@ namespace Quaberen.Util
                     // started.
                     CreateMyIni(baseBath, port);
 
-                    serverPath += string.Format(@" --basedir=""{0}"" --datadir=""{1}"" --console", Datadir, serviceName);
+                    serverPath += string.Format(@" --basedir=""{0}"" --datadir=""{1}"" --console", baseBath.Replace("\\", "/"), Path.Combine(baseBath, "MySQLAsana3Data").Replace("\\", "/"));
 
                     ServiceTools.ServiceInstaller.InstallAndStart(serviceName, "MySql Service Quaberen", serverPath);
                     int serviceStartChecker = 0;
