@@ -46,11 +46,15 @@ namespace Quaberen.Util
             catch (Exception)
             {
                 // A failed migration falls back to UpgradeDatabase only when runUpgrade is true;
-                // otherwise the error is discarded.
+                // otherwise the error is rethrown.
                 if (runUpgrade)
                 {
                     using (var upgrade = new UpgradeDatabase())
                         upgrade.RunUpgrade();
+                }
+                else
+                {
+                    throw;
                 }
             }
 
@@ -80,13 +84,12 @@ namespace Quaberen.Util
                 var conSplit = connectionString.Split(new[] { ";" }, StringSplitOptions.None);
                 var dataSource = "source";
                 var dataSourceFound = false;
-                // Only the first segment containing "source" is replaced, with the literal text
-                // "source".
+                // The first segment containing "source" is kept as the data source.
                 foreach (var item in conSplit)
                 {
                     if (item.Contains("source"))
                     {
-                        connectionString = connectionString.Replace(item, dataSource);
+                        dataSource = item;
                         dataSourceFound = true;
                         break;
                     }
