@@ -46,9 +46,8 @@ namespace StimulPrintFramework.Print
         }
         private void OnEndPrint(object sender, PrintEventArgs e)
         {
-            // The captured image is disposed after every run, so PrintTree or PrintPreviewTree
-            // must capture again before the next one.
-            _treeImage.Dispose();
+            // The captured image is kept after every run so a preview can print it again; it is
+            // disposed when PrintTree or PrintPreviewTree captures a new one.
         }
         #endregion
         #region Methods
@@ -116,6 +115,10 @@ namespace StimulPrintFramework.Print
             tree.Width = maxRight + _borderWidth;
             tree.BorderStyle = BorderStyle.None;
             tree.Dock = DockStyle.None;
+            if (_treeImage != null)
+            {
+                _treeImage.Dispose();
+            }
             _treeImage = CaptureControl(tree.Handle, tree.Width, tree.Height);
             tree.BorderStyle = oldBorderStyle;
             tree.Width = oldWidth;
