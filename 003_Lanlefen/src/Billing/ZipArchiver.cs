@@ -13,6 +13,11 @@ using ICSharpCode.SharpZipLib.Zip;
 
             zipOutput.SetLevel(9);  // زیپ کردن با بالاترین سطح فشرده سازی
 
+            if (!string.IsNullOrEmpty(password))
+            {
+                zipOutput.Password = password;
+            }
+
             AddFolders(rootFolder, folders, zipOutput);
 
             // The archive comment records when the archive was created, as date:time.
