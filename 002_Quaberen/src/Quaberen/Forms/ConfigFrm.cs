@@ -561,8 +561,8 @@ namespace Quaberen.Forms
                     {
                         if (workbook.Worksheets.Count > 0)
                         {
-                            // A null selection throws and is swallowed, so the district list
-                            // simply stays unchanged.
+                            // A null selection throws, and the catch clears the district
+                            // list.
                             ostan = ostanCombo.SelectedValue.ToString();
                             ostanCode = Convert.ToByte(ostan);
                             // ostanList keeps the file order, so the province's position picks its
@@ -586,7 +586,7 @@ namespace Quaberen.Forms
                             }
                             sameList = dic.ToList();
                             // The first data row is dropped before sorting. A sheet with only a
-                            // header throws here, and the catch leaves hozeCombo as it was.
+                            // header throws here, and the catch clears hozeCombo.
                             sameList.RemoveAt(0);
                             sameList = sameList.OrderBy(l => l.Value).ToList();
                             hozeCombo.DataSource = sameList;
@@ -596,7 +596,11 @@ namespace Quaberen.Forms
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                // No districts of the previous province stay listed, so no stale code is stored.
+                hozeCombo.DataSource = null;
+            }
         }
 
         void HandleFormLoad(object sender, EventArgs e)

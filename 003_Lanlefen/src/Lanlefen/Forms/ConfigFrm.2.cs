@@ -291,8 +291,8 @@ namespace Lanlefen.Forms
                 if (codeChanged)
                 {
                     // SetCity must rebind cmbHoze before its SelectedValue is read. Otherwise
-                    // CodeHoze would come from the previous province's list. If SetCity fails
-                    // silently, the old selection is used. A null value converts to 0.
+                    // CodeHoze would come from the previous province's list. If SetCity fails,
+                    // the district list is cleared and the error is passed on. A null value converts to 0.
                     SetCity();
                     _Config.CodeHoze = Convert.ToInt64(cmbHoze.SelectedValue);
                 }
@@ -423,8 +423,8 @@ namespace Lanlefen.Forms
                     string codeStrr = worksheet.Cells[i, 1].RichText.Text;
                     string nameStr = worksheet.Cells[i, 2].RichText.Text;
 
-                    // A duplicate district code throws, and the catch leaves cmbHoze holding the
-                    // previous province's districts.
+                    // A duplicate district code throws, and the catch clears cmbHoze and passes
+                    // the error on.
                     lis.Add(Convert.ToInt64(codeStrr), nameStr);
                 }
                 List<KeyValuePair<long, string>> newL = lis.ToList();
@@ -439,6 +439,8 @@ namespace Lanlefen.Forms
                 cmbHoze.ValueMember = "Key";
             }
             catch {
+                cmbHoze.DataSource = null;
+                throw;
             }
         }
 
