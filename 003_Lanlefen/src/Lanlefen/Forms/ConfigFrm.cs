@@ -131,7 +131,7 @@ namespace Lanlefen.Forms
 			// These bindings link the target's property to the source checkbox's Checked value, so
 			// the two controls stay in step rather than being bound to the config.
 			showSerialCheckBox.DataBindings.Add("Checked", gregorianCheckBox, "Checked");
-			mailConfigButton.DataBindings.Add("Checked", mailEnabledCheckBox, "Checked");
+			mailConfigButton.DataBindings.Add("Enabled", mailEnabledCheckBox, "Checked");
 		    try
 			{
 				dbContext=new DataContext();
