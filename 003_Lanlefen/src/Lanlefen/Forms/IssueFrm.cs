@@ -463,7 +463,7 @@ namespace Lanlefen.Forms
                     waitafrm.watingLb.Text = "در حال پردازش";
                     waitafrm.Show(this);
                     Application.DoEvents();
-                    string exportPath = Application.StartupPath + @"\printimage";
+                    string exportPath = Application.StartupPath + @"\printpdf";
                     if (!Directory.Exists(exportPath))
                     {
                         Directory.CreateDirectory(exportPath);
