@@ -138,8 +138,8 @@ namespace Lanlefen.Forms
             .Where(IsVisibleDataColumn)
             .ToDictionary(GetColumnKey, GetColumnCaption);
 
-            filterColumnCombo.DisplayMember = nameof(KeyValuePair<string, string>.Key);
-            filterColumnCombo.ValueMember = nameof(KeyValuePair<string, string>.Value);
+            filterColumnCombo.DisplayMember = nameof(KeyValuePair<string, string>.Value);
+            filterColumnCombo.ValueMember = nameof(KeyValuePair<string, string>.Key);
             filterColumnCombo.DataSource = salutaoryItems.ToList();
 
             var items = Enum.GetValues(typeof(PersonType))
