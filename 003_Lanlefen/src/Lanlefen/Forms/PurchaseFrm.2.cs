@@ -256,12 +256,15 @@ namespace Lanlefen.Forms
                 }
             }
 
-            lastId = lastId + 1;
+            if (!isEditing)
+            {
+                lastId = lastId + 1;
 
-            currentInvoice.Code = lastId.ToString();
+                currentInvoice.Code = lastId.ToString();
 
-            // Marking the invoice Added makes the next save insert it as a new row.
-            dataContext.Entry(currentInvoice).State = EntityState.Added;
+                // Marking the invoice Added makes the next save insert it as a new row.
+                dataContext.Entry(currentInvoice).State = EntityState.Added;
+            }
 
             // The form binds to the invoice, and the grid binds to its article list, so edits in
             // the grid land on currentInvoice.Articles.
