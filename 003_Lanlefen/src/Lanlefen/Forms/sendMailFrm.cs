@@ -158,6 +158,7 @@ namespace Quaberen.Forms
             catch (Exception ex)
             {
                 // Any failure leaves the form open with Send enabled again, so the user can retry.
+                CloseAttachments();
                 MessageBox.Show(ex.Message);
                 sendBtn.Enabled = true;
             }
