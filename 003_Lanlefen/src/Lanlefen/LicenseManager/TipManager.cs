@@ -16,7 +16,7 @@ namespace Lanlefen.LicenseManager
         public bool ShowTip;
         private string _tip;
         private string _url;
-        private string list = @"\list.list";
+        private string list = Path.Combine(Application.StartupPath, "list.list");
         readonly string dolUrl = "http://updates.example/updates/SM/msg.json";
 
 
