@@ -131,10 +131,13 @@ namespace Quaberen.LicenseManager
                         Url = (string)DeserializedJsonObject["Url"];
                         ShowTip = !string.IsNullOrEmpty(Tip);
 
-                        // The versions are compared as culture-aware text, not as numbers. Only a
-                        // remote value sorting strictly after the installed one raises the flag;
-                        // equal or earlier values clear it.
-                        if (string.Compare(localVersion, Version.Trim()) < 0)
+                        // The versions are compared as numbers when both parse, else as culture-aware
+                        // text. Only a remote value sorting strictly after the installed one raises
+                        // the flag; equal or earlier values clear it.
+                        System.Version localParsed, remoteParsed;
+                        if (System.Version.TryParse(localVersion, out localParsed) && System.Version.TryParse(Version.Trim(), out remoteParsed)
+                            ? localParsed < remoteParsed
+                            : string.Compare(localVersion, Version.Trim()) < 0)
                         {
                             NewVersionAvailable = true;
                         }
