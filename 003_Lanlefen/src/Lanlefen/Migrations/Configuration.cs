@@ -257,7 +257,7 @@ namespace Lanlefen.Migrations
                 TtmsSetting newitem = new TtmsSetting() { SalName = 1394, Sagh10P = 13900000, TaxP = 6, TollP = 3 };
                 context.TtmsSettings.AddOrUpdate(newitem);
             }
-            else
+            else if (!context.TtmsSettings.Local.Any(s => s.SalName == 1394))
             {
                 TtmsSetting newitem = new TtmsSetting() { SalName = 1394, Sagh10P = 13900000, TaxP = 6, TollP = 3 };
                 context.TtmsSettings.AddOrUpdate(newitem);
