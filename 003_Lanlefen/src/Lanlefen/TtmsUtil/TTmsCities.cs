@@ -43,10 +43,10 @@ namespace Quaberen.TtmsUtil
                         for (int i = 2; i <= totalRows; i++)
                         {
                             string ostan_ID = workSheet.Cells[i, 1].RichText.Text;
-                            // A name shorter than six characters throws and ends the load.
-                            string NameOstan = workSheet.Cells[i, 2].RichText.Text.Remove(0, 6);
                             if (ostan_ID == "")
                                 continue;
+                            // A name shorter than six characters throws and ends the load.
+                            string NameOstan = workSheet.Cells[i, 2].RichText.Text.Remove(0, 6);
 
                             _OstanList.Add(Convert.ToByte(ostan_ID), NameOstan);
 
@@ -77,6 +77,8 @@ namespace Quaberen.TtmsUtil
                         for (int i = 2; i <= totalRows; i++)
                         {
                             string shahr_ID = workSheet.Cells[i, 1].RichText.Text;
+                            if (shahr_ID == "")
+                                continue;
                             string NameShahr = workSheet.Cells[i, 2].RichText.Text;
                             _ShahrList.Add(Convert.ToInt64(shahr_ID), NameShahr);
                         }
