@@ -197,7 +197,7 @@ namespace Lanlefen.TtmsUtil
                     throw new ApplicationException(StringDecoder.ReadString(127286));
                 }
                 MyOpenConnection();
-                numrow = objcmd.ExecuteScalar().ToString();
+                numrow = Convert.ToString(objcmd.ExecuteScalar());
                 MyCloseConnection();
                 return numrow;
             }
