@@ -89,8 +89,8 @@ namespace Tests
 
         /// <summary>
         /// The dashboard loads on a worker thread; closing it before that ends (as opening the
-        /// dashboard again or another child form does) must not end the program. Before the mend
-        /// the worker's call into the closed form threw unhandled and the process died.
+        /// dashboard again or another child form does) must not end the program: the worker's call
+        /// into the closed form must not throw unhandled.
         /// </summary>
         [Fact]
         public void ClosingTheDashboardWhileItLoadsLeavesTheProgramRunning()
