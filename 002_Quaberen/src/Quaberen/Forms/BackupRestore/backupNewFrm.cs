@@ -29,7 +29,7 @@ namespace Quaberen.Forms.BackupRestore
         int _MyCurrentTable = 0;
         int _MyCurrentIndex = 0;
         bool _MyIsCanceled = false;
-        string _Password;
+        string _statusMessage;
         static string _destinationFolder, _backupTitle, _backupFileName, _modelBackupFilePath;
         Boolean _backupDone = false, _restoreDone = false;
         string _TableName = "";
@@ -277,7 +277,7 @@ namespace Quaberen.Forms.BackupRestore
                     _backupDone = createBackup();
                     if (_backupDone)
                         return;
-                    MessageBox.Show("بازگیری پایگاه داده با خطا مواجه شد" + Environment.NewLine + Environment.NewLine + _Password);
+                    MessageBox.Show("بازگیری پایگاه داده با خطا مواجه شد" + Environment.NewLine + Environment.NewLine + _statusMessage);
                 }
 
                 btnBeginBackup.Enabled = true;
@@ -359,10 +359,10 @@ namespace Quaberen.Forms.BackupRestore
                 }
                 catch (Exception ex)
                 {
-                    // The error text is kept in _Password and logged; the caller stores false in
+                    // The error text is kept in _statusMessage and logged; the caller stores false in
                     // _backupDone.
-                    _Password = ex.Message;
-                    Bootstrap.Logger.Error("createBackup" + _Password);
+                    _statusMessage = ex.Message;
+                    Bootstrap.Logger.Error("createBackup" + _statusMessage);
                     _restoreDone = true;
                     return false;
                 }
@@ -384,14 +384,14 @@ namespace Quaberen.Forms.BackupRestore
                 string newLine = Environment.NewLine;
                 if (saved)
                 {
-                    _Password = "Backup saved successfully." + newLine + "Information file: " + _modelBackupFilePath + newLine;
-                    Bootstrap.Logger.Info("SaveExstraInformationInFile " + _Password);
+                    _statusMessage = "Backup saved successfully." + newLine + "Information file: " + _modelBackupFilePath + newLine;
+                    Bootstrap.Logger.Info("SaveExstraInformationInFile " + _statusMessage);
                     _backupDone = true;
                 }
                 else
                 {
-                    _Password = "Backup could not be saved.";
-                    Bootstrap.Logger.Error("SaveExstraInformationInFile " + _Password);
+                    _statusMessage = "Backup could not be saved.";
+                    Bootstrap.Logger.Error("SaveExstraInformationInFile " + _statusMessage);
                     _backupDone = false;
                 }
                 // _restoreDone is set here whether the copy succeeded or not. Only a failed copy
@@ -399,7 +399,7 @@ namespace Quaberen.Forms.BackupRestore
                 _restoreDone = true;
                 if (!_backupDone)
                 {
-                    DialogResult result = MessageBox.Show(_Password, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    DialogResult result = MessageBox.Show(_statusMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             catch (Exception)
