@@ -428,7 +428,7 @@ namespace Quaberen.Forms
                     {
                         // The wait form is disposed and the window enabled again even if the
                         // dialog or the export throws.
-                        if (waitFrm != null) ((IDisposable)waitFrm).Dispose();
+                        if (waitFrm != null) waitFrm.Dispose();
                         Enabled = true;
                     }
                     Application.DoEvents();

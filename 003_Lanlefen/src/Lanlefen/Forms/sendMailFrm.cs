@@ -176,8 +176,7 @@ namespace Quaberen.Forms
             {
                 foreach (FileStream st in fileStreams)
                 {
-                    var f = st;
-                    f.Close();
+                    st.Close();
                 }
             }
             catch (Exception ex)
