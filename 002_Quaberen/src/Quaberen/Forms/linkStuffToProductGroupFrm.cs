@@ -79,7 +79,7 @@ namespace Quaberen.Forms
 
                 this.productGroups = this.db.ProductGroups.ToList();
                 // A placeholder group with Id 0 and an empty name sits first, so the combo can
-                // show no group. InitializeTankGroupProduct treats any Id of 0 or less as no
+                // show no group. InitializeProductGroupStuffs treats any Id of 0 or less as no
                 // group.
                 this.productGroups.Insert(0, new ProductGroup() { Id = 0, ProductName = string.Empty });
             }
@@ -112,7 +112,7 @@ namespace Quaberen.Forms
         }
 
 
-        private void thisTankGrpPrDtTsr_ListChanged(object sender, ListChangedEventArgs e)
+        private void partialStufffList_ListChanged(object sender, ListChangedEventArgs e)
         {
             try
             {
@@ -165,7 +165,7 @@ namespace Quaberen.Forms
         }
 
 
-        private void InitializeTankGroupProduct()
+        private void InitializeProductGroupStuffs()
         {
             try
             {
@@ -188,7 +188,7 @@ namespace Quaberen.Forms
                 this.partialStufffList.RaiseListChangedEvents = true;
                 // The handler goes on the new list made for this selection. Adds to a list bound
                 // to an earlier selection are no longer saved.
-                this.partialStufffList.ListChanged += this.thisTankGrpPrDtTsr_ListChanged;
+                this.partialStufffList.ListChanged += this.partialStufffList_ListChanged;
             }
             catch (Exception ex)
             {
@@ -199,7 +199,7 @@ namespace Quaberen.Forms
         }
 
 
-        private void LinkTankToTankGroup_Click()
+        private void LinkStuffToProductGroup_Click()
         {
             try
             {
@@ -229,7 +229,7 @@ namespace Quaberen.Forms
         {
             try
             {
-                this.LinkTankToTankGroup_Click();
+                this.LinkStuffToProductGroup_Click();
                 this.RefreshData();
             }
             catch (Exception ex)
@@ -243,7 +243,7 @@ namespace Quaberen.Forms
         {
             try
             {
-                this.unLinkTankToTankGroup_Click();
+                this.UnlinkStuffFromProductGroup_Click();
                 this.RefreshData();
             }
             catch (Exception ex)
@@ -253,7 +253,7 @@ namespace Quaberen.Forms
         }
 
 
-        private void unLinkTankToTankGroup_Click()
+        private void UnlinkStuffFromProductGroup_Click()
         {
             try
             {
@@ -275,7 +275,7 @@ namespace Quaberen.Forms
         }
 
 
-        private void linkTankToTankGroup_FormClosing(object sender, FormClosingEventArgs e)
+        private void linkStuffToProductGroupFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -304,7 +304,7 @@ namespace Quaberen.Forms
         {
             try
             {
-                this.InitializeTankGroupProduct();
+                this.InitializeProductGroupStuffs();
             }
             catch (Exception ex)
             {
@@ -468,7 +468,7 @@ namespace Quaberen.Forms
             this.Name = "linkStuffToProductGroupFrm";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Link stuff to product group";
-            this.FormClosing += this.linkTankToTankGroup_FormClosing;
+            this.FormClosing += this.linkStuffToProductGroupFrm_FormClosing;
             this.Shown += this.linkStuffToProductGroupFrm_Shown;
             ((ISupportInitialize)this.radDataGridRight.MasterTemplate).EndInit();
             ((ISupportInitialize)this.radDataGridRight).EndInit();
