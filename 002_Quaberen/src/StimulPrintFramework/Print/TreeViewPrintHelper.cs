@@ -41,13 +41,7 @@ namespace StimulPrintFramework.Print
             _printDocument = new PrintDocument();
             _printDocument.BeginPrint += new PrintEventHandler(OnBeginPrint);
             _printDocument.PrintPage += new PrintPageEventHandler(OnPrintPage);
-            _printDocument.EndPrint += new PrintEventHandler(OnEndPrint);
 
-        }
-        private void OnEndPrint(object sender, PrintEventArgs e)
-        {
-            // The captured image is kept after every run so a preview can print it again; it is
-            // disposed when PrintTree or PrintPreviewTree captures a new one.
         }
         #endregion
         #region Methods
@@ -115,6 +109,8 @@ namespace StimulPrintFramework.Print
             tree.Width = maxRight + _borderWidth;
             tree.BorderStyle = BorderStyle.None;
             tree.Dock = DockStyle.None;
+            // The captured image is kept after a print run, so a preview can print it again; the
+            // previous one is disposed only when a new one is captured.
             if (_treeImage != null)
             {
                 _treeImage.Dispose();
