@@ -95,10 +95,7 @@ namespace Quaberen.Forms
                 // The grid is refetched before it is re-enabled, so it shows the new totals rather
                 // than the values it held when it was disabled.
                 this.InvokeEx<PeopleFrm>(DelegateCache.Instance.RefetchGrid);
-                this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableGrid);
-                this.InvokeEx<PeopleFrm>(DelegateCache.Instance.HidePanel);
-                this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableFirstButton);
-                this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableSecondButton);
+                RestoreControlsAfterLoading();
             }
             catch (Exception ex)
             {
@@ -107,15 +104,20 @@ namespace Quaberen.Forms
                 // restored so the form stays usable.
                 try
                 {
-                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableGrid);
-                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.HidePanel);
-                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableFirstButton);
-                    this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableSecondButton);
+                    RestoreControlsAfterLoading();
                 }
                 catch
                 {
                 }
             }
+        }
+        /// <summary>Re-enables the grid and both buttons and hides the panel that LoadPeopleSales showed.</summary>
+        private void RestoreControlsAfterLoading()
+        {
+            this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableGrid);
+            this.InvokeEx<PeopleFrm>(DelegateCache.Instance.HidePanel);
+            this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableFirstButton);
+            this.InvokeEx<PeopleFrm>(DelegateCache.Instance.EnableSecondButton);
         }
         private void OnSearchClick(object sender, EventArgs e)
         {
