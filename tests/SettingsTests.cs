@@ -360,28 +360,38 @@ namespace Tests
                 .ToList();
         }
 
+        /// <summary>The mail settings form as its constructor builds it after the licence check, shown.</summary>
+        private static MailConfigFrm ShowMailSettings()
+        {
+            var create = typeof(MailConfigFrm).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
+            var form = (MailConfigFrm)create.Invoke(new object[] { true });
+            form.Show();
+            ProgramSettingsTests.Pump();
+            return form;
+        }
+
+        /// <summary>Picks the custom provider and types this machine's server, the port and the shop's address.</summary>
+        private static void TypeServerOnThisMachine(MailConfigFrm form, int port)
+        {
+            ProgramSettingsTests.Get<ComboBox>(form, "_providerComboBox").SelectedIndex = 3;
+            ProgramSettingsTests.Get<Control>(form, "_hostTextBox").Text = "127.0.0.1";
+            ProgramSettingsTests.Get<Control>(form, "_portTextBox").Text = port.ToString();
+            ProgramSettingsTests.Get<Control>(form, "_emailTextBox").Text = "shop@example.test";
+        }
+
         [Fact]
         public void MailSettingsSavedShowWhenTheSettingsFormOpensAgain()
         {
             Directory.CreateDirectory(FilesFolder);
             File.Delete(Path.Combine(FilesFolder, "mailConfigData.xml"));
 
-            // The form as its constructor builds it after the licence check.
-            var create = typeof(MailConfigFrm).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
-            var form = (MailConfigFrm)create.Invoke(new object[] { true });
-            form.Show();
-            ProgramSettingsTests.Pump();
-            ProgramSettingsTests.Get<ComboBox>(form, "_providerComboBox").SelectedIndex = 3;
-            ProgramSettingsTests.Get<Control>(form, "_hostTextBox").Text = "127.0.0.1";
-            ProgramSettingsTests.Get<Control>(form, "_portTextBox").Text = "2526";
-            ProgramSettingsTests.Get<Control>(form, "_emailTextBox").Text = "shop@example.test";
+            var form = ShowMailSettings();
+            TypeServerOnThisMachine(form, 2526);
             // Leaving the edited boxes, as clicking Save does, hands their text to the settings.
             form.ValidateChildren();
             ProgramSettingsTests.Call(form, "_saveButton_Click", null, EventArgs.Empty);
 
-            form = (MailConfigFrm)create.Invoke(new object[] { true });
-            form.Show();
-            ProgramSettingsTests.Pump();
+            form = ShowMailSettings();
             Assert.Equal(3, ProgramSettingsTests.Get<ComboBox>(form, "_providerComboBox").SelectedIndex);
             Assert.Equal("127.0.0.1", ProgramSettingsTests.Get<Control>(form, "_hostTextBox").Text);
             Assert.Equal("2526", ProgramSettingsTests.Get<Control>(form, "_portTextBox").Text);
@@ -397,14 +407,8 @@ namespace Tests
             var server = StartSmtpServer(mailDir, out port);
             try
             {
-                var create = typeof(MailConfigFrm).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null);
-                var form = (MailConfigFrm)create.Invoke(new object[] { true });
-                form.Show();
-                ProgramSettingsTests.Pump();
-                ProgramSettingsTests.Get<ComboBox>(form, "_providerComboBox").SelectedIndex = 3;
-                ProgramSettingsTests.Get<Control>(form, "_hostTextBox").Text = "127.0.0.1";
-                ProgramSettingsTests.Get<Control>(form, "_portTextBox").Text = port.ToString();
-                ProgramSettingsTests.Get<Control>(form, "_emailTextBox").Text = "shop@example.test";
+                var form = ShowMailSettings();
+                TypeServerOnThisMachine(form, port);
                 ProgramSettingsTests.Get<CheckBox>(form, "_enableSSLCheckBox").Checked = false;
                 // The test message is sent in the background, and its result shows in a message box.
                 bool answered = false;
