@@ -77,32 +77,103 @@ namespace Tests
             foreach (string value in new[] { "Test Company", "Pencil", "Notebook", "2", "3", "1500", "4000", "3000", "12000", "15000" })
                 Assert.Contains(texts, t => t.Contains(value));
             Assert.Contains(texts, t => t.Contains("Ali Customer"));
-            // The line values print as text cells, not as barcodes.
+            // The line values print as text cells, not as barcodes, and a number cell holds the value alone.
             Assert.Contains(report.RenderedPages.SelectMany(p => p.Items), i => i.Text == "Pencil" && i.Component.GetType() == typeof(Stimulsoft.Report.Components.StiText));
+            Assert.Contains(report.RenderedPages.SelectMany(p => p.Items), i => i.Text == "3000");
+        }
+
+        /// <summary>The report the settings form's preview shows; an error box shown instead fails the test.</summary>
+        private static StiReport Preview(PrintSettingFrm settings)
+        {
+            // The folder whose absence LoadSettings reports once in a message (an installed program has it).
+            Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
+            StiReport shown = null;
+            string error = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        var preview = open as StiPreviewForm;
+                        if (preview != null)
+                            shown = preview.Report;
+                        else
+                            error = "a message instead of the preview";
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                settings.GetType().GetMethod("PrintPreview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { 1 });
+            }
+            Assert.Null(error);
+            return shown;
+        }
+
+        /// <summary>A new column whose own extended properties hold the caption pair gets both captions in its settings row.</summary>
+        [Fact]
+        public void NewColumnTakesTheCaptionPairOfItsExtendedProperties()
+        {
+            var source = new DataTable();
+            DataColumn column = source.Columns.Add("Price", typeof(decimal));
+            column.ExtendedProperties.Add("ExProCaption1", "مبلغ");
+            column.ExtendedProperties.Add("ExProCaption2", "ریال");
+            var settings = new Quaberen.PrintFramework.PrintSettingDataSet();
+            Inventory.ReportBuilder.SyncColumnProperties(source, ref settings);
+            DataRow added = settings.Tables["ColumnProperties"].Rows[0];
+            Assert.Equal(new object[] { "مبلغ", "ریال" }, new[] { added["ColCaption"], added["ColCaption2"] });
         }
 
         [Fact]
         public void ColumnHiddenInPrintSettingsIsLeftOutOfThePreview()
         {
-            // The folder whose absence LoadSettings reports once in a message (an installed program has it).
-            Directory.CreateDirectory(Application.StartupPath + "\\PrintFileService");
             using (var settings = NewSettingsForm())
             {
                 DataTable columns = Field<DataSet>(settings, "settingsDataSet").Tables["ColumnProperties"];
                 columns.Select("ColName = 'StuffName'")[0]["IsVisible"] = false;
 
-                StiReport shown = null;
-                PeopleFormTests.AnswerWhenShown<StiPreviewForm>(
-                    () => settings.GetType().GetMethod("PrintPreview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { 1 }),
-                    preview =>
-                    {
-                        shown = preview.Report;
-                        preview.Close();
-                    });
-
-                List<string> texts = shown.RenderedPages.SelectMany(p => p.Texts).ToList();
+                List<string> texts = Preview(settings).RenderedPages.SelectMany(p => p.Texts).ToList();
                 Assert.Contains(texts, t => t.Contains("1500"));
                 Assert.DoesNotContain(texts, t => t.Contains("Pencil"));
+            }
+        }
+
+        /// <summary>
+        /// Two column groups whose members alternate are each printed side by side under one caption,
+        /// not as a failed print.
+        /// </summary>
+        [Fact]
+        public void AlternatingColumnGroupsPrintEachGroupTogether()
+        {
+            using (var settings = NewSettingsForm())
+            {
+                DataTable columns = Field<DataSet>(settings, "settingsDataSet").Tables["ColumnProperties"];
+                string[] names = { "StuffName", "Quantity", "UnitPrice", "Price" };
+                for (int i = 0; i < names.Length; i++)
+                    columns.Select("ColName = '" + names[i] + "'")[0]["ColCaption2"] = i % 2 == 0 ? "Goods" : "Money";
+
+                List<StiRenderedItem> items = Preview(settings).RenderedPages.SelectMany(p => p.Items).ToList();
+                Assert.Equal(new[] { "Goods", "Money" }, items.Where(i => i.Text == "Goods" || i.Text == "Money").Select(i => i.Text).OrderBy(t => t));
+                List<string> order = items.Where(i => names.Any(n => i.Component.Name == n + "_H")).OrderBy(i => i.Rect.X).Select(i => i.Component.Name).ToList();
+                Assert.Equal(1, Math.Abs(order.IndexOf("StuffName_H") - order.IndexOf("UnitPrice_H")));
+                Assert.Equal(1, Math.Abs(order.IndexOf("Quantity_H") - order.IndexOf("Price_H")));
+            }
+        }
+
+        /// <summary>With fonts chosen by language, a number column prints in the Persian font with its decimals after a point.</summary>
+        [Fact]
+        public void NumberColumnPrintsInThePersianFontChosenByLanguage()
+        {
+            using (var settings = NewSettingsForm())
+            {
+                DataSet data = Field<DataSet>(settings, "settingsDataSet");
+                data.Tables["CommonSetting"].Rows[0]["UseFontByLanguage"] = true;
+                data.Tables["CommonSetting"].Rows[0]["FontNamePersian"] = "DejaVu Serif";
+                data.Tables["ColumnProperties"].Select("ColName = 'Price'")[0]["DecLen"] = 2;
+
+                StiRenderedItem price = Preview(settings).RenderedPages.SelectMany(p => p.Items).First(i => i.Component.Name == "Price_V");
+                Assert.Equal("3000.00", price.Text);
+                Assert.Equal("DejaVu Serif", ((Stimulsoft.Report.Components.StiText)price.Component).Font.Name);
             }
         }
 

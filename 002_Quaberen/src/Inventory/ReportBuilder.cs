@@ -120,7 +120,7 @@ namespace Inventory
                     int index = Convert.ToInt32(item.ToString());
                     newRow["Id"] = Guid.NewGuid();
                     newRow["ColName"] = source.Columns[index].ColumnName;
-                    if (source.ExtendedProperties["ExProCaption1"] != null
+                    if (source.Columns[index].ExtendedProperties["ExProCaption1"] != null
                         && source.Columns[index].ExtendedProperties["ExProCaption1"].ToString() != "")
                     {
                         newRow["ColCaption"] = source.Columns[index].ExtendedProperties["ExProCaption1"].ToString();
@@ -642,6 +642,14 @@ namespace Inventory
                             // 2 gives target 2. Removing A leaves B, C. Inserting at 1 gives B, A,
                             // C, and target becomes 1 for the next earlier member.
                             visibleColumns.Rows.InsertAt(movedRow, target - 1);
+                            // The rows between the moved member and target moved up by one, so
+                            // the stored positions of every group's members there follow them.
+                            foreach (ColumnInfo shifted in groups.Groups.SelectMany(g => g.Columns))
+                            {
+                                if (shifted.Position > group.Columns[member].Position && shifted.Position < target)
+                                    shifted.Position--;
+                            }
+
                             target = target - 1;
                         }
                     }
@@ -947,6 +955,7 @@ namespace Inventory
                     // Resetting it keeps the next column from inheriting it, so a column with no
                     // matching ColFillName is centred.
                     alignment = StiTextHorAlignment.Center;
+                    string valueFontName = visibleColumns.Rows[i]["ColFontName"].ToString();
                     // The SumA column prints a fixed caption instead of a field value.
                     if (visibleColumns.Rows[i]["ColName"].ToString() == "SumA")
                     {
@@ -993,7 +1002,8 @@ namespace Inventory
                                 {
                                     if (!string.IsNullOrEmpty(settings.CommonSetting.Rows[0]["FontNamePersian"].ToString()))
                                     {
-                                        decimalSeparator = settings.CommonSetting.Rows[0]["FontNamePersian"].ToString();
+                                        // A number column then prints in the Persian font.
+                                        valueFontName = settings.CommonSetting.Rows[0]["FontNamePersian"].ToString();
                                     }
                                 }
                             }
@@ -1009,7 +1019,7 @@ namespace Inventory
                             valueText.TextFormat = new StiNumberFormatService(negativePattern, ".", decimals, ",", 3, threeDigits, false, ":");
                         }
 
-                        string expression = "{Iif(" + visibleColumns.Rows[i]["ColName"];
+                        string expression = "{Iif(" + visibleColumns.Rows[i]["ColName"] + ")}";
                         if (!ExportHelper.ToBooleanSafe(settings.CommonSetting.Rows[0]["DisablePersianFormat"]))
                         {
                             valueText.Text = "{toPersianword(" + expression + ")}";
@@ -1026,7 +1036,7 @@ namespace Inventory
 
                     try
                     {
-                        valueText.Font = FontFactory.CreateFont(visibleColumns.Rows[i]["ColFontName"].ToString(), float.Parse(fontSize), (bool)visibleColumns.Rows[i]["FontBold"], (bool)visibleColumns.Rows[i]["FontItalic"], (bool)visibleColumns.Rows[i]["FontStrikeout"]);
+                        valueText.Font = FontFactory.CreateFont(valueFontName, float.Parse(fontSize), (bool)visibleColumns.Rows[i]["FontBold"], (bool)visibleColumns.Rows[i]["FontItalic"], (bool)visibleColumns.Rows[i]["FontStrikeout"]);
                     }
                     catch
                     {

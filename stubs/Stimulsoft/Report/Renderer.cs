@@ -19,7 +19,7 @@ namespace Stimulsoft.Report
     /// rectangle inside their container; components directly on a page appear on every page. Texts get their
     /// {Name} / {Source.Column} and [Name] / [Source.Column] tokens replaced by the variable or the data value
     /// (the current row inside a data band, else the source's first row), and the program's column expressions
-    /// ({IIF(Col)}, {toPersianword({Iif(Col)}, {Format('{...:{Iif(Col}')}) by the column's value in the current row,
+    /// ({IIF(Col)}, {toPersianword({Iif(Col)})}, {Format('{...:{Iif(Col)}}')}) by the column's value in the current row,
     /// printed with the text's format; tokens that name nothing stay as written.
     /// </summary>
     internal class StiReportRenderer
@@ -27,9 +27,9 @@ namespace Stimulsoft.Report
         private const double Margin = 1;
         private static readonly Regex Token = new Regex(@"\{([^{}]*)\}|\[([^\[\]]*)\]");
         // The column expressions the program's report code writes into data cells, each naming a column of the
-        // current data row: {IIF(Col)}, {toPersianword({Iif(Col)} and {Format('{pattern:{Iif(Col}')}.
+        // current data row: {IIF(Col)}, {toPersianword({Iif(Col)})} and {Format('{pattern:{Iif(Col)}}')}.
         private static readonly Regex ColumnCall = new Regex(
-            @"\{Format\('\{[^:{}]*:\{Iif\((\w+)\}'\)\}|\{(?:toPersianword\(\{)?Iif\((\w+)\)\}",
+            @"\{Format\('\{[^:{}]*:\{Iif\((\w+)\)\}\}'\)\}|\{toPersianword\(\{Iif\((\w+)\)\}\)\}|\{Iif\((\w+)\)\}",
             RegexOptions.IgnoreCase);
         private static readonly Graphics Measurer = Graphics.FromImage(new Bitmap(1, 1));
 
@@ -254,7 +254,7 @@ namespace Stimulsoft.Report
                 return expression ?? "";
             expression = ColumnCall.Replace(expression, m =>
             {
-                string column = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value;
+                string column = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
                 object value;
                 if (!TryResolveColumn(column, out value))
                     return m.Value;
