@@ -91,8 +91,8 @@ namespace StimulPrintFramework
         }
 
         /// <summary>
-        /// Prints with no preview and always one copy. Unlike the preview, only the paper width and
-        /// height are written back before printing.
+        /// Prints with no preview and always one copy. The edited values are written back before
+        /// printing, as for the preview.
         /// </summary>
         private void PrintDirect(object sender, EventArgs e)
         {
@@ -101,6 +101,12 @@ namespace StimulPrintFramework
             {
                 printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperWidth"] = TopMarginUpDown.Value;
                 printersDataSet.Tables["CommonSettingTb"].Rows[0]["PaperHeight"] = BottomMarginUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["LineHeight"] = TotalWidthUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderHeight"] = TotalHeightUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["HeaderTableHeight"] = RowHeightUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginLeft"] = RowPaddingUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginRight"] = ColumnWidthUpDown.Value;
+                printersDataSet.Tables["CommonSettingTb"].Rows[0]["MarginTop"] = ColumnMinWidthUpDown.Value;
             }
             catch
             {
