@@ -54,6 +54,7 @@ namespace Tests
             PeopleFormTests.Field<RadButton>(form, "SaveButton").PerformClick();
         }
 
+        /// <summary>A repeated header ("موبایل" twice) keeps the columns after it in the import.</summary>
         [Fact]
         public void PeopleFromASheetAreSavedAndARowWithoutANameIsSkipped()
         {
@@ -64,11 +65,11 @@ namespace Tests
                 seeded = db.People.Count();
             string path = MakeWorkbook(new[]
             {
-                new object[] { "نام", "موبایل", "آدرس" },
-                new object[] { "علی رضایی", "09120000001", "تهران" },
-                new object[] { null, "09120000009", "بی نام" },
-                new object[] { "مینا کریمی", "09120000002", "اصفهان" },
-                new object[] { "سارا احمدی", "09120000003", "شیراز" },
+                new object[] { "نام", "موبایل", "موبایل", "آدرس" },
+                new object[] { "علی رضایی", "09120000001", "02100000001", "تهران" },
+                new object[] { null, "09120000009", null, "بی نام" },
+                new object[] { "مینا کریمی", "09120000002", null, "اصفهان" },
+                new object[] { "سارا احمدی", "09120000003", null, "شیراز" },
             });
             using (var form = OpenOnSheet(0, path))
             {

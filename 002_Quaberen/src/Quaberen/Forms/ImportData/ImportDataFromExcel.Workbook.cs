@@ -309,8 +309,9 @@ namespace Quaberen.Forms.ImportData
                         {
                             // Create the headers
                             object o = ws.Cells[i, j].Value;
-                            // A blank header gets DataTable's default generated column name.
-                            if (o != null)
+                            // A blank or repeated header gets DataTable's default generated
+                            // column name.
+                            if (o != null && !dt.Columns.Contains(o.ToString()))
                                 dt.Columns.Add(o.ToString());
                             else
                                 dt.Columns.Add();
