@@ -28,8 +28,7 @@ namespace Quaberen.Forms {
                         stuffId = stuff.Id;
                     }
                     else {
-                        // Passing false stops the lookup from creating items, which keeps the call
-                        // from CreateStuff from creating another item.
+                        // Passing false stops the lookup from creating items.
                         if (createIfMissing) {
                             stuffId = this.CreateStuff(article, context);
                         }
@@ -91,11 +90,7 @@ namespace Quaberen.Forms {
                             IsVisible = true,
                             IsVisibleInPurchase = true,
                             SalePrice = article.Fi,
-                            StuffUnitId = (isService) ? null : this.ResolveStuffId(
-                                                                                            article
-                                                                                            , context,
-                                                                                            false
-                                                                                        ),
+                            StuffUnitId = (isService) ? null : context.StuffUnits.Where(u => u.UnitName == article.Unit).Select(u => (int?)u.Id).FirstOrDefault(),
                             IsService = isService,
 
                         };
@@ -177,7 +172,7 @@ namespace Quaberen.Forms {
                             IsVisible = true,
                             IsVisibleInPurchase = true,
                             SalePrice = purchaseArticle.Fi,
-                            StuffUnitId = (isService) ? null : this.ResolveStuffId(purchaseArticle, context, false),
+                            StuffUnitId = (isService) ? null : context.StuffUnits.Where(u => u.UnitName == purchaseArticle.Unit).Select(u => (int?)u.Id).FirstOrDefault(),
                             IsService = isService,
 
                         };
