@@ -280,10 +280,10 @@ public class TtmsDataAccess:IDisposable
             }
             catch (Exception)
             {
-                // Any failure, including a missing command or connection, returns an empty table
-                // instead of throwing. Callers cannot tell a failure from a query that matched no
-                // rows.
-                result = new DataTable();
+                // Any failure, including a missing command or connection, goes on to the outer
+                // catch, which logs it and throws, so callers never take it for a query that
+                // matched no rows.
+                throw;
             }
             return result;
         }
