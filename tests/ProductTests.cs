@@ -201,5 +201,27 @@ namespace Tests
                     Assert.Null(db.Stuffs.Single().ProductGroupId);
             }
         }
+
+        /// <summary>A row dragged from a grid bound to a table into one bound to a data set is copied into the set's table.</summary>
+        [Fact]
+        public void ARowDraggedIntoAGridBoundToADataSetIsCopiedThere()
+        {
+            var items = new System.Data.DataTable();
+            items.Columns.Add("Name");
+            items.Rows.Add("شیر");
+            var target = new System.Data.DataSet();
+            target.Tables.Add().Columns.Add("Name");
+            using (var form = new Form())
+            {
+                var source = new myDragAndDropRadGrid { DataSource = items };
+                var grid = new myDragAndDropRadGrid { DataSource = target };
+                form.Controls.Add(source);
+                form.Controls.Add(grid);
+                form.Show();
+                typeof(myDragAndDropRadGrid).GetMethod("TransferData", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(source, new object[] { grid, source, new List<GridViewRowInfo> { source.CurrentRow }, 0 });
+                Assert.Equal(new object[] { "شیر" }, target.Tables[0].Rows[0].ItemArray);
+            }
+        }
     }
 }

@@ -128,9 +128,9 @@ namespace Quaberen.Forms.UserControls
                 }
                 else if (typeof(DataSet).IsAssignableFrom(targetGrid.DataSource.GetType()))
                 {
-                    // The source grid must also be bound to a DataSet, or this cast throws. Only
-                    // Tables[0] of each is used.
-                    DataTable sourceTable = ((DataSet)sourceGrid.DataSource).Tables[0];
+                    // The source table is read only when the source grid is bound to a DataSet;
+                    // it is needed only to remove moved rows. Only Tables[0] of each is used.
+                    DataTable sourceTable = (sourceGrid.DataSource as DataSet)?.Tables[0];
                     DataTable targetTable = ((DataSet)targetGrid.DataSource).Tables[0];
                     DataRow row = targetTable.NewRow();
                     // Every source column name must exist in the target table, otherwise the
