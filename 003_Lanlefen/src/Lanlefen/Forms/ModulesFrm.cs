@@ -26,7 +26,7 @@ namespace Lanlefen.Forms
     public class ModulesFrm : Form
     {
         /// <summary>
-        /// Running sum of Munafee for toggled rows, starting at 0. Maliat and Pardazesh are always
+        /// Running sum of Munafee for checked rows, starting at 0. Maliat and Pardazesh are always
         /// recomputed from it and are never adjusted on their own.
         /// </summary>
         private double Pardakht = 0;
@@ -254,11 +254,11 @@ namespace Lanlefen.Forms
                 switch (e.CheckState)
                 {
                     case RowCheckState.Unchecked:
-                        AddValue(myValDouble);
+                        LowerValue(myValDouble);
                         break;
 
                     case RowCheckState.Checked:
-                        LowerValue(myValDouble);
+                        AddValue(myValDouble);
                         break;
                     // Indeterminate leaves the totals untouched.
                     case RowCheckState.Indeterminate:
