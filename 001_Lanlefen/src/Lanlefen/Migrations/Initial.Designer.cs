@@ -5,9 +5,8 @@ namespace Lanlefen.Migrations
     using System.Data.Entity.Migrations.Infrastructure;
     using System.Resources;
     
-    [GeneratedCode("EntityFramework.Migrations", "6.1.1-30610")]
+    // The generated attribute and the Resources field stand in Initial.2.Designer.cs.
     public sealed partial class Initial : DbMigration, IMigrationMetadata
     {
-        private readonly ResourceManager Resources = new ResourceManager(typeof(Initial));
     }
 }

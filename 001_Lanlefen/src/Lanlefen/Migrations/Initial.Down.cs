@@ -12,19 +12,19 @@ namespace Lanlefen.Migrations
         {
             // Foreign keys and their indexes go first, so the tables they reference can then be
             // dropped without constraint errors.
-            DropForeignKey("dbo.DataTags", "DataTagProvider_Id", "dbo.DataTagProviders");
-            DropForeignKey("dbo.tblBaseValue", "Tag_Id", "dbo.DataTags");
-            DropForeignKey("dbo.DataTags", "TagId", "dbo.DataTags");
-            DropIndex("dbo.tblBaseValue", new[] { "Tag_Id" });
-            DropIndex("dbo.DataTags", new[] { "TagId" });
-            DropIndex("dbo.DataTags", new[] { "DataTagProvider_Id" });
-            DropTable("dbo.tblBaseValue");
-            DropTable("dbo.StConnections");
-            DropTable("dbo.OpcConnections");
-            DropTable("dbo.DataTagProviders");
-            // DataTags is dropped after tblBaseValue, whose Tag_Id referenced it.
-            DropTable("dbo.DataTags");
-            DropTable("dbo.Connections");
+            DropForeignKey(Bootstrap.ResourceStrings.Get(54296), "StuffId", Bootstrap.ResourceStrings.Get(54135));
+            DropForeignKey(Bootstrap.ResourceStrings.Get(54296), "SaleId", Bootstrap.ResourceStrings.Get(53933));
+            DropForeignKey(Bootstrap.ResourceStrings.Get(53933), "ConfigId", Bootstrap.ResourceStrings.Get(53463));
+            DropIndex(Bootstrap.ResourceStrings.Get(53933), new[] { "ConfigId" });
+            DropIndex(Bootstrap.ResourceStrings.Get(54296), new[] { "SaleId" });
+            DropIndex(Bootstrap.ResourceStrings.Get(54296), new[] { "StuffId" });
+            DropTable(Bootstrap.ResourceStrings.Get(54324));
+            DropTable(Bootstrap.ResourceStrings.Get(54135));
+            // The sales table is dropped after its lines, and the settings table after the sales,
+            // since each was referenced by the one before it.
+            DropTable(Bootstrap.ResourceStrings.Get(54296));
+            DropTable(Bootstrap.ResourceStrings.Get(53933));
+            DropTable(Bootstrap.ResourceStrings.Get(53463));
         }
     }
 }
