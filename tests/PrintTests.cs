@@ -104,7 +104,7 @@ namespace Tests
                     }
                 };
                 timer.Start();
-                settings.GetType().GetMethod("PrintPreview", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(settings, new object[] { 1 });
+                PeopleFormTests.Call(settings, "PrintPreview", 1);
             }
             Assert.Null(error);
             return shown;

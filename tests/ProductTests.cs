@@ -218,8 +218,7 @@ namespace Tests
                 form.Controls.Add(source);
                 form.Controls.Add(grid);
                 form.Show();
-                typeof(myDragAndDropRadGrid).GetMethod("TransferData", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(source, new object[] { grid, source, new List<GridViewRowInfo> { source.CurrentRow }, 0 });
+                PeopleFormTests.Call(source, "TransferData", grid, source, new List<GridViewRowInfo> { source.CurrentRow }, 0);
                 Assert.Equal(new object[] { "شیر" }, target.Tables[0].Rows[0].ItemArray);
             }
         }
