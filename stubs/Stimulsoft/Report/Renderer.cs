@@ -29,7 +29,7 @@ namespace Stimulsoft.Report
         // The column expressions the program's report code writes into data cells, each naming a column of the
         // current data row: {IIF(Col)}, {toPersianword({Iif(Col)})} and {Format('{pattern:{Iif(Col)}}')}.
         private static readonly Regex ColumnCall = new Regex(
-            @"\{Format\('\{[^:{}]*:\{Iif\((\w+)\)\}\}'\)\}|\{toPersianword\(\{Iif\((\w+)\)\}\)\}|\{Iif\((\w+)\)\}",
+            @"\{Format\('\{[^:{}]*:\{Iif\((?<column>\w+)\)\}\}'\)\}|\{toPersianword\(\{Iif\((?<column>\w+)\)\}\)\}|\{Iif\((?<column>\w+)\)\}",
             RegexOptions.IgnoreCase);
         private static readonly Graphics Measurer = Graphics.FromImage(new Bitmap(1, 1));
 
@@ -254,7 +254,7 @@ namespace Stimulsoft.Report
                 return expression ?? "";
             expression = ColumnCall.Replace(expression, m =>
             {
-                string column = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
+                string column = m.Groups["column"].Value;
                 object value;
                 if (!TryResolveColumn(column, out value))
                     return m.Value;
